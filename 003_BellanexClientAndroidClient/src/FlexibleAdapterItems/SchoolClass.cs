@@ -1,0 +1,81 @@
+using Android.Runtime;
+using Android.Support.V7.Widget;
+using Android.Views;
+using Android.Widget;
+using FlexibleAdapter.Xamarin.Adapters;
+using FlexibleAdapter.Xamarin.Adapters.Items;
+using FlexibleAdapter.Xamarin.ViewHolders;
+using System;
+using System.Collections.Generic;
+using AccessPoint.API.Models;
+using Bellanex.Interfaces;
+using Bellanex.Client.AndroidClient.Utils;
+using Bellanex.Client.AndroidClient.Simulacrums;
+
+namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
+{
+    /// <summary>
+    /// A class row. It holds the class's school and its group chat Id so a selection can be turned
+    /// into a chat.
+    /// </summary>
+    public sealed class SchoolClass : AbstractFlexibleItem
+    {
+        public long Id { get; }
+        public long SchoolId { get; }
+        public long ChatId { get; }
+        public string Name { get; }
+
+        public SchoolClass(APIRespClassInfo info, bool selectable)
+        {
+            Id = info.ClassID;
+            ChatId = info.GroupChatID;
+            SchoolId = info.School_ID;
+            Name = info.ClassName;
+            Selectable = selectable;
+        }
+
+        public override int LayoutRes => Resource.Layout.group_recycler_row;
+
+        public override void BindViewHolder(FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, Java.Lang.Object viewHolder, int position, IList<Java.Lang.Object> payloads)
+        {
+            if (viewHolder is GenericItemHolder h)
+            {
+                UI.SetProfilePicture(Id, UidType.Class, h.Icon);
+                h.Name.Text = Name;
+                // The check state is not rebound, unlike Recipient and SelectableItem.
+                h.Checkbox.Visibility = Selectable ? ViewStates.Visible : ViewStates.Gone;
+            }
+        }
+
+        public override Java.Lang.Object CreateViewHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter)
+        {
+            return new GenericItemHolder(view, adapter);
+        }
+
+        /// <summary>
+        /// Identity is Id together with SchoolId. The hash uses Id alone, which is consistent
+        /// because equal items share Id.
+        /// </summary>
+        public override bool Equals(Java.Lang.Object obj)
+        {
+            if (obj is SchoolClass item2)
+            {
+                return Id == item2.Id && SchoolId == item2.SchoolId;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return Id.GetHashCode();
+        }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace Bellanex.Client.AndroidClient.Fragments
+{
+}
