@@ -6,6 +6,7 @@ namespace Bellanex.Interfaces
         ChatGroup_School = 2, // chat_group(uid, school_id) chat_group_member(uid, member_type) 
         ChatGroup_SchoolClass = 3, // chat_group(uid, class_id) chat_group_member(uid, member_type) 
         ChatGroup_ZhiHui_Group = 4, // 发件箱，chat_group(uid, user_id) chat_group_member(uid, user_id, 群面向收件人类型)  
+        Normal = ChatGroup_Public,
     }
 
     public enum SystemNotificationType_Prompt_SubType
@@ -24,6 +25,9 @@ namespace Bellanex.Interfaces
             Not_In_Chat_Group = 1,
             Chat_Group_NotAdmin = 2,
             NotFriends = 3,
+            UserSentMessageButNotInSession = Not_In_Chat_Group,
+            UserRejectMessageAndRequestAdmin = Chat_Group_NotAdmin,
+            UserNotInContactList = NotFriends,
         }
 
         /// <summary>
@@ -63,7 +67,10 @@ namespace Bellanex.Interfaces
     {
         UserJoined = 1,
         UserLeaved = 2,
-        UserRemoved = 3
+        UserRemoved = 3,
+        Joined = UserJoined,
+        Left = UserLeaved,
+        Removed = UserRemoved,
     };
 
 

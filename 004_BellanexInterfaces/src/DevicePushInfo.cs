@@ -7,6 +7,8 @@ namespace Bellanex.Interfaces
     {
         IOS = 0x01,
         Android = 0x02,
+        AndroidChina = 0x03,
+        AndroidNonChina = 0x04,
     }
     
 

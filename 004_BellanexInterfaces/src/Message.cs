@@ -29,20 +29,29 @@ namespace Bellanex.Interfaces
         PlainText = 0, // 纯文本
         Images = 1, // 图文
         Zhihui = 2, // 知回对象
+        Null = PlainText,
+        Image = Images,
     }
 
     /// <summary>
     /// These values go in SystemNotificationMessage.Type, which is long.
     /// </summary>
-    public enum SystemNotificationType
+    public static class SystemNotificationType
     {
-        ReceiverReject = 1,
-        AddFriendsRequest = 2, // prompt=requestUserId|userId, dateTime = given datetime, additionalMessage
-        StatusUpdated = 3,
-        MessageReadStatusUpdate = 4,
-        NotificationMessage = 5,
-        MyMessageEcho = 6,
-        Prompt = 7,
-        DeleteMessage = 8, // prompt=mid
+        public const long ReceiverReject = 1;
+        public const long AddFriendsRequest = 2; // prompt=requestUserId|userId, dateTime = given datetime, additionalMessage
+        public const long StatusUpdated = 3;
+        public const long MessageReadStatusUpdate = 4;
+        public const long NotificationMessage = 5;
+        public const long MyMessageEcho = 6;
+        public const long Prompt = 7;
+        public const long DeleteMessage = 8; // prompt=mid
+
+        public const long InformationAverting = AddFriendsRequest;
+        public const long UserStatus = StatusUpdated;
+        public const long MessageReadStatus = MessageReadStatusUpdate;
+        public const long MyMessage = MyMessageEcho;
+        public const long SimplePrompt = Prompt;
+        public const long DeleteLocalMessage = DeleteMessage;
     }
 }

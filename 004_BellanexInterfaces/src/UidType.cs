@@ -10,5 +10,7 @@ namespace Bellanex.Interfaces
         School = 0x02,
         SchoolClass = 0x03,
         Zhihui = 0x04,
+        ChatGroup = GroupChat,
+        ChatGroupClass = SchoolClass,
     }
 }

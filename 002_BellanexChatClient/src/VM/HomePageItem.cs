@@ -61,6 +61,7 @@ namespace Bellanex.ChatClient.VM
         Class = 3,
         FolderGeneral = 1000,
         FolderAnnouncements = 1010,
+        Announcement = FolderAnnouncements,
         NaviHome = 2000,
         NaviContacts = 2001,
         NaviDiscovery = 2002,

@@ -32,6 +32,18 @@ namespace Bellanex.ChatClient.VM
       public Int64 InstanceReceiveTime { get; set; }
       public Int64 PreviousMessage { get; set; }
 
+      /// <summary>
+      /// Values of Status; they match Bellanex.Interfaces.MessageStatus, New being a message
+      /// still on its way to the server.
+      /// </summary>
+      public enum MessageStatus
+      {
+         Read = 0x00,
+         New = 0x01,
+         Failed = 0x02,
+         Unread = 0x04,
+      }
+
       public static implicit operator SQLiteChatMessage(MessageForClient response)
       {
          // SessionID, SessionType, Status and PreviousMessage are not filled here and stay zero
