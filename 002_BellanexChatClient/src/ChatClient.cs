@@ -100,11 +100,7 @@ namespace Bellanex.ChatClient
 
                 if (_receiveLoop != null)
                 {
-                    try
-                    {
-                        _receiveLoop.Abort();
-                    }
-                    catch (Exception) { }
+                    // the closed socket ends the old loop; once it is no longer _receiveLoop it stays quiet
                     _receiveLoop = null;
                 }
             }
@@ -237,7 +233,7 @@ namespace Bellanex.ChatClient
                 {
                     if (!this.IsSocketConnected())
                     {
-                        if (!_isDisposing)
+                        if (!_isDisposing && _receiveLoop == Thread.CurrentThread)
                         {
                             FireEvent(ClientEventType.ShouldDisconnected, null);
                         }
@@ -246,7 +242,7 @@ namespace Bellanex.ChatClient
                     var res = GetResponse();
                     if (res <= 0)
                     {
-                        if (!_isDisposing)
+                        if (!_isDisposing && _receiveLoop == Thread.CurrentThread)
                         {
                             _logger.Error(string.Format("GetResponse return {0}, exit receive loop", res));
                             FireEvent(ClientEventType.ShouldDisconnected, null);
@@ -258,7 +254,7 @@ namespace Bellanex.ChatClient
             catch (Exception ex)
             {
                 this._logger.Error(ex);
-                if (!_isDisposing)
+                if (!_isDisposing && _receiveLoop == Thread.CurrentThread)
                 {
                     FireEvent(ClientEventType.ShouldDisconnected, null);
                 }
@@ -616,9 +612,9 @@ namespace Bellanex.ChatClient
             byte[] eb;
             lock (_aes)
             {
-                if (!Encryptor.CanReuseTransform)
+                if (Encryptor?.CanReuseTransform != true)
                 {
-                    Encryptor.Dispose();
+                    Encryptor?.Dispose();
                     this._logger.Error("Recreate AES Encryptor");
                     this.Encryptor = this._aes.CreateEncryptor(_aes.Key, _aes.IV);
                 }
@@ -778,8 +774,10 @@ namespace Bellanex.ChatClient
             BitConverter.GetBytes((uint)keepaliveTime).CopyTo(inOptionValues, 0);
             BitConverter.GetBytes((uint)keepaliveTime).CopyTo(inOptionValues, size);
             BitConverter.GetBytes((uint)keepaliveInterval).CopyTo(inOptionValues, size * 2);
-            // write SIO_VALS to Socket IOControl
-            socket.IOControl(IOControlCode.KeepAliveValues, inOptionValues, null);
+            // set the same values through the socket options
+            socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
+            socket.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.TcpKeepAliveTime, (int)keepaliveTime / 1000);
+            socket.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.TcpKeepAliveInterval, (int)keepaliveInterval / 1000);
         }
     }
 

@@ -650,7 +650,7 @@ namespace Bellanex.ChatClient
 
         private MessageSequence RemovePersistMessageSequenceGap(long lowerBound, long upperbound)
         {
-            var got = _sqliteConnection.Get<MessageSequence>(lowerBound);
+            var got = _sqliteConnection.Find<MessageSequence>(lowerBound);
 
             if (got == null) return null;
 
@@ -676,7 +676,7 @@ namespace Bellanex.ChatClient
         {
             if (lowerBound >= upperbound) return null;
 
-            var got = _sqliteConnection.Get<MessageSequence>(lowerBound);
+            var got = _sqliteConnection.Find<MessageSequence>(lowerBound);
 
             if (got != null)
             {
@@ -703,7 +703,7 @@ namespace Bellanex.ChatClient
 
         private bool MoveSendingMessage(SQLiteChatMessage sqLiteChatMessage)
         {
-            var what = _sqliteConnection.Get<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
+            var what = _sqliteConnection.Find<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
 
             if (what != null)
             {
@@ -723,7 +723,7 @@ namespace Bellanex.ChatClient
                     {
                         what.InstanceReceiveTime++;
 
-                        if (_sqliteConnection.Get<SQLiteChatMessage>(what.InstanceReceiveTime) != null) continue;
+                        if (_sqliteConnection.Find<SQLiteChatMessage>(what.InstanceReceiveTime) != null) continue;
 
                         try
                         {
@@ -820,7 +820,7 @@ namespace Bellanex.ChatClient
                     await FetchGroup(groupId);
                     return false;
                 case 2:
-                    await FetchGroup(groupId);
+                    await FetchGroup(groupId, true);
                     return true;
                 case 3:
                 {
@@ -916,6 +916,7 @@ namespace Bellanex.ChatClient
 
             msg.Status = 2;
             _sqliteConnection.Update(msg);
+            _sqliteConnection.Delete<SendingQueue>(msg.ClientTrackID);
             switch ((SystemNotificationSubTypes.ReceiverReject)sysmsg.SubType)
             {
                 case SystemNotificationSubTypes.ReceiverReject.UserSentMessageButNotInSession:
@@ -948,7 +949,7 @@ namespace Bellanex.ChatClient
                 return false;
             }
 
-            var message = _sqliteConnection.Get<SQLiteChatMessage>(instanceReceiveTime);
+            var message = _sqliteConnection.Find<SQLiteChatMessage>(instanceReceiveTime);
             if (message == null) return false;
 
             message.Type = (byte) MessageType.SystemPrompt;
@@ -1029,7 +1030,7 @@ namespace Bellanex.ChatClient
 
         public bool IsSending(long clientrackingid)
         {
-            return _sqliteConnection.Get<SendingQueue>(clientrackingid) != null;
+            return _sqliteConnection.Find<SendingQueue>(clientrackingid) != null;
         }
 
         private async Task _PostMessage(SendingQueue arg)
@@ -1081,7 +1082,7 @@ namespace Bellanex.ChatClient
 
                     MyMessageSent.WaitOne(2000);
 
-                    if (_sqliteConnection.Get<SendingQueue>(arg.ClientTrackID) != null)
+                    if (_sqliteConnection.Find<SendingQueue>(arg.ClientTrackID) != null)
                     {
                         if (nsent > 5)
                         {
@@ -1143,7 +1144,7 @@ namespace Bellanex.ChatClient
 
             while (true)
             {
-                if (_sqliteConnection.Get<SQLiteChatMessage>(message.InstanceReceiveTime) != null)
+                if (_sqliteConnection.Find<SQLiteChatMessage>(message.InstanceReceiveTime) != null)
                 {
                     message.InstanceReceiveTime++;
                     continue;
@@ -1312,7 +1313,7 @@ namespace Bellanex.ChatClient
         public School GetSchool(long schoolid)
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Get<School>(schoolid);
+                return _sqliteConnection.Find<School>(schoolid);
         }
 
         public async Task UpdateContactsListStatus()
@@ -1399,7 +1400,7 @@ namespace Bellanex.ChatClient
                 }
                 case 2 when Uid == sqLiteChatMessage.SenderID:
                 {
-                    var req = _sqliteConnection.Get<AddFriendsRequest>(sqLiteChatMessage.ReceiverID);
+                    var req = _sqliteConnection.Find<AddFriendsRequest>(sqLiteChatMessage.ReceiverID);
                     if (req != null)
                     {
                         req.Status = 2;
@@ -1576,17 +1577,17 @@ namespace Bellanex.ChatClient
 
         public bool IsUserInContactsList(long uid)
         {
-            return _sqliteConnection.Get<ContactItem>(uid) != null;
+            return _sqliteConnection.Find<ContactItem>(uid) != null;
         }
 
         public bool IsUserInContactsList(UserInfo user)
         {
-            return _sqliteConnection.Get<ContactItem>(user.Uid) != null;
+            return _sqliteConnection.Find<ContactItem>(user.Uid) != null;
         }
 
         public bool IsUserInContactsList(APIUserInfo user)
         {
-            return _sqliteConnection.Get<ContactItem>(user.Uid) != null;
+            return _sqliteConnection.Find<ContactItem>(user.Uid) != null;
         }
 
         public int GetPromptNumber(PromptsCatalog catalog)
@@ -1861,7 +1862,7 @@ namespace Bellanex.ChatClient
                     if (_chatClient.Uid != 0) _Uid = _chatClient.Uid;
                     LastConnectTime = DateTime.UtcNow.ToFileTime();
 
-                    AccessPointClient = new AccessPointAPI(new Uri("https://api.chatservice.example/"),
+                    AccessPointClient = new AccessPointAPI(new Uri(WebApis.HostName + "/"),
                         new DYHAuthenticationCredentials(this));
                     ResumeSending();
                 }
@@ -1906,7 +1907,7 @@ namespace Bellanex.ChatClient
                     LastConnectTime = DateTime.UtcNow.ToFileTime();
                     _Uid = _chatClient.Uid;
 
-                    AccessPointClient = new AccessPointAPI(new Uri("https://api.chatservice.example/"),
+                    AccessPointClient = new AccessPointAPI(new Uri(WebApis.HostName + "/"),
                         new DYHAuthenticationCredentials(this));
                 }
 
@@ -1934,7 +1935,7 @@ namespace Bellanex.ChatClient
             {
                 if (x.IdType == Interfaces.UidType.User)
                 {
-                    var user = _sqliteConnection.Get<UserInfo>(x.Id);
+                    var user = _sqliteConnection.Find<UserInfo>(x.Id);
                     if (user == null)
                     {
                         user = new UserInfo();
@@ -1956,7 +1957,7 @@ namespace Bellanex.ChatClient
                 }
                 else if (x.IdType == Interfaces.UidType.ChatGroup)
                 {
-                    var user = _sqliteConnection.Get<ChatGroupInfo>(x.Id);
+                    var user = _sqliteConnection.Find<ChatGroupInfo>(x.Id);
                     if (user == null)
                     {
                         user = new ChatGroupInfo();
@@ -1991,6 +1992,7 @@ namespace Bellanex.ChatClient
                     case Platform.AndroidChina:
                         await WebApis.RemovePushInfo(null, existing.DeviceToken, Platform.AndroidChina, Uid, SessionKey);
                         break;
+                    case Platform.Android:
                     case Platform.AndroidNonChina:
                         await WebApis.RemovePushInfo("JPush", existing.DeviceToken, Platform.AndroidNonChina, Uid, SessionKey);
                         break;
@@ -2251,7 +2253,7 @@ namespace Bellanex.ChatClient
                 if ((item = MyHomePage.GetHomePageItem(draft.SessionId, draft.SessionType, out _)) == null)
                 {
                     item = MyHomePage.NewHomePageItem(new SQLiteChatMessage
-                        { SessionID = draft.SessionId, SenderType = draft.SessionType});
+                        { SessionID = draft.SessionId, SessionType = draft.SessionType});
                 }
 
                 item.Content = "草稿:" + draft.Message;
@@ -2383,7 +2385,7 @@ namespace Bellanex.ChatClient
 
         public UserInfo GetMyUserInfo()
         {
-            return _sqliteConnection.Get<UserInfo>(Uid);
+            return _sqliteConnection.Find<UserInfo>(Uid);
         }
 
         public ZhihuiInfo GetAnnouncementById(long id)

@@ -26,6 +26,11 @@ namespace Bellanex.Client.AndroidClient {
 			public const int provider_paths = 2131165185;
 			
 			/// <summary>
+			///  @xml/root_preferences
+			/// </summary>
+			public const int root_preferences = 2131165188;
+			
+			/// <summary>
 			///  @xml/searchable
 			/// </summary>
 			public const int searchable = 2131165186;

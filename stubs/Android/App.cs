@@ -70,7 +70,6 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
 		public Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -111,5 +110,25 @@ namespace Android.OS
 	[Register ("android/os/Parcelable$Creator", "", "")]
 	public interface IParcelableCreator : IJavaObject
 	{
+	}
+}
+
+// The bindings import these two namespaces without using a type from them; one plain type each lets
+// the using directives resolve.
+namespace Android.Annotation
+{
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Constructor)]
+	public sealed class TargetApiAttribute : Attribute
+	{
+		public int Value { get; set; }
+	}
+}
+
+namespace Android.Provider
+{
+	[Register ("android/provider/Telephony", DoNotGenerateAcw = true)]
+	public sealed class Telephony : Java.Lang.Object
+	{
+		public Telephony (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

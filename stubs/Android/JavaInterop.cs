@@ -16,7 +16,7 @@ namespace Java.Interop
 		JniPeerMembers JniPeerMembers { get; }
 	}
 
-	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
+	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2 }
 
 	public struct JniObjectReference
 	{
@@ -28,7 +28,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One JNI call argument. The fields overlap as in a C union; a Java object is passed by handle.</summary>
@@ -36,19 +35,15 @@ namespace Java.Interop
 	public struct JniArgumentValue
 	{
 		[FieldOffset (0)] public readonly bool z;
-		[FieldOffset (0)] public readonly char c;
 		[FieldOffset (0)] public readonly int i;
 		[FieldOffset (0)] public readonly long j;
 		[FieldOffset (0)] public readonly float f;
-		[FieldOffset (0)] public readonly double d;
 		[FieldOffset (0)] public readonly IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 

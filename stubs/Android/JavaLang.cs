@@ -128,11 +128,8 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
-	public class Throwable : System.Exception, IJavaObject
+	public class Throwable : System.Exception
 	{
-		public IntPtr Handle => IntPtr.Zero;
-
-		public void Dispose () { }
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]

@@ -58,7 +58,6 @@ namespace Android.Runtime
 
 		public JValue (bool value) { this.value = value ? 1 : 0; }
 		public JValue (int value) { this.value = value; }
-		public JValue (long value) { this.value = value; }
 		public JValue (IntPtr value) { this.value = value.ToInt64 (); }
 		public JValue (IJavaObject value) { this.value = value == null ? 0 : value.Handle.ToInt64 (); }
 	}

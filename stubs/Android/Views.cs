@@ -16,15 +16,19 @@ namespace Android.Views
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object
 	{
-		public View (Context context) { Context = context; }
+		public View (Context context) { }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Context Context { get; }
 
 		[Register ("android/view/View$OnClickListener", "", "")]
 		public interface IOnClickListener : IJavaObject
 		{
 			void OnClick (View v);
+		}
+
+		[Register ("android/view/View$OnLongClickListener", "", "")]
+		public interface IOnLongClickListener : IJavaObject
+		{
+			bool OnLongClick (View v);
 		}
 
 		[Register ("android/view/View$OnTouchListener", "", "")]
@@ -162,5 +166,25 @@ namespace Android.Widget
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
+	}
+}
+
+// The bindings import these two namespaces without using a type from them; one plain type each lets
+// the using directives resolve.
+namespace Android.Animation
+{
+	[Register ("android/animation/Animator", DoNotGenerateAcw = true)]
+	public abstract class Animator : Java.Lang.Object
+	{
+		protected Animator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Views.Animations
+{
+	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
+	public abstract class Animation : Java.Lang.Object
+	{
+		protected Animation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

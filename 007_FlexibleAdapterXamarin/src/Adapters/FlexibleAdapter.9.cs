@@ -5,11 +5,9 @@ using Android.Support.V4.Util;
 using Android.Graphics;
 using Android.Support.V4.View;
 using Android.Views;
-using FlexibleAdapter.Xamarin.Adapters.Listeners;
 using FlexibleAdapter.Xamarin.Adapters.Helpers;
 using Java.Lang;
 using Java.Util;
-using FlexibleAdapter.Xamarin.Adapters.Databases;
 using Object = Java.Lang.Object;
 
 namespace FlexibleAdapter.Xamarin.Adapters

@@ -6,37 +6,6 @@ using ItemTouchHelperCallback = FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTou
 namespace FlexibleAdapter.Xamarin.Adapters {
 	public partial class FlexibleAdapter : AnimatorAdapter, ItemTouchHelperCallback.IAdapterCallback {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='eu.davidea.flexibleadapter']/class[@name='FlexibleAdapter']/method[@name='addSubItems' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.util.List'] and parameter[4][@type='boolean'] and parameter[5][@type='java.lang.Object']]"
-		[Register ("addSubItems", "(IILjava/util/List;ZLjava/lang/Object;)Z", "GetAddSubItems_IILjava_util_List_ZLjava_lang_Object_Handler")]
-		public virtual unsafe bool AddSubItems (int parentPosition, int subPosition, global::System.Collections.IList items, bool expandParent, global::Java.Lang.Object payload)
-		{
-			// ToLocalJniHandle yields a local reference this method owns, and the finally below
-			// releases it even if the Java call throws. Without that release, references would
-			// pile up in the current JNI frame across repeated calls.
-			IntPtr native_items = global::Android.Runtime.JavaList.ToLocalJniHandle (items);
-			try {
-				// The argument block lives on the stack only for this call. Its size and slot
-				// order must follow the Java parameter list exactly.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (parentPosition);
-				__args [1] = new JniArgumentValue (subPosition);
-				__args [2] = new JniArgumentValue (native_items);
-				__args [3] = new JniArgumentValue (expandParent);
-				// The payload's existing Handle is passed as is, with no new local reference, so
-				// nothing here needs releasing. A null payload becomes IntPtr.Zero, which Java
-				// receives as null.
-				__args [4] = new JniArgumentValue (payload == null ? IntPtr.Zero : ((global::Java.Lang.Object) payload).Handle);
-				// The string is the Java name and JNI signature joined by a dot, and it must match
-				// the Register attribute exactly; a mismatch shows up only when the method lookup
-				// runs. Example: (IILjava/util/List;ZLjava/lang/Object;)Z lists five parameters
-				// (int, int, List, boolean, Object) and returns boolean. That is why __args has
-				// five slots filled in that order.
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("addSubItems.(IILjava/util/List;ZLjava/lang/Object;)Z", this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_items);
-			}
-		}
-
 		static Delegate GetAreHeadersShownHandler ()
 		{
 			// The delegate is built once and cached in a static field. That reference also keeps

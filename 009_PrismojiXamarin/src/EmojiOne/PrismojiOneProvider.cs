@@ -10,7 +10,7 @@ namespace Prismoji.Xamarin.EmojiOne {
 	/// <para>Emoji provider for EmojiOne 2.2.7</para>
 	/// </remarks>
 	[global::Android.Runtime.Register ("com/lanvavia/prismoji/one/PrismojiOneProvider", DoNotGenerateAcw=true)]
-	public sealed class PrismojiOneProvider : global::Java.Lang.Object, global::Prismoji.Xamarin.Emojis.IPrismojiProvider {
+	public sealed class PrismojiOneProvider : global::Java.Lang.Object, global::Prismoji.Xamarin.IPrismojiProvider {
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}

@@ -3,33 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Prismoji.Xamarin.Emojis {
-	/// <summary>
-	/// Representation of a group of emojis.
-	/// </summary>
-	/// <remarks>
-	/// <para>Representation of a group of emojis.</para>
-	/// </remarks>
-	[global::Android.Runtime.Register ("com/lanvavia/prismoji/emoji/EmojiCategory", DoNotGenerateAcw=true)]
-	public partial interface IEmojiCategory : global::Java.Lang.IObject {
-		/// <summary>
-		/// <para>Returns the resource id of the icon associated with this category.</para>
-		/// </summary>
-		/// <returns>
-		///   <c>int</c> The resource id.
-		/// </returns>
-		/// <remarks>
-		/// <para>Returns the resource id of the icon associated with this category.</para>
-		/// </remarks>
-		int Icon {
-			[Register ("getIcon", "()I", "GetGetIconHandler")]
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanvavia.prismoji.emoji']/interface[@name='EmojiCategory']/method[@name='getEmojis' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getEmojis", "()[Lcom/lanvavia/prismoji/emoji/Emoji;", "GetGetEmojisHandler")]
-		global::Prismoji.Xamarin.Emojis.Emoji[] GetEmojis ();
-	}
-
 	[global::Android.Runtime.Register ("com/lanvavia/prismoji/emoji/EmojiCategory", DoNotGenerateAcw=true)]
 	internal class IEmojiCategoryInvoker : global::Java.Lang.Object, IEmojiCategory {
 

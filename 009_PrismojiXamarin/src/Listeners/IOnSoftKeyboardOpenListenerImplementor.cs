@@ -49,3 +49,18 @@ namespace Prismoji.Xamarin.Listeners {
 		}
 	}
 }
+
+namespace Prismoji.Xamarin.Listeners {
+	public class SoftKeyboardOpenEventArgs : global::System.EventArgs {
+
+		public SoftKeyboardOpenEventArgs (int p0)
+		{
+			this.p0 = p0;
+		}
+
+		int p0;
+		public int P0 {
+			get { return p0; }
+		}
+	}
+}

@@ -51,7 +51,7 @@ namespace SImagePicker.Xamarin.Activities
 		{
 			// DoNotTransfer: the Java caller owns native__this, so the wrapper must not release
 			// it.
-			SImagePicker.Xamarin.Activities.BasePickerActivity __this = global::Java.Lang.Object.GetObject<SImagePicker.Xamarin.Activities.BasePickerActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.Activities.BasePickerActivity __this = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Activities.BasePickerActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LayoutResId;
 		}
 

@@ -36,7 +36,7 @@ namespace SImagePicker.Xamarin.Activities
 
 		static int n_GetLayoutResId (IntPtr jnienv, IntPtr native__this)
 		{
-			SImagePicker.Xamarin.Activities.CaptureConfirmActivity __this = global::Java.Lang.Object.GetObject<SImagePicker.Xamarin.Activities.CaptureConfirmActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.Activities.CaptureConfirmActivity __this = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Activities.CaptureConfirmActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LayoutResId;
 		}
 

@@ -30,7 +30,7 @@ namespace SImagePicker.Xamarin.Activities
 		static int n_GetLayoutResId (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer: the Java caller keeps ownership of native__this.
-			SImagePicker.Xamarin.Activities.CaptureTempActivity __this = global::Java.Lang.Object.GetObject<SImagePicker.Xamarin.Activities.CaptureTempActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.Activities.CaptureTempActivity __this = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Activities.CaptureTempActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LayoutResId;
 		}
 

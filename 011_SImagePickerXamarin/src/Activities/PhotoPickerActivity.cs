@@ -10,7 +10,7 @@ namespace SImagePicker.Xamarin.Activities
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.elraro.imagepicker.activity']/class[@name='PhotoPickerActivity']"
 	[global::Android.Runtime.Register("com/elraro/imagepicker/activity/PhotoPickerActivity", DoNotGenerateAcw=true)]
-	public class PhotoPickerActivity : global::SImagePicker.Xamarin.Activities.BasePickerActivity, global::SImagePicker.Xamarin.Activities.IPickerAction {
+	public class PhotoPickerActivity : global::SImagePicker.Xamarin.Activities.BasePickerActivity, global::SImagePicker.Xamarin.IPickerAction {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.elraro.imagepicker.activity']/class[@name='PhotoPickerActivity']/field[@name='EXTRA_RESULT_ORIGINAL']"
 		[Register ("EXTRA_RESULT_ORIGINAL")]
@@ -59,7 +59,7 @@ namespace SImagePicker.Xamarin.Activities
 
 		static int n_GetLayoutResId (IntPtr jnienv, IntPtr native__this)
 		{
-			SImagePicker.Xamarin.Activities.PhotoPickerActivity __this = global::Java.Lang.Object.GetObject<SImagePicker.Xamarin.Activities.PhotoPickerActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.Activities.PhotoPickerActivity __this = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Activities.PhotoPickerActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.LayoutResId;
 		}
 
@@ -82,7 +82,7 @@ namespace SImagePicker.Xamarin.Activities
 
 		static void n_ProceedResultAndFinish_Ljava_util_ArrayList_ZI (IntPtr jnienv, IntPtr native__this, IntPtr native_selected, bool original, int resultCode)
 		{
-			SImagePicker.Xamarin.Activities.PhotoPickerActivity __this = global::Java.Lang.Object.GetObject<SImagePicker.Xamarin.Activities.PhotoPickerActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.Activities.PhotoPickerActivity __this = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Activities.PhotoPickerActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer: the Java caller keeps ownership of the ArrayList handle. The wrapper
 			// must not release it.
 			global::System.Collections.Generic.IList<string> value = global::Android.Runtime.JavaList<string>.FromJniHandle (native_selected, JniHandleOwnership.DoNotTransfer);

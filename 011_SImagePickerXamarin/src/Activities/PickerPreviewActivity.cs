@@ -5,7 +5,7 @@ using Java.Interop;
 namespace SImagePicker.Xamarin.Activities {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.elraro.imagepicker.activity']/class[@name='PickerPreviewActivity']"
 	[global::Android.Runtime.Register ("com/elraro/imagepicker/activity/PickerPreviewActivity", DoNotGenerateAcw=true)]
-	public partial class PickerPreviewActivity : global::SImagePicker.Xamarin.Activities.BasePickerActivity, global::SImagePicker.Xamarin.Activities.IPickerAction {
+	public partial class PickerPreviewActivity : global::SImagePicker.Xamarin.Activities.BasePickerActivity, global::SImagePicker.Xamarin.IPickerAction {
 
 		/// <summary>
 		/// The string values are the keys stored on the Java side, so they must stay equal to the

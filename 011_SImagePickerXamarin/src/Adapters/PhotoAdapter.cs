@@ -706,7 +706,7 @@ namespace SImagePicker.Xamarin.Adapters
                 // OnPhotoActionListener passes.
                 if (!global::Android.Runtime.JNIEnv.IsInstanceOf(handle, java_class_ref))
                     throw new System.InvalidCastException(
-                        $"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle)}' to type '{"com.elraro.imagepicker.adapter.PhotoAdapter.OnPhotoActionListener"}'.");
+                        $"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle))}' to type '{"com.elraro.imagepicker.adapter.PhotoAdapter.OnPhotoActionListener"}'.");
                 return handle;
             }
 

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace SImagePicker.Xamarin.Controllers {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.elraro.imagepicker.control']/class[@name='BaseLoaderController']"
 	[global::Android.Runtime.Register ("com/elraro/imagepicker/control/BaseLoaderController", DoNotGenerateAcw=true)]
-	internal class BaseLoaderControllerInvoker : SImagePicker.Xamarin.Controllers.BaseLoaderController {
+	internal class BaseLoaderControllerInvoker : global::SImagePicker.Xamarin.Controllers.BaseLoaderController {
 
 		/// <summary>
 		/// Built by the runtime when a Java instance of the abstract class reaches managed code

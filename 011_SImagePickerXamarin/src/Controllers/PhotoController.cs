@@ -184,7 +184,7 @@ namespace SImagePicker.Xamarin.Controllers
 			global::SImagePicker.Xamarin.Controllers.PhotoController __this = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Controllers.PhotoController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The listener reference belongs to Java for this call, so it is borrowed with
 			// DoNotTransfer rather than taken over.
-			global::SImagePicker.Xamarin.Controllers.IPhotoLoadListener photoLoadListener = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Controllers.IPhotoLoadListener> (native_photoLoadListener, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.IPhotoLoadListener photoLoadListener = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.IPhotoLoadListener> (native_photoLoadListener, JniHandleOwnership.DoNotTransfer);
 			__this.GetAllPhoto (photoLoadListener);
 		}
 #pragma warning restore 0169
@@ -193,7 +193,7 @@ namespace SImagePicker.Xamarin.Controllers
 		/// Asks the Java side to load every photo and report the result to photoLoadListener.
 		/// </summary>
 		[Register ("getAllPhoto", "(Lcom/elraro/imagepicker/PhotoLoadListener;)V", "GetGetAllPhoto_Lcom_elraro_imagepicker_PhotoLoadListener_Handler")]
-		public virtual unsafe void GetAllPhoto (global::SImagePicker.Xamarin.Controllers.IPhotoLoadListener photoLoadListener)
+		public virtual unsafe void GetAllPhoto (global::SImagePicker.Xamarin.IPhotoLoadListener photoLoadListener)
 		{
 			const string __id = "getAllPhoto.(Lcom/elraro/imagepicker/PhotoLoadListener;)V";
 			try {
@@ -375,7 +375,7 @@ namespace SImagePicker.Xamarin.Controllers
 			global::Android.App.Activity context = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_context, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V7.Widget.RecyclerView recyclerView = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView> (native_recyclerView, JniHandleOwnership.DoNotTransfer);
 			global::SImagePicker.Xamarin.Adapters.PhotoAdapter.IOnPhotoActionListener selectionChangeListener = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Adapters.PhotoAdapter.IOnPhotoActionListener> (native_selectionChangeListener, JniHandleOwnership.DoNotTransfer);
-			global::SImagePicker.Xamarin.Controllers.CapturePhotoHelper capturePhotoHelper = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.Controllers.CapturePhotoHelper> (native_capturePhotoHelper, JniHandleOwnership.DoNotTransfer);
+			global::SImagePicker.Xamarin.CapturePhotoHelper capturePhotoHelper = global::Java.Lang.Object.GetObject<global::SImagePicker.Xamarin.CapturePhotoHelper> (native_capturePhotoHelper, JniHandleOwnership.DoNotTransfer);
 			__this.OnCreate (context, recyclerView, selectionChangeListener, maxCount, rowCount, mode, capturePhotoHelper);
 		}
 #pragma warning restore 0169
@@ -385,7 +385,7 @@ namespace SImagePicker.Xamarin.Controllers
 		/// camera option.
 		/// </summary>
 		[Register ("onCreate", "(Landroid/app/Activity;Landroid/support/v7/widget/RecyclerView;Lcom/elraro/imagepicker/adapter/PhotoAdapter$OnPhotoActionListener;IIILcom/elraro/imagepicker/CapturePhotoHelper;)V", "GetOnCreate_Landroid_app_Activity_Landroid_support_v7_widget_RecyclerView_Lcom_elraro_imagepicker_adapter_PhotoAdapter_OnPhotoActionListener_IIILcom_elraro_imagepicker_CapturePhotoHelper_Handler")]
-		public virtual unsafe void OnCreate (global::Android.App.Activity context, global::Android.Support.V7.Widget.RecyclerView recyclerView, global::SImagePicker.Xamarin.Adapters.PhotoAdapter.IOnPhotoActionListener selectionChangeListener, int maxCount, int rowCount, int mode, global::SImagePicker.Xamarin.Controllers.CapturePhotoHelper capturePhotoHelper)
+		public virtual unsafe void OnCreate (global::Android.App.Activity context, global::Android.Support.V7.Widget.RecyclerView recyclerView, global::SImagePicker.Xamarin.Adapters.PhotoAdapter.IOnPhotoActionListener selectionChangeListener, int maxCount, int rowCount, int mode, global::SImagePicker.Xamarin.CapturePhotoHelper capturePhotoHelper)
 		{
 			const string __id = "onCreate.(Landroid/app/Activity;Landroid/support/v7/widget/RecyclerView;Lcom/elraro/imagepicker/adapter/PhotoAdapter$OnPhotoActionListener;IIILcom/elraro/imagepicker/CapturePhotoHelper;)V";
 			try {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BottomSheetPickers.Xamarin.Time.Grids {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixlevik.bottomsheetpickers.time.grid']/class[@name='HoursGrid']"
 	[global::Android.Runtime.Register ("com/ixlevik/bottomsheetpickers/time/grid/HoursGrid", DoNotGenerateAcw=true)]
-	public class HoursGrid : global::BottomSheetPickers.Xamarin.Picker.Grids.NumbersGrid {
+	public class HoursGrid : global::BottomSheetPickers.Xamarin.Time.Grids.NumbersGrid {
 		/// <summary>
 		/// Peer members for the hours grid. The constructors below select a Java constructor by the
 		/// signature string each one passes.

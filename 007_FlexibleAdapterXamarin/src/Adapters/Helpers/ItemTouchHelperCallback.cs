@@ -189,7 +189,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
 
                 // Metadata.xml XPath constructor reference: path="/api/package[@name='eu.renvolia.flexibleadapter.helpers']/class[@name='ItemTouchHelperCallback']/constructor[@name='ItemTouchHelperCallback' and count(parameter)=1 and parameter[1][@type='eu.renvolia.flexibleadapter.helpers.ItemTouchHelperCallback.AdapterCallback']]"
                 [Register (".ctor", "(Leu/renvolia/flexibleadapter/helpers/ItemTouchHelperCallback$AdapterCallback;)V", "")]
-                public unsafe ItemTouchHelperCallback (FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback.IAdapterCallback adapterCallback) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+                public unsafe ItemTouchHelperCallback (global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback.IAdapterCallback adapterCallback) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
                 {
                         // A non-zero handle here means the Java object already exists and this
                         // managed peer is being attached to it. Creating a second Java instance
@@ -238,7 +238,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static bool n_IsHandleDragEnabled (IntPtr jnienv, IntPtr native__this)
                 {
-                        return Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HandleDragEnabled;
+                        return Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HandleDragEnabled;
                 }
 #pragma warning restore 0169
 
@@ -257,7 +257,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetHandleDragEnabled_Z (IntPtr jnienv, IntPtr native__this, bool handleDragEnabled)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HandleDragEnabled = handleDragEnabled;
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).HandleDragEnabled = handleDragEnabled;
                 }
 #pragma warning restore 0169
 
@@ -419,7 +419,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetDragAnimationDuration_J (IntPtr jnienv, IntPtr native__this, long animationDuration)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetDragAnimationDuration (animationDuration);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetDragAnimationDuration (animationDuration);
                 }
 #pragma warning restore 0169
 
@@ -451,7 +451,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetLongPressDragEnabled_Z (IntPtr jnienv, IntPtr native__this, bool isLongPressDragEnabled)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetLongPressDragEnabled (isLongPressDragEnabled);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetLongPressDragEnabled (isLongPressDragEnabled);
                 }
 #pragma warning restore 0169
 
@@ -483,7 +483,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetMoveThreshold_F (IntPtr jnienv, IntPtr native__this, float moveThreshold)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetMoveThreshold (moveThreshold);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetMoveThreshold (moveThreshold);
                 }
 #pragma warning restore 0169
 
@@ -515,7 +515,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetSwipeAnimationDuration_J (IntPtr jnienv, IntPtr native__this, long animationDuration)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeAnimationDuration (animationDuration);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeAnimationDuration (animationDuration);
                 }
 #pragma warning restore 0169
 
@@ -545,7 +545,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetSwipeEnabled_Z (IntPtr jnienv, IntPtr native__this, bool isSwipeEnabled)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeEnabled (isSwipeEnabled);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeEnabled (isSwipeEnabled);
                 }
 #pragma warning restore 0169
 
@@ -575,7 +575,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetSwipeFlags_I (IntPtr jnienv, IntPtr native__this, int swipeFlags)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeFlags (swipeFlags);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeFlags (swipeFlags);
                 }
 #pragma warning restore 0169
 
@@ -607,7 +607,7 @@ namespace FlexibleAdapter.Xamarin.Adapters.Helpers {
                 /// </summary>
                 static void n_SetSwipeThreshold_F (IntPtr jnienv, IntPtr native__this, float threshold)
                 {
-                        Java.Lang.Object.GetObject<FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeThreshold (threshold);
+                        Java.Lang.Object.GetObject<global::FlexibleAdapter.Xamarin.Adapters.Helpers.ItemTouchHelperCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetSwipeThreshold (threshold);
                 }
 #pragma warning restore 0169
 

@@ -53,6 +53,9 @@ namespace Bellanex.Chat.Common
             } ,
             {
                 ErrorCodes.InternalError ,"很抱歉，服务器出现了一个内部错误，请稍后重试一下吧.我们的工程师正在努力修复中" },
+            {
+                ErrorCodes.ErrNetworkTimeout , "连接服务器超时，请检查网络后重试"
+            },
         };
 
     }

@@ -1,0 +1,70 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Bellanex.ChatClient;
+using Xunit;
+
+namespace Core.Tests
+{
+    public class AccountTests : ServerTests
+    {
+        public AccountTests(ServerFixture f) : base(f)
+        {
+        }
+
+        [Fact]
+        public async Task RegisterAnAccount()
+        {
+            var before = Store.Captchas.Keys.ToList();
+            var image = await WebApis.GetCaptcha();
+            Assert.Equal(new byte[] {137, 80, 78, 71}, image.Take(4));
+            var wrong = await Assert.ThrowsAsync<ChatClientException>(() => WebApis.AccountSendRegisterSMS("x", "13900000001"));
+            Assert.Equal(2, wrong.HResult);
+
+            before = Store.Captchas.Keys.ToList();
+            await WebApis.GetCaptcha();
+            await WebApis.AccountSendRegisterSMS(ReadCaptcha(before), "13900000001");
+            await Assert.ThrowsAsync<ChatClientException>(() => WebApis.AccountRegister("小明", "000000x", "13900000001", "pw123456"));
+            await WebApis.AccountRegister("小明", ReadSms("13900000001"), "13900000001", "pw123456");
+
+            var user = Store.Find("13900000001");
+            Assert.Equal("小明", user.DisplayName);
+        }
+
+        [Fact]
+        public async Task ResetThePassword()
+        {
+            var mobile = await Register("Reset");
+            var before = Store.Captchas.Keys.ToList();
+            await WebApis.GetCaptcha();
+            await WebApis.AccountSendResetPasswordSMS(ReadCaptcha(before), mobile);
+            await WebApis.AccountResetPassword(ReadSms(mobile), mobile, "newpass99");
+
+            Assert.NotEqual(0, Login(mobile, "newpass99").Uid);
+        }
+
+        [Fact]
+        public async Task LogInThenAgainFromTheSavedLogin()
+        {
+            var mobile = await Register("Saved");
+            var first = Login(mobile);
+            var uid = first.Uid;
+            first.Disconnect();
+
+            var again = NewClient();
+            again.Connect(F.Config);
+
+            Assert.Equal(ViewModelClientStatus.Success, again.Status);
+            Assert.Equal(uid, again.Uid);
+        }
+
+        [Fact]
+        public async Task AWrongPasswordIsRefused()
+        {
+            var mobile = await Register("Wrong");
+
+            var e = Assert.Throws<ChatClientException>(() => NewClient().Connect(F.Config, mobile, "not-it"));
+
+            Assert.Equal(6, e.HResult);
+        }
+    }
+}
