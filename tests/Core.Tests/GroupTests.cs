@@ -39,6 +39,8 @@ namespace Core.Tests
             Until(() => a.GetGroupMemberInfo(group.GID, b.Uid)?.Nickname == "小B");
             Assert.Equal("班委", (await WebApis.GetGroupChatInfo(group.GID, c.Uid, c.SessionKey)).Name);
             Assert.False((await WebApis.ChatGroupGetSetting(group.GID, c.Uid, c.SessionKey)).RejectButAdmin);
+            await WebApis.SetChatGroupDisplayName(group.GID, "新班委", a.Uid, a.SessionKey);
+            Until(() => b.GetChatGroupInfoFromLocalCache(group.GID).Name == "新班委");
 
             await WebApis.LeaveGroupChat(group.GID, c.Uid, c.SessionKey);
             Assert.Equal(1, await a.RemoveGroupMembers(group.GID, d.Uid));

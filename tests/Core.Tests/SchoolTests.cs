@@ -26,6 +26,8 @@ namespace Core.Tests
             Until(() => a.GetSchoolsList().Any(x => x.SchooldID == schoolId));
             var cls = await a.CreateClass(schoolId, "一年级一班");
             Assert.Equal(cls.GroupChatID, (await WebApis.GetClassList(schoolId, a.Uid, a.SessionKey)).Single().GroupChatID);
+            a.SaveDraft(cls.GroupChatID, UidType.ChatGroup, "明天交作业");
+            Assert.Equal("草稿:明天交作业", a.MyHomePage.GetHomePageItem(cls.GroupChatID, (byte) UidType.ChatGroup, out _).Content);
             await WebApis.AddTeachers(schoolId, new List<long> {b.Uid}, a.Uid, a.SessionKey);
             Until(() => b.GetSchoolsList().Any(x => x.SchooldID == schoolId));
             Assert.Equal(2, (await WebApis.GetTeacherList(schoolId, b.Uid, b.SessionKey)).Count);
