@@ -9,11 +9,11 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
-using System.Threading;
 using Bellanex.ChatClient;
 using Chat.Common;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 
@@ -65,7 +65,7 @@ namespace Bellanex.Server
             using var host = Start(int.Parse(args[0]), int.Parse(args[1]));
             if (args.Length > 2) File.WriteAllText(args[2], host.ClientConfigJson);
             Console.WriteLine($"chat server on 127.0.0.1:{host.ChatPort}, web API on {host.BaseUrl}");
-            Thread.Sleep(Timeout.Infinite);
+            host._web.WaitForShutdown();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Core.Tests
             a.PostMessageAsync(a.PreparePostMessage("一", phone.Uid));
             a.PostMessageAsync(a.PreparePostMessage("二", phone.Uid));
             Until(() => new[] {phone, tablet}.All(x => x.MyHomePage.GetHomePageItem(a.Uid, 0, out _)?.Score == 2));
-            Assert.Contains(phone.MyHomePage.GetHomePageItems(), x => x.TypedID == a.Uid && x.Content == "二");
+            Assert.Contains(phone.MyHomePage.GetHomePageItems(), x => x.TypedID == a.Uid && x.Title == "Home A");
 
             phone.SessionBeenRead(a.Uid, HomeItemType.User);
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Text;
 using Bellanex.Chat.Common.Protocol;
 using Chat.Common;
@@ -12,7 +13,7 @@ namespace Core.Tests
         [Fact]
         public void MessagesTravelAsArraysWithAnEmptyFirstSlot()
         {
-            MsgPackInit.Init();
+            RuntimeHelpers.RunClassConstructor(typeof(MsgPackInit).TypeHandle); // registers the resolvers once
 
             var bytes = MessagePackSerializer.Serialize(new SendMessage
                 {ClientTrackID = 5, ReceiverID = 200, Content = Encoding.UTF8.GetBytes("hi"), Type = 1});
