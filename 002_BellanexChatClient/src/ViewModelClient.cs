@@ -1874,6 +1874,8 @@ namespace Bellanex.ChatClient
                 {
                     Status = ViewModelClientStatus.LoginFailed;
                     DeleteLogin();
+                    // Raised as it is: FireEvent would take the status back from the socket.
+                    NewEvent?.Invoke(this, ViewModelEventType.ConnectionChanged, Status);
                 }
                 else
                 {

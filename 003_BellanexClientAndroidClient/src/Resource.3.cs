@@ -330,6 +330,9 @@ namespace Bellanex.Client.AndroidClient {
 			// aapt resource value: 0x7f0400a5
 			public const int activity_createannouncement = 2130968741;
 			
+			// aapt resource value: 0x7f0400bb
+			public const int base_feed_info_item = 2130968763;
+			
 			// aapt resource value: 0x7f0400a6
 			public const int chat_recycler_item_image = 2130968742;
 			
@@ -753,6 +756,9 @@ namespace Bellanex.Client.AndroidClient {
 			// aapt resource value: 0x7f0b0214
 			public const int nickname_required = 2131427860;
 			
+			// aapt resource value: 0x7f0b023e
+			public const int nickname_too_long = 2131427902;
+			
 			// aapt resource value: 0x7f0b0215
 			public const int offline = 2131427861;
 			
@@ -884,6 +890,185 @@ namespace Bellanex.Client.AndroidClient {
 			/// </summary>
 			// aapt resource value: 0x7f0a01d1
 			public const int ContactPickerTheme = 2131362257;
+		}
+		
+		/// <summary>
+		/// The attribute arrays that the static constructor in Utils/RENVILIN.Client.AndroidClient.cs
+		/// assigns.
+		/// </summary>
+		public partial class Styleable {
+			
+			public static int[] AbsRecyclerViewFastScroller;
+			
+			public static int[] AbsSectionIndicator;
+			
+			public static int[] ActionBar;
+			
+			public static int[] ActionBarLayout;
+			
+			public static int[] ActionMenuItemView;
+			
+			public static int[] ActionMode;
+			
+			public static int[] ActivityChooserView;
+			
+			public static int[] AlertDialog;
+			
+			public static int[] AppBarLayout;
+			
+			public static int[] AppBarLayoutStates;
+			
+			public static int[] AppBarLayout_Layout;
+			
+			public static int[] AppCompatImageView;
+			
+			public static int[] AppCompatSeekBar;
+			
+			public static int[] AppCompatTextHelper;
+			
+			public static int[] AppCompatTextView;
+			
+			public static int[] AppCompatTheme;
+			
+			public static int[] BSP_NumberPadTimePicker;
+			
+			public static int[] BackgroundStyle;
+			
+			public static int[] BottomNavigationView;
+			
+			public static int[] BottomSheetBehavior_Layout;
+			
+			public static int[] ButtonBarLayout;
+			
+			public static int[] CardView;
+			
+			public static int[] CheckBox;
+			
+			public static int[] CheckBoxPreference;
+			
+			public static int[] CollapsingToolbarLayout;
+			
+			public static int[] CollapsingToolbarLayout_Layout;
+			
+			public static int[] ColorStateListItem;
+			
+			public static int[] CompoundButton;
+			
+			public static int[] ConstraintLayout_Layout;
+			
+			public static int[] ConstraintLayout_placeholder;
+			
+			public static int[] ConstraintSet;
+			
+			public static int[] ContactPicker;
+			
+			public static int[] CoordinatorLayout;
+			
+			public static int[] CoordinatorLayout_Layout;
+			
+			public static int[] DesignTheme;
+			
+			public static int[] DialogPreference;
+			
+			public static int[] DrawerArrowToggle;
+			
+			public static int[] FastScroller;
+			
+			public static int[] FloatingActionButton;
+			
+			public static int[] FloatingActionButton_Behavior_Layout;
+			
+			public static int[] FontFamily;
+			
+			public static int[] FontFamilyFont;
+			
+			public static int[] ForegroundLinearLayout;
+			
+			public static int[] GridLayout;
+			
+			public static int[] GridLayout_Layout;
+			
+			public static int[] LinearConstraintLayout;
+			
+			public static int[] LinearLayoutCompat;
+			
+			public static int[] LinearLayoutCompat_Layout;
+			
+			public static int[] ListPopupWindow;
+			
+			public static int[] ListPreference;
+			
+			public static int[] MenuGroup;
+			
+			public static int[] MenuItem;
+			
+			public static int[] MenuView;
+			
+			public static int[] MultiSelectListPreference;
+			
+			public static int[] NavigationView;
+			
+			public static int[] PopupWindow;
+			
+			public static int[] PopupWindowBackgroundState;
+			
+			public static int[] Preference;
+			
+			public static int[] PreferenceFragment;
+			
+			public static int[] PreferenceFragmentCompat;
+			
+			public static int[] PreferenceGroup;
+			
+			public static int[] PreferenceImageView;
+			
+			public static int[] PreferenceTheme;
+			
+			public static int[] RecycleListView;
+			
+			public static int[] RecyclerView;
+			
+			public static int[] ScrimInsetsFrameLayout;
+			
+			public static int[] ScrollingViewBehavior_Layout;
+			
+			public static int[] SearchView;
+			
+			public static int[] SectionTitleIndicator;
+			
+			public static int[] SeekBarPreference;
+			
+			public static int[] SnackbarLayout;
+			
+			public static int[] Spinner;
+			
+			public static int[] SubsamplingScaleImageView;
+			
+			public static int[] SwitchCompat;
+			
+			public static int[] SwitchPreference;
+			
+			public static int[] SwitchPreferenceCompat;
+			
+			public static int[] TabItem;
+			
+			public static int[] TabLayout;
+			
+			public static int[] TextAppearance;
+			
+			public static int[] TextInputLayout;
+			
+			public static int[] Toolbar;
+			
+			public static int[] TwentyFourHourGridItem;
+			
+			public static int[] View;
+			
+			public static int[] ViewBackgroundHelper;
+			
+			public static int[] ViewStubCompat;
+			
+			public static int[] emoji;
 		}
 	}
 }

@@ -234,8 +234,19 @@ namespace Java.Interop
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgs parameters)
 				=> new JniObjectReference (JniEnvironment.NewHandle (), JniObjectReferenceType.Local);
 
+			/// <summary>
+			/// Also keeps what the Java base constructor would: a view its Context, a RecyclerView holder
+			/// its item view (a binding constructor passes them on to Java only).
+			/// </summary>
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgs parameters)
-				=> members.Call ("<init>." + constructorSignature, self, parameters);
+			{
+				var args = JniArgs.ToArray (parameters, constructorSignature);
+				if (self is Android.Views.View view && constructorSignature.StartsWith ("(Landroid/content/Context;", StringComparison.Ordinal))
+					view.Context = args [0].Object as Android.Content.Context;
+				if (self is Android.Support.V7.Widget.RecyclerView.ViewHolder holder && constructorSignature.StartsWith ("(Landroid/view/View;", StringComparison.Ordinal))
+					holder.ItemView = args [0].Object as Android.Views.View;
+				members.Call ("<init>." + constructorSignature, self, parameters);
+			}
 
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgs parameters) => members.Call (encodedMember, self, parameters);
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgs parameters) => As<bool> (members.Call (encodedMember, self, parameters));

@@ -1,6 +1,8 @@
 // Stands in for the java.lang, java.io and java.util types of Mono.Android (Java.Lang.Object and the
-// few Java classes the bindings name). A Java.Lang.Object peer gets its Handle from the registry in
-// Java.Interop.JniEnvironment, so GetObject<T>(handle) gives back the same managed object.
+// few Java classes the bindings and the app name). A Java.Lang.Object peer gets its Handle from the
+// registry in Java.Interop.JniEnvironment, so GetObject<T>(handle) gives back the same managed object.
+// The boxed values (Integer, Long, Boolean, String) hold their .NET value, as Mono.Android's implicit
+// conversions from int, long, bool and string make them.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -69,6 +71,14 @@ namespace Java.Lang
 
 		public virtual bool Equals (Object obj) => ReferenceEquals (this, obj);
 
+		public static implicit operator Object (int value) => new Integer (value);
+		public static implicit operator Object (long value) => new Long (value);
+		public static implicit operator Object (bool value) => new Boolean (value);
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
+		/// <summary>The .NET value a boxed Java value holds (Integer, Long, Boolean, String), else the object itself.</summary>
+		internal virtual object Value => this;
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -88,6 +98,8 @@ namespace Java.Lang
 
 		public String (string value) { this.value = value; }
 
+		internal override object Value => value;
+
 		public override string ToString () => value;
 	}
 
@@ -100,13 +112,41 @@ namespace Java.Lang
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Number
 	{
+		readonly int value;
+
 		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Integer (int value) : base (JniEnvironment.NewHandle (), JniHandleOwnership.TransferLocalRef) { this.value = value; }
+
+		internal override object Value => value;
+
+		public override string ToString () => value.ToString ();
+
+		public static int NumberOfLeadingZeros (int i) => System.Numerics.BitOperations.LeadingZeroCount ((uint) i);
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed class Long : Number
 	{
+		readonly long value;
+
 		public Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Long (long value) : base (JniEnvironment.NewHandle (), JniHandleOwnership.TransferLocalRef) { this.value = value; }
+
+		internal override object Value => value;
+
+		public override string ToString () => value.ToString ();
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed class Boolean : Object
+	{
+		readonly bool value;
+
+		public Boolean (bool value) { this.value = value; }
+
+		internal override object Value => value;
+
+		public override string ToString () => value ? "true" : "false";
 	}
 
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
@@ -124,7 +164,12 @@ namespace Java.Lang
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
+
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>A Java method: answered by a replacement of the enum's Java class, else null.</summary>
+		public string Name () => JniEnvironment.Lookup (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle)?.ToString ();
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -149,10 +194,18 @@ namespace Java.IO
 	{
 	}
 
+	/// <summary>A path on this machine's file system.</summary>
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public class File : Java.Lang.Object
 	{
 		public File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public File (string pathname) { AbsolutePath = System.IO.Path.GetFullPath (pathname); }
+		public File (File parent, string child) : this (System.IO.Path.Combine (parent.AbsolutePath, child)) { }
+
+		public string AbsolutePath { get; }
+		public string Path => AbsolutePath;
+
+		public override string ToString () => AbsolutePath;
 	}
 }
 
@@ -160,6 +213,13 @@ namespace Java.Util
 {
 	public interface IComparator : IJavaObject
 	{
+	}
+
+	[Register ("java/util/List", "", "")]
+	public interface IList : IJavaObject
+	{
+		int Size ();
+		Java.Lang.Object Get (int location);
 	}
 
 	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]

@@ -39,6 +39,33 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
 	public sealed class GeneratedEnumAttribute : Attribute { }
 
+	/// <summary>Marks members the Xamarin linker must keep; there is no linker here.</summary>
+	[AttributeUsage (AttributeTargets.All)]
+	public sealed class PreserveAttribute : Attribute
+	{
+		public bool AllMembers { get; set; }
+		public bool Conditional { get; set; }
+	}
+
+	/// <summary>Called by the app's Resource tables; their ids are final here, so there is nothing to update.</summary>
+	public static class ResourceIdManager
+	{
+		public static void UpdateIdValues () { }
+	}
+
+	public static class Extensions
+	{
+		/// <summary>The object as T: the peer is the managed object itself here.</summary>
+		public static T JavaCast<T> (this IJavaObject instance) where T : class, IJavaObject
+			=> instance == null ? null : instance as T ?? throw new InvalidCastException ($"Unable to convert instance of type '{instance.GetType ()}' to type '{typeof (T)}'.");
+
+		public static IEnumerable<T> ToEnumerable<T> (this Java.Util.IList list) where T : class, IJavaObject
+		{
+			for (int n = 0; list != null && n < list.Size (); n++)
+				yield return list.Get (n).JavaCast<T> ();
+		}
+	}
+
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Method | AttributeTargets.Property)]
 	public sealed class IntDefAttribute : Attribute
 	{

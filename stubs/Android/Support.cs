@@ -1,10 +1,16 @@
-// Stands in for the Android support libraries (Xamarin.Android.Support.v4 / v7 AppCompat / RecyclerView /
-// GridLayout / Design): the bases the bindings extend and the members they override. The few framework
-// methods with a Java body (RecyclerView.Adapter.NotifyItemChanged, the layout managers' queries) call
-// through JniPeerMembers like a binding, so they answer with defaults unless a replacement is registered.
+// Stands in for the Android support libraries' app parts (Xamarin.Android.Support.v4 / v7 AppCompat /
+// Design): fragments and their manager (fragments follow their activity's lifecycle; a fragment's view
+// goes into its container), dialog fragments, the pager adapter, AppCompat activities with their action
+// bar and alert dialogs, notifications and the compat helpers. The bindings' bases with Java bodies
+// (RecyclerView.Adapter's notify calls, the layout managers' queries) call through JniPeerMembers like a
+// binding, so they answer with defaults unless a replacement is registered.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Android.App;
 using Android.Content;
+using Android.Content.PM;
+using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -15,24 +21,326 @@ namespace Android.Support.V4.App
 	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
 	public class Fragment : Java.Lang.Object
 	{
+		// The lifecycle state reached (FragmentManager's levels), and where the view goes.
+		internal int Level;
+		internal ViewGroup Container;
+		internal FragmentManager Manager;
+
 		public Fragment () { }
 		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		/// <summary>The activity the fragment is added to; null before it is added and after it is removed.</summary>
+		public FragmentActivity Activity => Manager?.Activity;
+		public Context Context => Activity;
+		public Android.Views.View View { get; private set; }
+		public bool IsAdded => Manager != null;
+		public LayoutInflater LayoutInflater => LayoutInflater.From (Activity);
+
+		public virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual Android.Views.View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
+		public virtual void OnViewCreated (Android.Views.View view, Bundle savedInstanceState) { }
+		public virtual void OnActivityCreated (Bundle savedInstanceState) { }
+		public virtual void OnStart () { }
+		public virtual void OnResume () { }
+		public virtual void OnPause () { }
+		public virtual void OnStop () { }
+		public virtual void OnDestroyView () { }
+		public virtual void OnDestroy () { }
+		public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
+		public virtual void OnActivityResult (int requestCode, int resultCode, Intent data) { }
+
+		public void StartActivity (Intent intent) => AndroidRuntime.StartActivity (intent, Activity, this, -1);
+
+		public void RequestPermissions (string[] permissions, int requestCode) => AndroidRuntime.RequestPermissions (Activity, this, permissions, requestCode);
+
+		public string GetString (int resId) => Android.Content.Res.Resources.System.GetString (resId);
+
+		public string GetString (int resId, params Java.Lang.Object[] formatArgs) => Android.Content.Res.Resources.System.GetString (resId, formatArgs);
+
+		/// <summary>One step up the lifecycle (FragmentManager levels 1..4).</summary>
+		internal virtual void StepUp ()
+		{
+			switch (++Level) {
+			case FragmentManager.Created:
+				OnCreate (null);
+				break;
+			case FragmentManager.ActivityCreated:
+				View = OnCreateView (LayoutInflater, Container, null);
+				if (View != null) {
+					Container?.AddView (View);
+					OnViewCreated (View, null);
+				}
+				OnActivityCreated (null);
+				break;
+			case FragmentManager.Started:
+				OnStart ();
+				break;
+			case FragmentManager.Resumed:
+				OnResume ();
+				break;
+			}
+		}
+
+		/// <summary>One step down the lifecycle.</summary>
+		internal virtual void StepDown ()
+		{
+			switch (Level--) {
+			case FragmentManager.Resumed:
+				OnPause ();
+				break;
+			case FragmentManager.Started:
+				OnStop ();
+				break;
+			case FragmentManager.ActivityCreated:
+				OnDestroyView ();
+				if (View != null)
+					Container?.RemoveView (View);
+				View = null;
+				break;
+			case FragmentManager.Created:
+				OnDestroy ();
+				break;
+			}
+		}
 	}
 
+	/// <summary>
+	/// A fragment shown as a dialog: the dialog comes from OnCreateDialog (holding the fragment's view, if
+	/// it makes one), shows while the fragment is started, and its closing removes the fragment.
+	/// </summary>
 	[Register ("android/support/v4/app/DialogFragment", DoNotGenerateAcw = true)]
 	public class DialogFragment : Fragment
 	{
 		public DialogFragment () { }
 		protected DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public bool Cancelable { get; set; } = true;
+		public Dialog Dialog { get; private set; }
+
+		public virtual Dialog OnCreateDialog (Bundle savedInstanceState) => new Dialog (Activity);
+
+		public void Show (FragmentManager manager, string tag) => manager.BeginTransaction ().Add (this, tag).Commit ();
+
+		public int Show (FragmentTransaction transaction, string tag) => transaction.Add (this, tag).Commit ();
+
+		public void Dismiss ()
+		{
+			Dialog?.Dismiss ();
+			Manager?.Remove (this);
+		}
+
+		internal override void StepUp ()
+		{
+			if (Level + 1 == FragmentManager.ActivityCreated) {
+				Dialog = OnCreateDialog (null);
+				base.StepUp ();
+				if (View != null)
+					Dialog.SetContentView (View);
+				if (Dialog.Title == null && Dialog.ContentView == null)
+					Dialog.SetTitle (GetType ().Name);
+				Dialog.SetCancelable (Cancelable);
+				Dialog.Dismissed = () => Manager?.Remove (this);
+				return;
+			}
+			base.StepUp ();
+			if (Level == FragmentManager.Started)
+				Dialog.Show ();
+		}
+	}
+
+	/// <summary>
+	/// The fragments of one activity. They follow the activity's lifecycle (levels: created, activity
+	/// created with the view made and put in its container, started, resumed); a fragment added later is
+	/// brought up to the activity's level at once.
+	/// </summary>
+	[Register ("android/support/v4/app/FragmentManager", DoNotGenerateAcw = true)]
+	public class FragmentManager : Java.Lang.Object
+	{
+		internal const int Created = 1, ActivityCreated = 2, Started = 3, Resumed = 4;
+
+		readonly List<Fragment> fragments = new List<Fragment> ();
+		int level;
+
+		internal FragmentManager (FragmentActivity activity) { Activity = activity; }
+
+		internal FragmentActivity Activity { get; }
+
+		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
+
+		internal void Add (Fragment fragment, ViewGroup container)
+		{
+			if (fragments.Contains (fragment))
+				return;
+			fragment.Manager = this;
+			fragment.Container = container;
+			fragments.Add (fragment);
+			Bring (fragment, level);
+		}
+
+		internal void Replace (int containerViewId, Fragment fragment)
+		{
+			var container = Activity.FindViewById (containerViewId) as ViewGroup
+				?? throw new ArgumentException ("No view found for id 0x" + containerViewId.ToString ("x") + " for fragment " + fragment.GetType ().Name);
+			foreach (var old in fragments.Where (f => f.Container == container && f != fragment).ToList ())
+				Remove (old);
+			Add (fragment, container);
+		}
+
+		internal void Remove (Fragment fragment)
+		{
+			if (!fragments.Remove (fragment))
+				return;
+			Bring (fragment, 0);
+			fragment.Manager = null;
+		}
+
+		/// <summary>The activity reached a lifecycle level: every fragment follows.</summary>
+		internal void MoveTo (int newLevel)
+		{
+			level = newLevel;
+			foreach (var fragment in fragments.ToList ())
+				Bring (fragment, newLevel);
+		}
+
+		static void Bring (Fragment fragment, int newLevel)
+		{
+			while (fragment.Level < newLevel)
+				fragment.StepUp ();
+			while (fragment.Level > newLevel)
+				fragment.StepDown ();
+		}
+	}
+
+	[Register ("android/support/v4/app/FragmentTransaction", DoNotGenerateAcw = true)]
+	public class FragmentTransaction : Java.Lang.Object
+	{
+		readonly FragmentManager manager;
+		readonly List<Action> operations = new List<Action> ();
+
+		internal FragmentTransaction (FragmentManager manager) { this.manager = manager; }
+
+		public FragmentTransaction Replace (int containerViewId, Fragment fragment)
+		{
+			operations.Add (() => manager.Replace (containerViewId, fragment));
+			return this;
+		}
+
+		public FragmentTransaction Add (Fragment fragment, string tag)
+		{
+			operations.Add (() => manager.Add (fragment, null));
+			return this;
+		}
+
+		/// <summary>Carried out once the current message is done.</summary>
+		public int Commit ()
+		{
+			AndroidRuntime.Post (CommitNow);
+			return 0;
+		}
+
+		public void CommitNow ()
+		{
+			foreach (var operation in operations)
+				operation ();
+			operations.Clear ();
+		}
 	}
 
 	[Register ("android/support/v4/app/FragmentActivity", DoNotGenerateAcw = true)]
 	public class FragmentActivity : Android.App.Activity
 	{
+		FragmentManager fragments;
+
 		public FragmentActivity () { }
 		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public FragmentManager SupportFragmentManager => fragments ??= new FragmentManager (this);
+
+		protected override void OnCreate (Bundle savedInstanceState)
+		{
+			base.OnCreate (savedInstanceState);
+			SupportFragmentManager.MoveTo (FragmentManager.Created);
+		}
+
+		protected override void OnStart ()
+		{
+			base.OnStart ();
+			SupportFragmentManager.MoveTo (FragmentManager.ActivityCreated);
+			SupportFragmentManager.MoveTo (FragmentManager.Started);
+		}
+
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			SupportFragmentManager.MoveTo (FragmentManager.Resumed);
+		}
+
+		protected override void OnPause ()
+		{
+			SupportFragmentManager.MoveTo (FragmentManager.Started);
+			base.OnPause ();
+		}
+
+		protected override void OnStop ()
+		{
+			SupportFragmentManager.MoveTo (FragmentManager.ActivityCreated);
+			base.OnStop ();
+		}
+
+		protected override void OnDestroy ()
+		{
+			SupportFragmentManager.MoveTo (0);
+			base.OnDestroy ();
+		}
+	}
+
+	/// <summary>A pager adapter whose pages are fragments, added to the activity's fragment manager in the pager.</summary>
+	[Register ("android/support/v4/app/FragmentPagerAdapter", DoNotGenerateAcw = true)]
+	public abstract class FragmentPagerAdapter : Android.Support.V4.View.PagerAdapter
+	{
+		readonly FragmentManager manager;
+
+		protected FragmentPagerAdapter (FragmentManager fm) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { manager = fm; }
+
+		public abstract Fragment GetItem (int position);
+
+		public override Java.Lang.Object InstantiateItem (ViewGroup container, int position)
+		{
+			var fragment = GetItem (position);
+			manager.Add (fragment, container);
+			return fragment;
+		}
+
+		public override bool IsViewFromObject (Android.Views.View view, Java.Lang.Object @object) => (@object as Fragment)?.View == view;
+	}
+
+	[Register ("android/support/v4/app/NotificationCompat", DoNotGenerateAcw = true)]
+	public class NotificationCompat : Java.Lang.Object
+	{
+		[Register ("android/support/v4/app/NotificationCompat$Builder", DoNotGenerateAcw = true)]
+		public class Builder : Java.Lang.Object
+		{
+			readonly Notification notification = new Notification ();
+
+			public Builder (Context context) { }
+
+			Builder Set (Action<Notification> set)
+			{
+				set (notification);
+				return this;
+			}
+
+			public Builder SetContentTitle (string title) => Set (n => n.Title = title);
+			public Builder SetContentText (string text) => Set (n => n.Text = text);
+			public Builder SetTicker (string tickerText) => Set (n => n.Ticker = tickerText);
+			public Builder SetChannelId (string channelId) => Set (n => n.ChannelId = channelId);
+			public Builder SetSmallIcon (int icon) => Set (n => n.SmallIcon = icon);
+			public Builder SetColor (int argb) => Set (n => n.Color = argb);
+			public Builder SetContentIntent (PendingIntent intent) => Set (n => n.ContentIntent = intent);
+			public Builder SetAutoCancel (bool autoCancel) => Set (n => n.AutoCancel = autoCancel);
+			public Builder SetDeleteIntent (PendingIntent intent) => Set (n => n.DeleteIntent = intent);
+			public Notification Build () => notification;
+		}
 	}
 
 	[Register ("android/support/v4/app/LoaderManager", DoNotGenerateAcw = true)]
@@ -56,6 +364,26 @@ namespace Android.Support.V4.Content
 	public class Loader : Java.Lang.Object
 	{
 		protected Loader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/support/v4/content/ContextCompat", DoNotGenerateAcw = true)]
+	public class ContextCompat : Java.Lang.Object
+	{
+		public static Permission CheckSelfPermission (Context context, string permission) => context.CheckSelfPermission (permission);
+
+		public static int GetColor (Context context, int id) => context.Resources.GetColor (id);
+
+		/// <summary>The app's data folder (holding files/, cache/, shared_prefs/).</summary>
+		public static Java.IO.File GetDataDir (Context context) => new Java.IO.File (AndroidRuntime.DataDirectory);
+	}
+}
+
+namespace Android.Support.V4.Graphics.Drawable
+{
+	[Register ("android/support/v4/graphics/drawable/DrawableCompat", DoNotGenerateAcw = true)]
+	public class DrawableCompat : Java.Lang.Object
+	{
+		public static void SetTint (Android.Graphics.Drawables.Drawable drawable, int tint) => drawable.Tint = tint;
 	}
 }
 
@@ -90,6 +418,9 @@ namespace Android.Support.V4.View
 
 		public abstract int Count { get; }
 		public abstract bool IsViewFromObject (Android.Views.View view, Java.Lang.Object @object);
+
+		/// <summary>The page object for a position; a page's view goes into the container.</summary>
+		public virtual Java.Lang.Object InstantiateItem (ViewGroup container, int position) => throw new NotSupportedException ("Required method instantiateItem was not overridden");
 	}
 }
 
@@ -121,8 +452,89 @@ namespace Android.Support.V7.App
 	[Register ("android/support/v7/app/AppCompatActivity", DoNotGenerateAcw = true)]
 	public class AppCompatActivity : Android.Support.V4.App.FragmentActivity
 	{
+		ActionBar actionBar;
+
 		public AppCompatActivity () { }
 		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public ActionBar SupportActionBar => actionBar ??= new ActionBar (this);
+	}
+
+	/// <summary>The action bar: its title is the activity's title; the Up button shows in the host's menu as "home".</summary>
+	[Register ("android/support/v7/app/ActionBar", DoNotGenerateAcw = true)]
+	public class ActionBar : Java.Lang.Object
+	{
+		readonly Android.App.Activity activity;
+
+		internal ActionBar (Android.App.Activity activity) { this.activity = activity; }
+
+		public string Title {
+			get => activity.Title;
+			set => activity.Title = value;
+		}
+
+		public bool DisplayHomeAsUp { get; private set; }
+
+		public void SetHomeButtonEnabled (bool enabled) { }
+
+		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
+	}
+
+	[Register ("android/support/v7/app/AppCompatDialog", DoNotGenerateAcw = true)]
+	public class AppCompatDialog : Dialog
+	{
+		public AppCompatDialog (Context context) : base (context) { }
+	}
+
+	[Register ("android/support/v7/app/AlertDialog", DoNotGenerateAcw = true)]
+	public class AlertDialog : AppCompatDialog
+	{
+		protected AlertDialog (Context context) : base (context) { }
+
+		[Register ("android/support/v7/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public class Builder : Java.Lang.Object
+		{
+			readonly Context context;
+			readonly List<Action<AlertDialog>> parts = new List<Action<AlertDialog>> ();
+
+			public Builder (Context context) { this.context = context; }
+
+			Builder Part (Action<AlertDialog> part)
+			{
+				parts.Add (part);
+				return this;
+			}
+
+			public Builder SetCancelable (bool cancelable) => Part (d => d.SetCancelable (cancelable));
+			public Builder SetTitle (int titleId) => Part (d => d.SetTitle (titleId));
+			public Builder SetTitle (string title) => Part (d => d.SetTitle (title));
+			public Builder SetMessage (int messageId) => Part (d => d.SetMessage (context.GetString (messageId)));
+			public Builder SetMessage (string message) => Part (d => d.SetMessage (message));
+			public Builder SetIcon (int iconId) => this;
+			public Builder SetView (View view) => Part (d => d.SetContentView (view));
+			public Builder SetItems (string[] items, EventHandler<DialogClickEventArgs> handler) => Part (d => d.SetItems (items, handler));
+
+			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler)
+				=> Part (d => d.SetButton ((int) DialogButtonType.Positive, context.GetString (textId), handler));
+
+			public Builder SetNegativeButton (int textId, EventHandler<DialogClickEventArgs> handler)
+				=> Part (d => d.SetButton ((int) DialogButtonType.Negative, context.GetString (textId), handler));
+
+			public AlertDialog Create ()
+			{
+				var dialog = new AlertDialog (context);
+				foreach (var part in parts)
+					part (dialog);
+				return dialog;
+			}
+
+			public AlertDialog Show ()
+			{
+				var dialog = Create ();
+				dialog.Show ();
+				return dialog;
+			}
+		}
 	}
 
 	[Register ("android/support/v7/app/AppCompatDialogFragment", DoNotGenerateAcw = true)]
@@ -130,16 +542,17 @@ namespace Android.Support.V7.App
 	{
 		public AppCompatDialogFragment () { }
 		protected AppCompatDialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public override Dialog OnCreateDialog (Bundle savedInstanceState) => new AppCompatDialog (Activity);
 	}
 }
 
-namespace Android.Support.Design.Widget
+namespace Android.Support.V7.Content.Res
 {
-	[Register ("android/support/design/widget/BottomSheetDialogFragment", DoNotGenerateAcw = true)]
-	public class BottomSheetDialogFragment : Android.Support.V7.App.AppCompatDialogFragment
+	[Register ("android/support/v7/content/res/AppCompatResources", DoNotGenerateAcw = true)]
+	public sealed class AppCompatResources : Java.Lang.Object
 	{
-		public BottomSheetDialogFragment () { }
-		protected BottomSheetDialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public static Drawable GetDrawable (Context context, int resId) => context.Resources.GetDrawable (resId);
 	}
 }
 
@@ -159,175 +572,6 @@ namespace Android.Support.V7.Util
 			public abstract int OldListSize { get; }
 			public abstract bool AreContentsTheSame (int oldItemPosition, int newItemPosition);
 			public abstract bool AreItemsTheSame (int oldItemPosition, int newItemPosition);
-		}
-	}
-}
-
-namespace Android.Support.V7.Widget
-{
-	using Android.Widget;
-
-	[Register ("android/support/v7/widget/AppCompatImageView", DoNotGenerateAcw = true)]
-	public class AppCompatImageView : ImageView
-	{
-		public AppCompatImageView (Context context) : base (context) { }
-		protected AppCompatImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/support/v7/widget/AppCompatTextView", DoNotGenerateAcw = true)]
-	public class AppCompatTextView : TextView
-	{
-		public AppCompatTextView (Context context) : base (context) { }
-		protected AppCompatTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/support/v7/widget/AppCompatEditText", DoNotGenerateAcw = true)]
-	public class AppCompatEditText : EditText
-	{
-		public AppCompatEditText (Context context) : base (context) { }
-		protected AppCompatEditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/support/v7/widget/AppCompatAutoCompleteTextView", DoNotGenerateAcw = true)]
-	public class AppCompatAutoCompleteTextView : AutoCompleteTextView
-	{
-		public AppCompatAutoCompleteTextView (Context context) : base (context) { }
-		protected AppCompatAutoCompleteTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/support/v7/widget/AppCompatSpinner", DoNotGenerateAcw = true)]
-	public class AppCompatSpinner : Spinner
-	{
-		public AppCompatSpinner (Context context) : base (context) { }
-		protected AppCompatSpinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/support/v7/widget/GridLayout", DoNotGenerateAcw = true)]
-	public class GridLayout : ViewGroup
-	{
-		public GridLayout (Context context) : base (context) { }
-		protected GridLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
-	}
-
-	[Register ("android/support/v7/widget/RecyclerView", DoNotGenerateAcw = true)]
-	public class RecyclerView : ViewGroup
-	{
-		public RecyclerView (Context context) : base (context) { }
-		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
-
-		[Register ("android/support/v7/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
-		public abstract class Adapter : Java.Lang.Object
-		{
-			static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/widget/RecyclerView$Adapter", typeof (Adapter));
-
-			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public abstract int ItemCount { get; }
-			public abstract void OnBindViewHolder (ViewHolder holder, int position);
-			public abstract ViewHolder OnCreateViewHolder (ViewGroup parent, int viewType);
-
-			[Register ("notifyItemChanged", "(I)V", "")]
-			public unsafe void NotifyItemChanged (int position)
-			{
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (position);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("notifyItemChanged.(I)V", this, __args);
-			}
-		}
-
-		[Register ("android/support/v7/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
-		public abstract class ViewHolder : Java.Lang.Object
-		{
-			protected ViewHolder (Android.Views.View itemView) { }
-			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		}
-
-		[Register ("android/support/v7/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
-		public abstract class LayoutManager : Java.Lang.Object
-		{
-			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		}
-
-		[Register ("android/support/v7/widget/RecyclerView$ItemDecoration", DoNotGenerateAcw = true)]
-		public abstract class ItemDecoration : Java.Lang.Object
-		{
-			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		}
-
-		[Register ("android/support/v7/widget/RecyclerView$OnScrollListener", DoNotGenerateAcw = true)]
-		public abstract class OnScrollListener : Java.Lang.Object
-		{
-			protected OnScrollListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		}
-
-		[Register ("android/support/v7/widget/RecyclerView$SmoothScroller", DoNotGenerateAcw = true)]
-		public abstract class SmoothScroller : Java.Lang.Object
-		{
-			protected SmoothScroller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		}
-	}
-
-	[Register ("android/support/v7/widget/LinearLayoutManager", DoNotGenerateAcw = true)]
-	public class LinearLayoutManager : RecyclerView.LayoutManager
-	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/widget/LinearLayoutManager", typeof (LinearLayoutManager));
-
-		protected LinearLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public virtual int Orientation => _members.InstanceMethods.InvokeVirtualInt32Method ("getOrientation.()I", this, null);
-		public virtual int FindFirstVisibleItemPosition () => _members.InstanceMethods.InvokeVirtualInt32Method ("findFirstVisibleItemPosition.()I", this, null);
-		public virtual int FindFirstCompletelyVisibleItemPosition () => _members.InstanceMethods.InvokeVirtualInt32Method ("findFirstCompletelyVisibleItemPosition.()I", this, null);
-		public virtual int FindLastVisibleItemPosition () => _members.InstanceMethods.InvokeVirtualInt32Method ("findLastVisibleItemPosition.()I", this, null);
-		public virtual int FindLastCompletelyVisibleItemPosition () => _members.InstanceMethods.InvokeVirtualInt32Method ("findLastCompletelyVisibleItemPosition.()I", this, null);
-	}
-
-	[Register ("android/support/v7/widget/GridLayoutManager", DoNotGenerateAcw = true)]
-	public class GridLayoutManager : LinearLayoutManager
-	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/widget/GridLayoutManager", typeof (GridLayoutManager));
-
-		protected GridLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public virtual int SpanCount => _members.InstanceMethods.InvokeVirtualInt32Method ("getSpanCount.()I", this, null);
-	}
-
-	[Register ("android/support/v7/widget/StaggeredGridLayoutManager", DoNotGenerateAcw = true)]
-	public class StaggeredGridLayoutManager : RecyclerView.LayoutManager
-	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/widget/StaggeredGridLayoutManager", typeof (StaggeredGridLayoutManager));
-
-		protected StaggeredGridLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public virtual int Orientation => _members.InstanceMethods.InvokeVirtualInt32Method ("getOrientation.()I", this, null);
-		public virtual int SpanCount => _members.InstanceMethods.InvokeVirtualInt32Method ("getSpanCount.()I", this, null);
-	}
-
-	[Register ("android/support/v7/widget/LinearSmoothScroller", DoNotGenerateAcw = true)]
-	public class LinearSmoothScroller : RecyclerView.SmoothScroller
-	{
-		protected LinearSmoothScroller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace Android.Support.V7.Widget.Helper
-{
-	[Register ("android/support/v7/widget/helper/ItemTouchHelper", DoNotGenerateAcw = true)]
-	public class ItemTouchHelper : Android.Support.V7.Widget.RecyclerView.ItemDecoration
-	{
-		protected ItemTouchHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		[Register ("android/support/v7/widget/helper/ItemTouchHelper$Callback", DoNotGenerateAcw = true)]
-		public abstract class Callback : Java.Lang.Object
-		{
-			protected Callback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public abstract int GetMovementFlags (Android.Support.V7.Widget.RecyclerView recyclerView, Android.Support.V7.Widget.RecyclerView.ViewHolder viewHolder);
-			public abstract bool OnMove (Android.Support.V7.Widget.RecyclerView recyclerView, Android.Support.V7.Widget.RecyclerView.ViewHolder viewHolder, Android.Support.V7.Widget.RecyclerView.ViewHolder target);
-			public abstract void OnSwiped (Android.Support.V7.Widget.RecyclerView.ViewHolder viewHolder, int direction);
 		}
 	}
 }

@@ -134,7 +134,9 @@ namespace Bellanex.Server
             // groups
             Post<APICreateGroupChat>("api/GroupChat/Create", (uid, m) =>
             {
-                var users = m.Members.Where(x => x.UidType == (byte) UidType.User).Select(x => x.Uid).ToList();
+                // a member known only by a typed or imported phone number comes with Uid 0 and the number
+                var users = m.Members.Where(x => x.UidType == (byte) UidType.User)
+                    .Select(x => x.Uid != 0 ? x.Uid : x.RelationshipViaStr != null ? store.Find(x.RelationshipViaStr)?.Uid ?? 0 : 0).Where(x => x != 0).ToList();
                 var g = store.NewGroup(m.Name, (ChatGroupType) m.GroupChatType, uid, users);
                 foreach (var admin in m.Members.Where(x => x.IsAdmin && g.Members.ContainsKey(x.Uid))) g.Members[admin.Uid].IsAdmin = true;
                 store.GroupPrompt(g, SystemNotificationSubTypes.Prompt.Chat_Group_Created, m.Name, uid);

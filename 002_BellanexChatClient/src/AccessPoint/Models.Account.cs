@@ -104,11 +104,18 @@ namespace AccessPoint.API.Models
         public APIRelationshipVia RouteBy { get; set; }
     }
 
+    /// <summary>
+    /// How a user is reached: through a chat group or a message (the id beside it), as a contact
+    /// (None), as a teacher of a school (Teaches, the school beside it), or not as a user yet
+    /// (CanNotBe: a mobile number, which is not recorded as a group member).
+    /// </summary>
     public enum APIRelationshipVia
     {
         CanNotBe = -1,
+        None = 0,
         ChatGroupID = 1,
         MessageID = 2,
+        Teaches = 3,
     }
 
     public class APIUpdatePushInfo

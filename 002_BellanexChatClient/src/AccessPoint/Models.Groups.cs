@@ -48,6 +48,7 @@ namespace AccessPoint.API.Models
         public long? School_ID { get; set; }
         public long? School_Class_ID { get; set; }
         public long? ZhiHui_ID { get; set; }
+        public long Owner_User_ID { get; set; }
     }
 
     public class APIChatGroupSetUserDisplayName

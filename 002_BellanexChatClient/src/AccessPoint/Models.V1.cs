@@ -11,6 +11,8 @@ namespace AccessPoint.API.V1.Models
         public long UserID { get; set; }
         public byte JoinType { get; set; }
         public APIRelationshipVia Relationship { get; set; }
+        public string RelationshipViaStr { get; set; }
+        public long RelationshipVia { get; set; }
     }
 
     /// <summary>

@@ -8,6 +8,8 @@ namespace Bellanex.ChatClient.VM
    public class MessageZhihui
    {
       public Int64 ZhihuiId { get; set; }
+      public Int64 GroupChatID { get; set; }
       public String Title { get; set; }
+      public String Content { get; set; }
    }
 }

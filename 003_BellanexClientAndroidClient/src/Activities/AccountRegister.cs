@@ -44,8 +44,7 @@ namespace Bellanex.Client.AndroidClient.Activities
         public ContentLoadingProgressBar ProgressBar { get; private set; }
 
         /// <summary>
-        /// Intent extra keys for handing credentials to another screen; this class defines them but
-        /// never writes them.
+        /// Intent extra keys under which AccountLogin hands over the credentials typed there.
         /// </summary>
         public const string ExtraUsername = "Username";
         public const string ExtraPassword = "Password";
@@ -55,6 +54,38 @@ namespace Bellanex.Client.AndroidClient.Activities
         /// has completed.
         /// </summary>
         private Task _updateCaptcha;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.AccountRegister);
+            BindWidgets();
+
+            // Prefills what was typed on the login screen.
+            if (Intent.GetStringExtra(ExtraUsername) is string username)
+            {
+                CellphoneEditor.EditText.Text = username;
+            }
+            if (Intent.GetStringExtra(ExtraPassword) is string password)
+            {
+                PasswordEditor.EditText.Text = password;
+            }
+
+            CaptchaImage.Click += RefreshCaptcha;
+            // SendVerificationCode turns the button back on only if sending fails.
+            SendCodeButton.Click += (sender, e) =>
+            {
+                UI.HideKeyboard(this);
+                SendCodeButton.Enabled = false;
+                _ = SendVerificationCode();
+            };
+            RegisterButton.Click += RegisterAccount;
+            LoginButton.Click += GoToLogin;
+            RecoverButton.Click += GoToRecovery;
+
+            // Loads the first captcha at once, since a code cannot be sent without one.
+            _updateCaptcha = RefreshCaptcha();
+        }
 
         private void GoToLogin(object sender, EventArgs e)
         {
@@ -105,7 +136,7 @@ namespace Bellanex.Client.AndroidClient.Activities
             // Nicknames may have up to 16 characters.
             if (nickname.Length > 16)
             {
-                NicknameEditor.EditText.Error = GetString(Resource.String.password_too_long);
+                NicknameEditor.EditText.Error = GetString(Resource.String.nickname_too_long);
                 ToggleControls(true);
                 return;
             }

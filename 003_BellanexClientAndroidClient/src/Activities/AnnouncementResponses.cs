@@ -94,13 +94,13 @@ namespace Bellanex.Client.AndroidClient.Activities
                             responseBody.Append("• " + name + "：");
                             switch (response.ResponseType)
                             {
-                                case ResponseType.Acknowledge:
+                                case ResponseType.Acknowledged:
                                     responseBody.Append(GetString(Resource.String.response_ack));
                                     break;
-                                case ResponseType.Agree:
+                                case ResponseType.Accepted:
                                     responseBody.Append(GetString(Resource.String.response_agree));
                                     break;
-                                case ResponseType.Disagree:
+                                case ResponseType.Declined:
                                     responseBody.Append(GetString(Resource.String.response_disagree));
                                     break;
                             }

@@ -43,7 +43,7 @@ namespace Bellanex.Client.AndroidClient.Activities
             base.OnCreate(savedInstanceState);
 
             UI.EnableNavigableActionBar(SupportActionBar, GetString(Resource.String.annc));
-            SetContentView(AttrResource.Layout.generic_reloadable_table);
+            SetContentView(Resource.Layout.generic_reloadable_table);
 
             R = new Binding.GenericReloadableTable(this, null);
 
@@ -56,9 +56,9 @@ namespace Bellanex.Client.AndroidClient.Activities
             R.ReloadableTable.SetLayoutManager(_layoutManager);
             R.ReloadableTable.SetAdapter(_adapter);
             R.ReloadableTable.AddItemDecoration(new FlexibleItemDecoration(this)
-                .AddItemViewType(AttrResource.Layout.base_feed_info_item).WithDefaultDivider());
+                .AddItemViewType(Resource.Layout.base_feed_info_item).WithDefaultDivider());
 
-            R.ReloadableRefresher.SetColorSchemeResources(AttrResource.ColorPrimary);
+            R.ReloadableRefresher.SetColorSchemeResources(Resource.Color.colorPrimary);
             // The pull-to-refresh reload runs on a worker thread. Refresh itself clears the
             // spinner.
             R.ReloadableRefresher.Refresh += delegate { Task.Run(() => Refresh()); };
@@ -77,7 +77,7 @@ namespace Bellanex.Client.AndroidClient.Activities
         private void OnClientUpdate(ViewModelClient client, ViewModelEventType eventType, object arg)
         {
             // Only home-page updates affect this list; all other event types are ignored.
-            if (eventType == ViewModelEventType.UpdatedHome)
+            if (eventType == ViewModelEventType.HomePageItem)
             {
                 Task.Run(() => Refresh());
             }
@@ -98,7 +98,7 @@ namespace Bellanex.Client.AndroidClient.Activities
         private void Refresh()
         {
             var groups = Client.MyHomePage
-                .GetNestedItems(HomeItemType.SpecialAnnouncement).Select(x => new HomeItem(x))
+                .GetNestedItems(HomeItemType.FolderAnnouncements).Select(x => new HomeItem(x))
                 .ToList();
 
             RunOnUiThread(() =>
@@ -150,11 +150,11 @@ namespace Bellanex.Client.AndroidClient.Activities
                 if (i.Score > 0)
                     Bitmaps.SpanMenuItemIcon(this,
                         popup.Menu.Add(0, MenuClearBadge, 0, Resource.String.clear_badge)
-                            .SetIcon(AttrResource.PopupMenuClearBadge));
+                            .SetIcon(Resource.Drawable.message_badge_disabled_48px));
 
                 Bitmaps.SpanMenuItemIcon(this,
                     popup.Menu.Add(0, MenuDeleteItem, 1, Resource.String.delete)
-                        .SetIcon(AttrResource.PopupMenuDeleteFriend));
+                        .SetIcon(Resource.Drawable.icons8_trash_can_48px));
 
                 popup.MenuItemClick += delegate(object sender, PopupMenu.MenuItemClickEventArgs args)
                 {

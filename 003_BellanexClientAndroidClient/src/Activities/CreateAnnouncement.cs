@@ -97,7 +97,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                     // path.
                     Intent.PutExtra(ExtraRecipients, JsonConvert.SerializeObject(new List<Recipient>
                     {
-                        new ContactItem
+                        (Recipient)new ContactItem
                         {
                             Uid = ul.Uid,
                             UserName = ul.Name,
@@ -187,7 +187,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                             Uid = x.Id,
                             UidType = (byte)x.Type,
                             IsAdmin = false,
-                            Relationship = _sessionType == 0 ? APIRelationshipVia.FriendList : APIRelationshipVia.JoinedGroupChat,
+                            Relationship = _sessionType == 0 ? APIRelationshipVia.None : APIRelationshipVia.ChatGroupID,
                             RelationshipVia = _sessionType == 0 ? 0 : _sessionId
                         });
 

@@ -22,7 +22,6 @@ using ContactPicker.Xamarin.Pictures;
 using Bellanex.Client.AndroidClient.FlexibleAdapterItems;
 using Bellanex.ChatClient;
 using Bellanex.ChatClient.VM;
-using Bellanex.ChatClient.Models;
 using Bellanex.Client.AndroidClient.Models;
 using Bellanex.Interfaces;
 using Bellanex.Client.AndroidClient.Utils;
@@ -39,6 +38,7 @@ using AccessPoint.API.Models;
 using AccessPoint.API.V1.Models;
 
 using AlertDialog = Android.Support.V7.App.AlertDialog;
+using Recipient = Bellanex.Client.AndroidClient.Models.Recipient;
 
 namespace Bellanex.Client.AndroidClient.Activities
 {
@@ -373,7 +373,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                                         // 7-digit landline is discarded.
                                         if ((contacts = (users = data.GetSerializableExtra("RESULT_CONTACT_DATA").JavaCast<Java.Util.IList>().ToEnumerable<IContact>().Select(x => new Recipient
                                         {
-                                            VoucherType = APIRelationshipVia.EnteredMobile,
+                                            VoucherType = APIRelationshipVia.CanNotBe,
                                             Name = SanitizeNumber(x.GetPhone(2)),
                                             IsAdmin = false
                                         }).Where(x => x.Name.Length == 11).ToList())) != null)
@@ -420,7 +420,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                                     {
                                         Recipient recipient = new Recipient
                                         {
-                                            VoucherType = APIRelationshipVia.EnteredMobile,
+                                            VoucherType = APIRelationshipVia.CanNotBe,
                                             Name = item,
                                             IsAdmin = false
                                         };
@@ -454,7 +454,7 @@ namespace Bellanex.Client.AndroidClient.Activities
             // other recipients are looked up in the local user cache by id.
             List<IFlexible> items = _recipients.Select(x =>
             {
-                if (x.VoucherType == APIRelationshipVia.EnteredMobile)
+                if (x.VoucherType == APIRelationshipVia.CanNotBe)
                 {
                     return new ImportedUser(x.Name) as IFlexible;
                 }
@@ -562,13 +562,13 @@ namespace Bellanex.Client.AndroidClient.Activities
                     {
                         // People added through contacts or teacher search are named by display
                         // name from the client. Typed numbers are named by the number itself.
-                        case APIRelationshipVia.Follows:
+                        case APIRelationshipVia.None:
                             message = _parent.GetString(Resource.String.remove_person, _parent.Client.GetUserDisplayName(recipient.Id));
                             break;
                         case APIRelationshipVia.Teaches:
                             message = _parent.GetString(Resource.String.remove_person, _parent.Client.GetUserDisplayName(recipient.Id));
                             break;
-                        case APIRelationshipVia.EnteredMobile:
+                        case APIRelationshipVia.CanNotBe:
                             message = _parent.GetString(Resource.String.remove_mobile, recipient.Name);
                             break;
                         default:

@@ -49,7 +49,7 @@ namespace Bellanex.Client.AndroidClient.Activities
 			base.OnResume ();
 			// Reconnects on return to the foreground only from Offline, so a connection already in
 			// progress is not restarted.
-			if (this.Client.Status == global::Bellanex.ChatClient.ViewModelClientStatus.Offline)
+			if (this.Client.Status == global::Bellanex.ChatClient.ViewModelClientStatus.NotConnected)
 				this.Client.CheckConnection (Bellanex.Client.AndroidClient.Utils.Configuration.LoadConfig (this.ApplicationContext));
 		}
 
@@ -96,28 +96,22 @@ namespace Bellanex.Client.AndroidClient.Activities
 		void OnClientUpdate (global::Bellanex.ChatClient.ViewModelClient client, global::Bellanex.ChatClient.ViewModelEventType type, object arg)
 		{
 			// Only status events change the title; all other event types are ignored.
-			if (type != global::Bellanex.ChatClient.ViewModelEventType.Status)
+			if (type != global::Bellanex.ChatClient.ViewModelEventType.ConnectionChanged)
 				return;
 			switch (client.Status) {
 				case global::Bellanex.ChatClient.ViewModelClientStatus.Connecting:
 					this.SupportActionBar.Title = this.GetString (Resource.String.connecting);
 					break;
-				case global::Bellanex.ChatClient.ViewModelClientStatus.Online:
+				case global::Bellanex.ChatClient.ViewModelClientStatus.Success:
 					this.SupportActionBar.Title = this.GetString (Resource.String.app_name);
 					break;
-				case global::Bellanex.ChatClient.ViewModelClientStatus.SelfContacts:
-					this.SupportActionBar.Title = this.GetString (Resource.String.waiting_for_class_server);
-					break;
-				case global::Bellanex.ChatClient.ViewModelClientStatus.InitiativeContacts:
-					this.SupportActionBar.Title = this.GetString (Resource.String.waiting_for_user_server);
-					break;
-				case global::Bellanex.ChatClient.ViewModelClientStatus.Offline:
+				case global::Bellanex.ChatClient.ViewModelClientStatus.NotConnected:
 					this.SupportActionBar.Title = this.GetString (Resource.String.offline);
 					break;
-				case global::Bellanex.ChatClient.ViewModelClientStatus.Logon:
+				case global::Bellanex.ChatClient.ViewModelClientStatus.Receiving:
 					this.SupportActionBar.Title = this.GetString (Resource.String.logging_on);
 					break;
-				case global::Bellanex.ChatClient.ViewModelClientStatus.Kicked:
+				case global::Bellanex.ChatClient.ViewModelClientStatus.LoginFailed:
 					// The dialog is posted with RunOnUiThread, and it cannot be cancelled, so OK
 					// is the only way out. OK removes the saved login before going to sign-in,
 					// then closes the dashboard.

@@ -8,12 +8,9 @@ using Android.Support.V7.App;
 using Android.Widget;
 using Android.OS;
 using Bellanex.ChatClient;
-using Bellanex.Client.AndroidClient.SupportClasses;
 using Bellanex.Client.AndroidClient.Utils;
 using Bellanex.ChatClient.VM;
-using Bellanex.ChatClient.WebApi;
 using Bellanex.Interfaces;
-using Chat.Views;
 using Microsoft.AppCenter.Crashes;
 
 namespace Bellanex.Client.AndroidClient.Activities {
@@ -45,9 +42,10 @@ namespace Bellanex.Client.AndroidClient.Activities {
 				return;
 			}
 			// The user is no longer a member, so the screen closes right after showing the notice.
-			if (_group.Status == ChatGroupStatus.RemovedFromGroup) {
+			if (_group.Status == ChatGroupStatus.Removed) {
 				Toast.MakeText(this, Resource.String.removed_from_group, ToastLength.Long).Show();
 				Finish();
+				return;
 			}
 
 			// The alternate-name button is hidden on the group screen.
@@ -74,7 +72,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
 					// that call fails.
 					_group.ShowName = (byte)(SessionShowSenderSwitch.Checked ? 1 : 0);
 					Client.SaveChatGroupInfoToLocalCache(_group);
-					await WebApis.UserFigureSetUserShowDisplayName(_group.GID, UidType.Group, SessionShowSenderSwitch.Checked ? (byte)1 : (byte)0, Client.Uid, Client.SessionKey);
+					await WebApis.UserFigureSetUserShowDisplayName(_group.GID, UidType.GroupChat, SessionShowSenderSwitch.Checked ? (byte)1 : (byte)0, Client.Uid, Client.SessionKey);
                 }
 				catch (ChatClientException ex) {
 					RunOnUiThread(() => Snackbar.Make(GroupIdentityButton, ex.Message, Snackbar.LengthLong).Show());
@@ -150,7 +148,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
 				.SetPositiveButton(Resource.String.ok, (o, i) => {
 					// Deletes only the local copy of the conversation. It runs synchronously
 					// inside the dialog callback.
-					Client.DeleteLocalSession(_group.GID, (byte)UidType.Group);
+					Client.DeleteLocalSession(_group.GID, (byte)UidType.GroupChat);
 					RunOnUiThread(delegate {
 						Toast.MakeText(this, GetString(Resource.String.session_deleted_feedback, _group.Name), ToastLength.Long).Show();
 						// Ok tells the caller the conversation was deleted.
@@ -183,7 +181,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
 			DoNotDisturbHelper(true);
 			System.Threading.Tasks.Task.Run(async () => {
 				try {
-					await Client.MuteSession(_group.GID, UidType.Group, SessionDoNotDisturbSwitch.Checked);
+					await Client.MuteSession(_group.GID, UidType.GroupChat, SessionDoNotDisturbSwitch.Checked);
 				}
 				catch (ChatClientException ex) {
 					RunOnUiThread(delegate {

@@ -73,7 +73,7 @@ namespace Bellanex.Client.AndroidClient.Activities
 
         void ClientUpdatedEventHandler(ViewModelClient client, ViewModelEventType type, object arg)
         {
-            if (type == ViewModelEventType.Schools)
+            if (type == ViewModelEventType.SchoolListUpdate)
                 Task.Run(() => { Refresh(); });
         }
 
@@ -117,7 +117,7 @@ namespace Bellanex.Client.AndroidClient.Activities
 
         private void Refresh()
         {
-            List<FlexibleAdapterItems.School> schools = Client.GetSchoolsList()?.Select(x => new FlexibleAdapterItems.School(x)).ToList();
+            List<FlexibleAdapterItems.School> schools = Client.GetSchoolsList()?.Select(x => new FlexibleAdapterItems.School(x, false)).ToList();
 
             // A null list leaves the current items in place, and the pull-to-refresh spinner keeps
             // spinning until a later refresh succeeds.

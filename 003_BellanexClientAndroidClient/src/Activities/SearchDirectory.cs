@@ -111,7 +111,7 @@ namespace Bellanex.Client.AndroidClient.Activities
 
                 RunOnUiThread(() =>
                 {
-                    _adapter.UpdateDataSet(results.Select(x => new FlexibleAdapterItems.User(x)).ToList(), true);
+                    _adapter.UpdateDataSet(results.Select(x => new FlexibleAdapterItems.User(x, false)).ToList(), true);
                     SearchResultHeader.Text = GetString(Resource.String.directory_results_header, results.Count);
                 });
 

@@ -16,7 +16,6 @@ using Bellanex.Client.AndroidClient.Adapters;
 using Bellanex.Client.AndroidClient.Fragments;
 using Bellanex.Client.AndroidClient.Models;
 using Bellanex.Client.AndroidClient.Utils;
-using Bellanex.Client.AndroidClient.Widget;
 using Bellanex.Client.AndroidClient.Views;
 
 namespace Bellanex.Client.AndroidClient.Activities

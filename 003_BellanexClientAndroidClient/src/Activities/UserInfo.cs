@@ -101,7 +101,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
                 .SetPositiveButton(Resource.String.dialog_yes, (_, i) => {
                     // Deletes only the local copy of the direct-message session. Result.Ok lets
                     // the caller know the history is gone.
-                    Client.DeleteLocalSession(_user.Uid, (int)UidType.DirectMessage);
+                    Client.DeleteLocalSession(_user.Uid, (byte)UidType.User);
                     RunOnUiThread(() => {
                         Toast.MakeText(this, GetString(Resource.String.toast_contact_session_clear, _user.DisplayName), ToastLength.Long).Show();
                         SetResult(Result.Ok);
@@ -147,7 +147,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
                     // which is why the helper methods wrap their changes.
                     var task = Task.Run(async () => {
                         try {
-                            await Client.RemarkSession(_user.Uid, UidType.DirectMessage, name);
+                            await Client.RemarkSession(_user.Uid, UidType.User, name);
                         } catch (ChatClientException exception) {
                             RunOnUiThread(() => {
                                 Snackbar.Make(SessionAltNameButton, exception.Message, Snackbar.LengthLong).Show();
@@ -187,7 +187,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
             DoNotDisturbHelper(true);
             var task = Task.Run(async () => {
                 try {
-                    await Client.MuteSession(_user.Uid, UidType.DirectMessage, SessionDoNotDisturbSwitch.Checked);
+                    await Client.MuteSession(_user.Uid, UidType.User, SessionDoNotDisturbSwitch.Checked);
                 } catch (ChatClientException exception) {
                     RunOnUiThread(() => {
                         Snackbar.Make(SessionDoNotDisturbSwitch, exception.Message, Snackbar.LengthLong).Show();
@@ -285,7 +285,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
                 Intent chatIntent = new Intent(this, typeof(Chat));
                 chatIntent.PutExtra(ExtraUserId, _user.Uid);
                 // The "Type" extra tells the chat screen this is a direct-message session.
-                chatIntent.PutExtra("Type", (int)Bellanex.Interfaces.UidType.DirectMessage);
+                chatIntent.PutExtra("Type", (int)Bellanex.Interfaces.UidType.User);
                 StartActivity(chatIntent);
             }
         }

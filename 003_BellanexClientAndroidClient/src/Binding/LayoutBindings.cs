@@ -378,4 +378,261 @@ namespace Binding
 
         public AppCompatTextView ResponsesBody => FindView(2131296506, ref __ResponsesBody);
     }
+
+    /// <summary>
+    /// Binding for creating a school or class: two radio choices for the school, its name, the
+    /// class checkbox and name, and a progress bar.
+    /// </summary>
+    internal sealed class CreateInstitution : LayoutBinding
+    {
+        private AppCompatRadioButton __CreateInstitutionNewSchoolChoice;
+        private AppCompatRadioButton __CreateInstitutionMySchoolChoice;
+        private TextInputLayout __CreateInstitutionSchoolName;
+        private AppCompatCheckBox __CreateInstitutionNewClassChoice;
+        private TextInputLayout __CreateInstitutionClassName;
+        private Android.Support.V4.Widget.ContentLoadingProgressBar __CreateInstitutionProgress;
+
+        [Preserve(Conditional = true)]
+        public CreateInstitution(Activity client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        [Preserve(Conditional = true)]
+        public CreateInstitution(View client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        public AppCompatRadioButton CreateInstitutionNewSchoolChoice => FindView(2131296626, ref __CreateInstitutionNewSchoolChoice);
+
+        public AppCompatRadioButton CreateInstitutionMySchoolChoice => FindView(2131296627, ref __CreateInstitutionMySchoolChoice);
+
+        public TextInputLayout CreateInstitutionSchoolName => FindView(2131296628, ref __CreateInstitutionSchoolName);
+
+        public AppCompatCheckBox CreateInstitutionNewClassChoice => FindView(2131296629, ref __CreateInstitutionNewClassChoice);
+
+        public TextInputLayout CreateInstitutionClassName => FindView(2131296630, ref __CreateInstitutionClassName);
+
+        public Android.Support.V4.Widget.ContentLoadingProgressBar CreateInstitutionProgress => FindView(2131296631, ref __CreateInstitutionProgress);
+    }
+
+    /// <summary>
+    /// Binding for the announcement editor: title, body, the receipt checkbox, then for push, SMS
+    /// and voice a checkbox, a delay/date radio pair, a settings button and a review note.
+    /// </summary>
+    internal sealed class AnnouncementEditor : LayoutBinding
+    {
+        private TextInputLayout __AnnouncementTitle;
+        private TextInputLayout __AnnouncementBody;
+        private AppCompatCheckBox __ConfirmationCheckbox;
+        private AppCompatCheckBox __PushCheckbox;
+        private AppCompatRadioButton __PushDelayButton;
+        private AppCompatRadioButton __PushDateButton;
+        private AppCompatButton __PushSettingsButton;
+        private AppCompatTextView __PushReviewNote;
+        private AppCompatCheckBox __SMSCheckbox;
+        private AppCompatRadioButton __SMSDelayButton;
+        private AppCompatRadioButton __SMSDateButton;
+        private AppCompatButton __SMSSettingsButton;
+        private AppCompatTextView __SMSReviewNote;
+        private AppCompatCheckBox __VoiceCheckbox;
+        private AppCompatRadioButton __VoiceDelayButton;
+        private AppCompatRadioButton __VoiceDateButton;
+        private AppCompatButton __VoiceSettingsButton;
+        private AppCompatTextView __VoiceReviewNote;
+
+        [Preserve(Conditional = true)]
+        public AnnouncementEditor(Activity client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        [Preserve(Conditional = true)]
+        public AnnouncementEditor(View client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        public TextInputLayout AnnouncementTitle => FindView(2131296485, ref __AnnouncementTitle);
+
+        public TextInputLayout AnnouncementBody => FindView(2131296486, ref __AnnouncementBody);
+
+        public AppCompatCheckBox ConfirmationCheckbox => FindView(2131296487, ref __ConfirmationCheckbox);
+
+        public AppCompatCheckBox PushCheckbox => FindView(2131296488, ref __PushCheckbox);
+
+        public AppCompatRadioButton PushDelayButton => FindView(2131296489, ref __PushDelayButton);
+
+        public AppCompatRadioButton PushDateButton => FindView(2131296490, ref __PushDateButton);
+
+        public AppCompatButton PushSettingsButton => FindView(2131296491, ref __PushSettingsButton);
+
+        public AppCompatTextView PushReviewNote => FindView(2131296492, ref __PushReviewNote);
+
+        public AppCompatCheckBox SMSCheckbox => FindView(2131296493, ref __SMSCheckbox);
+
+        public AppCompatRadioButton SMSDelayButton => FindView(2131296494, ref __SMSDelayButton);
+
+        public AppCompatRadioButton SMSDateButton => FindView(2131296495, ref __SMSDateButton);
+
+        public AppCompatButton SMSSettingsButton => FindView(2131296496, ref __SMSSettingsButton);
+
+        public AppCompatTextView SMSReviewNote => FindView(2131296497, ref __SMSReviewNote);
+
+        public AppCompatCheckBox VoiceCheckbox => FindView(2131296498, ref __VoiceCheckbox);
+
+        public AppCompatRadioButton VoiceDelayButton => FindView(2131296499, ref __VoiceDelayButton);
+
+        public AppCompatRadioButton VoiceDateButton => FindView(2131296500, ref __VoiceDateButton);
+
+        public AppCompatButton VoiceSettingsButton => FindView(2131296501, ref __VoiceSettingsButton);
+
+        public AppCompatTextView VoiceReviewNote => FindView(2131296502, ref __VoiceReviewNote);
+    }
+
+    /// <summary>
+    /// Binding for creating a group: its name, the list of ways to invite, a note and the invitees.
+    /// </summary>
+    internal sealed class create_group : LayoutBinding
+    {
+        private TextInputLayout __CreateGroupNameEditor;
+        private RecyclerView __CreateGroupOptionsList;
+        private AppCompatTextView __CreateGroupNote;
+        private RecyclerView __CreateGroupInvitationsList;
+
+        [Preserve(Conditional = true)]
+        public create_group(Activity client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        [Preserve(Conditional = true)]
+        public create_group(View client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        public TextInputLayout CreateGroupNameEditor => FindView(2131296622, ref __CreateGroupNameEditor);
+
+        public RecyclerView CreateGroupOptionsList => FindView(2131296623, ref __CreateGroupOptionsList);
+
+        public AppCompatTextView CreateGroupNote => FindView(2131296624, ref __CreateGroupNote);
+
+        public RecyclerView CreateGroupInvitationsList => FindView(2131296625, ref __CreateGroupInvitationsList);
+    }
+
+    /// <summary>
+    /// Binding for the dial pad. The digit ids are not in digit order; copy them as they are.
+    /// </summary>
+    internal sealed class Dialer : LayoutBinding
+    {
+        private ScrollView __Scroller;
+        private AppCompatTextView __Numbers;
+        private AppCompatButton __One;
+        private AppCompatButton __Two;
+        private AppCompatButton __Three;
+        private AppCompatButton __Four;
+        private AppCompatButton __Five;
+        private AppCompatButton __Six;
+        private AppCompatButton __Seven;
+        private AppCompatButton __Eight;
+        private AppCompatButton __Nine;
+        private AppCompatButton __Zero;
+        private AppCompatButton __Done;
+        private AppCompatButton __Delete;
+
+        [Preserve(Conditional = true)]
+        public Dialer(Activity client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        [Preserve(Conditional = true)]
+        public Dialer(View client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        public ScrollView Scroller => FindView(2131296647, ref __Scroller);
+
+        public AppCompatTextView Numbers => FindView(2131296649, ref __Numbers);
+
+        public AppCompatButton One => FindView(2131296650, ref __One);
+
+        public AppCompatButton Two => FindView(2131296648, ref __Two);
+
+        public AppCompatButton Three => FindView(2131296652, ref __Three);
+
+        public AppCompatButton Four => FindView(2131296653, ref __Four);
+
+        public AppCompatButton Five => FindView(2131296651, ref __Five);
+
+        public AppCompatButton Six => FindView(2131296655, ref __Six);
+
+        public AppCompatButton Seven => FindView(2131296656, ref __Seven);
+
+        public AppCompatButton Eight => FindView(2131296654, ref __Eight);
+
+        public AppCompatButton Nine => FindView(2131296658, ref __Nine);
+
+        public AppCompatButton Zero => FindView(2131296657, ref __Zero);
+
+        public AppCompatButton Done => FindView(2131296659, ref __Done);
+
+        public AppCompatButton Delete => FindView(2131296660, ref __Delete);
+    }
+
+    /// <summary>
+    /// Binding for the group details screen: three buttons, then the session_preferences rows
+    /// without their header (same ids as there).
+    /// </summary>
+    internal sealed class GroupInfo : LayoutBinding
+    {
+        private AppCompatButton __GroupMembersButton;
+        private AppCompatButton __GroupManagementButton;
+        private AppCompatButton __GroupIdentityButton;
+        private AppCompatTextView __SessionDoNotDisturbTitle;
+        private AppCompatTextView __SessionDoNotDisturbSubtitle;
+        private SwitchCompat __SessionDoNotDisturbSwitch;
+        private AppCompatButton __SessionAltNameButton;
+        private AppCompatTextView __SessionShowSenderTitle;
+        private AppCompatTextView __SessionShowSenderSubtitle;
+        private SwitchCompat __SessionShowSenderSwitch;
+        private AppCompatButton __SessionClearHistoryButton;
+
+        [Preserve(Conditional = true)]
+        public GroupInfo(Activity client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        [Preserve(Conditional = true)]
+        public GroupInfo(View client, OnLayoutItemNotFoundHandler itemNotFoundHandler = null)
+            : base(client, itemNotFoundHandler)
+        {
+        }
+
+        public AppCompatButton GroupMembersButton => FindView(2131296681, ref __GroupMembersButton);
+
+        public AppCompatButton GroupManagementButton => FindView(2131296682, ref __GroupManagementButton);
+
+        public AppCompatButton GroupIdentityButton => FindView(2131296683, ref __GroupIdentityButton);
+
+        public AppCompatTextView SessionDoNotDisturbTitle => FindView(2131296757, ref __SessionDoNotDisturbTitle);
+
+        public AppCompatTextView SessionDoNotDisturbSubtitle => FindView(2131296758, ref __SessionDoNotDisturbSubtitle);
+
+        public SwitchCompat SessionDoNotDisturbSwitch => FindView(2131296759, ref __SessionDoNotDisturbSwitch);
+
+        public AppCompatButton SessionAltNameButton => FindView(2131296760, ref __SessionAltNameButton);
+
+        public AppCompatTextView SessionShowSenderTitle => FindView(2131296761, ref __SessionShowSenderTitle);
+
+        public AppCompatTextView SessionShowSenderSubtitle => FindView(2131296762, ref __SessionShowSenderSubtitle);
+
+        public SwitchCompat SessionShowSenderSwitch => FindView(2131296763, ref __SessionShowSenderSwitch);
+
+        public AppCompatButton SessionClearHistoryButton => FindView(2131296764, ref __SessionClearHistoryButton);
+    }
 }

@@ -1,14 +1,11 @@
 using System;
-using System.Diagnostics;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Android.Support.V4.App;
 using Android.Support.V7.Widget;
-using Com.Altaworks.Prismoji;
 using Bellanex.ChatClient;
 using Bellanex.ChatClient.VM;
-using Bellanex.Client.AndroidClient.ExtensionMethods;
 using Bellanex.Client.AndroidClient.FlexibleAdapterItems;
 
 namespace Bellanex.Client.AndroidClient.Callbacks
@@ -82,9 +79,9 @@ namespace Bellanex.Client.AndroidClient.Callbacks
                 var lastVisibleItem = adapter.FlexibleLayoutManager.FindLastCompletelyVisibleItemPosition();
                 for (int i = firstVisibleItem; i <= lastVisibleItem; ++i)
                 {
-                    // Only Delivered messages are reported, so messages already marked are not
+                    // Only Unread messages are reported, so messages already marked are not
                     // sent again.
-                    if (adapter.GetItem(i) is AbstractMessageItem item && item.Status == Interfaces.MessageStatus.Delivered && item is AbstractMessageItem)
+                    if (adapter.GetItem(i) is AbstractMessageItem item && item.Status == Interfaces.MessageStatus.Unread && item is AbstractMessageItem)
                     {
                         Client.MessageRead(item.ServerId);
 

@@ -67,18 +67,18 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         {
             if (!(viewHolder is AbstractMessageHolder holder)) return;
 
-            Utils.UI.SetProfilePicture(SenderId, UidType.Individual, holder.Icon);
+            Utils.UI.SetProfilePicture(SenderId, UidType.User, holder.Icon);
             if (ShowSender)
             {
                 // In a group the nickname is looked up within that session, since a user may have
                 // a group-specific name.
-                if (SessionType == UidType.Group)
+                if (SessionType == UidType.GroupChat)
                 {
                     Utils.UI.SetUserNickname(SenderId, SessionId, holder.Nickname);
                 }
                 else
                 {
-                    Utils.UI.SetProfileNickname(SenderId, UidType.Individual, holder.Nickname);
+                    Utils.UI.SetProfileNickname(SenderId, UidType.User, holder.Nickname);
                 }
                 holder.Nickname.Visibility = Android.Views.ViewStates.Visible;
             }

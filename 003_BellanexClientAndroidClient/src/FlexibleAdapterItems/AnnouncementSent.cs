@@ -38,7 +38,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                     holder.ResendButton.Visibility = Android.Views.ViewStates.Gone;
                     break;
 
-                case MessageStatus.Error:
+                case MessageStatus.Failed:
                     // Invisible, not Gone, keeps the spinner's space, so the layout does not shift
                     // when sending finishes.
                     holder.Status.Visibility = Android.Views.ViewStates.Invisible;

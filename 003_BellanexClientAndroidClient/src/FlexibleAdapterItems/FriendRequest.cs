@@ -45,24 +45,24 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         {
             if (!(viewHolder is FriendRequestHolder holder)) return;
 
-            Utils.UI.SetProfileNickname(SenderId, UidType.Individual, holder.Title);
-            Utils.UI.SetProfilePicture(SenderId, UidType.Individual, holder.Icon);
+            Utils.UI.SetProfileNickname(SenderId, UidType.User, holder.Title);
+            Utils.UI.SetProfilePicture(SenderId, UidType.User, holder.Icon);
             holder.Body.Text = Message;
 
-            // Waiting is the only state in which the button can be pressed.
+            // Ongoing is the only state in which the button can be pressed.
             switch (this.Status)
             {
-                case AddFriendsRequestStatus.Waiting:
+                case AddFriendsRequestStatus.Ongoing:
                     holder.AcceptButton.Enabled = true;
                     holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427629);
                     break;
 
-                case AddFriendsRequestStatus.Processing:
+                case AddFriendsRequestStatus.Accept:
                     holder.AcceptButton.Enabled = false;
                     holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427630);
                     break;
 
-                case AddFriendsRequestStatus.Accepted:
+                case AddFriendsRequestStatus.Expired:
                     holder.AcceptButton.Enabled = false;
                     holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427631);
                     break;

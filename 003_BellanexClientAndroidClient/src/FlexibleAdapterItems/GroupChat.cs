@@ -54,7 +54,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         {
             if (!(viewHolder is GenericItemHolder holder)) return;
 
-            Utils.UI.SetProfilePicture(this.Id, UidType.Group, holder.Icon);
+            Utils.UI.SetProfilePicture(this.Id, UidType.GroupChat, holder.Icon);
 
             holder.Name.Text = this.Name;
             // The checked state is not set here, unlike Conversation, so a recycled holder keeps

@@ -11,7 +11,7 @@ using Object = Java.Lang.Object;
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {
     /// <summary>
-    /// Home page folder row. Only types at or above Tobescored can be built.
+    /// Home page folder row. Only types at or above FolderGeneral can be built.
     /// </summary>
     public sealed class HomeFolder : AbstractFlexibleItem
     {
@@ -25,7 +25,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         public HomeFolder(HomePageItem source)
         {
             // Lower types are handled as ordinary conversations, so they are refused here.
-            if (source.Type < (ushort)HomeItemType.Tobescored)
+            if (source.Type < (ushort)HomeItemType.FolderGeneral)
             {
                 throw new InvalidOperationException($"Cannot create a folder view of this type: {source.Type}");
             }
@@ -53,7 +53,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
             // Only this type sets the icon; for other types a recycled holder keeps the image it
             // last showed.
-            if (Type == HomeItemType.Zhihui)
+            if (Type == HomeItemType.FolderAnnouncements)
             {
                 holder.Icon.SetImageResource(2130839880);
             }

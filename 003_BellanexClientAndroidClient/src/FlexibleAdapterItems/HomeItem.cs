@@ -4,7 +4,6 @@ using Android.Views;
 using Android.Widget;
 using Bellanex.ChatClient;
 using Bellanex.ChatClient.VM;
-using Bellanex.ChatClient.Service;
 using FlexibleAdapter.Xamarin.Adapters;
 using FlexibleAdapter.Xamarin.Adapters.Items;
 using FlexibleAdapter.Xamarin.ViewHolders;
@@ -12,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using Bellanex.Interfaces;
 using Bellanex.Client.AndroidClient.Utils;
-using Bellanex.Client.AndroidClient.Simulacrums;
 
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {
@@ -56,9 +54,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         {
             if (viewHolder is HomeItemHolder h)
             {
-                // Users and broadcast channels show their profile nickname rather than the stored
+                // Users and announcements show their profile nickname rather than the stored
                 // title. For other types the snapshot title is shown as-is.
-                if (Type == UidType.User || Type == UidType.BroadcastChannel)
+                if (Type == UidType.User || Type == UidType.Zhihui)
                 {
                     UI.SetProfileNickname(Id, Type, h.Title);
                 }
@@ -67,17 +65,17 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                     h.Title.Text = Title;
                 }
 
-                // Under a broadcast parent the row is drawn as a group, overriding both the icon
-                // and the title set above. Parent values other than Root and Broadcast leave the
+                // In the announcements folder the row is drawn as a group, overriding both the icon
+                // and the title set above. Parent values other than None and that folder leave the
                 // icon untouched, so a recycled view may still show an earlier row's icon.
                 switch (Parent)
                 {
-                    case HomeItemType.Root:
+                    case HomeItemType.None:
                         UI.SetProfilePicture(Id, Type, h.Icon);
                         break;
-                    case HomeItemType.Broadcast:
-                        UI.SetProfilePicture(Id, UidType.Group, h.Icon);
-                        UI.SetProfileNickname(Id, UidType.Group, h.Title);
+                    case HomeItemType.FolderAnnouncements:
+                        UI.SetProfilePicture(Id, UidType.GroupChat, h.Icon);
+                        UI.SetProfileNickname(Id, UidType.GroupChat, h.Title);
                         break;
                 }
                 

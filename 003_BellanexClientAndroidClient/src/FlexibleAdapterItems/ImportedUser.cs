@@ -8,7 +8,6 @@ using FlexibleAdapter.Xamarin.ViewHolders;
 using System;
 using System.Collections.Generic;
 using Bellanex.Client.AndroidClient.Utils;
-using Bellanex.Client.AndroidClient.Simulacrums;
 
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {

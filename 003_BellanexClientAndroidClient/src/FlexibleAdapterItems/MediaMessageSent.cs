@@ -12,7 +12,6 @@ using Android.Views;
 using Android.Text.Util;
 using Android.Widget;
 using Android.Runtime;
-using Bellanex.PhoneNumbers;
 using Android.Graphics.Drawables;
 using Bellanex.Interfaces;
 using Android.Graphics;
@@ -79,7 +78,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                 h.Message.SetImageResource(Resource.Drawable.ic_replay_black_24dp);
             }
 
-            // Sending shows the progress indicator and Send_Failed shows the resend button. Every
+            // Sending shows the progress indicator and Failed shows the resend button. Every
             // other status hides both, and Invisible keeps the indicator's space reserved.
             switch (Status)
             {
@@ -89,7 +88,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                     h.ResendButton.Visibility = ViewStates.Gone;
                     break;
 
-                case MessageStatus.Send_Failed:
+                case MessageStatus.Failed:
 
                     h.Status.Visibility = ViewStates.Invisible;
                     h.ResendButton.Visibility = ViewStates.Visible;

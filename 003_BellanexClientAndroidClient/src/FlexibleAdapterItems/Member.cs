@@ -55,7 +55,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         {
             if (!(viewHolder is GenericItemHolder holder)) return;
 
-            Utils.UI.SetProfilePicture(this.Id, UidType.Individual, holder.Icon);
+            Utils.UI.SetProfilePicture(this.Id, UidType.User, holder.Icon);
 
             // When no nickname is stored, the display name is looked up for this group. Example:
             // "Lee" + " (admin)" gives "Lee (admin)".

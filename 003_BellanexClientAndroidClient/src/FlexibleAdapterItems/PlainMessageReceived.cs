@@ -12,7 +12,6 @@ using Android.Views;
 using Android.Text.Util;
 using Android.Widget;
 using Android.Runtime;
-using Bellanex.PhoneNumbers;
 using Android.Graphics.Drawables;
 using Android.Graphics;
 

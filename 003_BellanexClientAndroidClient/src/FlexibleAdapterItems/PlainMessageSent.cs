@@ -12,7 +12,6 @@ using Android.Views;
 using Android.Text.Util;
 using Android.Widget;
 using Android.Runtime;
-using Bellanex.PhoneNumbers;
 using Android.Graphics.Drawables;
 using Bellanex.Interfaces;
 using Android.Graphics;
@@ -39,7 +38,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             if (!(viewHolder is PlainMessageHolder h)) return;
             h.Message.Text = Body;
 
-            // Sending shows progress and Send_Failed offers resend. Other statuses hide both,
+            // Sending shows progress and Failed offers resend. Other statuses hide both,
             // keeping the status view's space with Invisible.
             switch (Status)
             {
@@ -49,7 +48,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                     h.ResendButton.Visibility = ViewStates.Gone;
                     break;
 
-                case MessageStatus.Send_Failed:
+                case MessageStatus.Failed:
 
                     h.Status.Visibility = ViewStates.Invisible;
                     h.ResendButton.Visibility = ViewStates.Visible;

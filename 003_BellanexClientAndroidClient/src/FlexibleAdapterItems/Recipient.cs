@@ -11,7 +11,6 @@ using AccessPoint.API.Models;
 using Bellanex.ChatClient.VM;
 using Bellanex.Interfaces;
 using Bellanex.Client.AndroidClient.Utils;
-using Bellanex.Client.AndroidClient.Simulacrums;
 
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {
@@ -50,13 +49,13 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             }
             Type = UidType.User;
             Voucher = 0;
-            VoucherType = APIRelationshipVia.PhoneNum;
+            VoucherType = APIRelationshipVia.CanNotBe;
             IsAdmin = admin;
             Selectable = true;
         }
 
         // Create from user profile object, e.g. when user selects existing friends
-        public Recipient(UserInfo user, bool admin, long voucher = 0, APIRelationshipVia voucherType = APIRelationshipVia.BOTH)
+        public Recipient(UserInfo user, bool admin, long voucher = 0, APIRelationshipVia voucherType = APIRelationshipVia.None)
         {
             Id = user.Uid;
             Name = user.Name;
@@ -68,7 +67,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         }
 
         // Create from raw ID and name, e.g. when user selects existing groups and so on
-        public Recipient(long sessionId, UidType sessionType, string name, bool admin, long voucher = 0, APIRelationshipVia voucherType = APIRelationshipVia.BOTH)
+        public Recipient(long sessionId, UidType sessionType, string name, bool admin, long voucher = 0, APIRelationshipVia voucherType = APIRelationshipVia.None)
         {
             Id = sessionId;
             Name = name;
@@ -160,11 +159,11 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             // 11-digit numbers that Name contains the inserted spaces.
             switch(recipient.VoucherType)
             {
-                case APIRelationshipVia.PhoneNum:
+                case APIRelationshipVia.CanNotBe:
                     return new APICreateGroupChatItem
                     {
                         IsAdmin = recipient.IsAdmin,
-                        Relationship = APIRelationshipVia.PhoneNum,
+                        Relationship = APIRelationshipVia.CanNotBe,
                         RelationshipViaStr = recipient.Name
                     };
                 // All other recipients are sent by Uid and type, with Voucher as the relationship

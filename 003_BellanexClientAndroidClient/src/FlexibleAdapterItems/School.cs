@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using DSchool = Bellanex.ChatClient.VM.School;
 using Bellanex.Interfaces;
 using Bellanex.Client.AndroidClient.Utils;
-using Bellanex.Client.AndroidClient.Simulacrums;
 
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {

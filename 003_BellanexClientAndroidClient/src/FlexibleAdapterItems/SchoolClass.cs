@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using AccessPoint.API.Models;
 using Bellanex.Interfaces;
 using Bellanex.Client.AndroidClient.Utils;
-using Bellanex.Client.AndroidClient.Simulacrums;
 
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {
@@ -40,7 +39,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         {
             if (viewHolder is GenericItemHolder h)
             {
-                UI.SetProfilePicture(Id, UidType.Class, h.Icon);
+                UI.SetProfilePicture(Id, UidType.SchoolClass, h.Icon);
                 h.Name.Text = Name;
                 // The check state is not rebound, unlike Recipient and SelectableItem.
                 h.Checkbox.Visibility = Selectable ? ViewStates.Visible : ViewStates.Gone;

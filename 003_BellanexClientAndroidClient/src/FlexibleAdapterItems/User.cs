@@ -22,7 +22,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             Selectable = selectable;
         }
 
-        public User(AccessPoint.API.Models.APIUserInfo user, bool selectable)
+        public User(global::AccessPoint.API.Models.APIUserInfo user, bool selectable)
         {
             Id = user.Uid;
             Name = user.DisplayName;

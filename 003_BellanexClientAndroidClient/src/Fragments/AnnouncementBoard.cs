@@ -49,7 +49,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 
             // Only a Chat activity with a current announcement can be shown; otherwise the
             // activity is closed in the else branch.
-            if (this.Activity is Chat chat && chat.Announcement is ZhihuiInfo info)
+            if (this.Activity is Activities.Chat chat && chat.Announcement is ZhihuiInfo info)
             {
                 var senderName = Client.GetUserDisplayName(info.SenderUid, info.ChatId);
                 // Timestamp is a Windows file time (100 ns ticks since 1601, UTC), converted to
@@ -77,7 +77,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 
                 // Initial guess from the locally cached response; the server list fetched below
                 // can overwrite it.
-                _responded = !info.RequiresConfirmation || Client.GetSelfResponse(info.ZhihuiID) == ResponseType.Confirm;
+                _responded = !info.RequiresConfirmation || Client.GetSelfResponse(info.ZhihuiID) == ResponseType.Acknowledged;
 
                 // Runs off the UI thread; every widget update inside is posted back through
                 // RunOnUiThread.
@@ -91,10 +91,10 @@ namespace Bellanex.Client.AndroidClient.Fragments
                         // cached value set above.
                         if (_responses.Find(x => x.UserId == Client.Uid)?.ResponseType is ResponseType res)
                         {
-                            _responded = !info.RequiresConfirmation || res == ResponseType.Confirm;
-                            // An Unread response is reported as read as soon as the board is
-                            // shown.
-                            if (res == ResponseType.Unread)
+                            _responded = !info.RequiresConfirmation || res == ResponseType.Acknowledged;
+                            // No response yet (not even read) is reported as read as soon as the
+                            // board is shown.
+                            if (res == ResponseType.None)
                             {
                                 await Client.MarkAnnouncementRead(info.ZhihuiID);
                             }
@@ -136,7 +136,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
                         // Clearing Expand together with the visibility toggle keeps the local copy
                         // collapsed.
                         info.Expand = 0;
-                        Client.ToggleAnnouncementVisibility(info.ZhihuiID, toVisible: false);
+                        Client.ToggleAnnouncementVisibility(info.ZhihuiID, isVisible: false);
                         OnCollapse?.Invoke(this, EventArgs.Empty);
                     }
                     else
@@ -176,7 +176,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 
                 ViewResponsesButton.Click += delegate
                 {
-                    StartActivity(new Intent(Activity, typeof(AnnouncementResponses)).PutExtra("ID", info.ZhihuiID));
+                    StartActivity(new Intent(Activity, typeof(AnnouncementResponses)).PutExtra("ID", info.ZhihuiID).PutExtra("GroupID", info.ChatId));
                 };
             }
             else

@@ -42,7 +42,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 			// else closes the host activity.
 			if (this.Activity is Activities.Chat chat && chat.Announcement is ZhihuiInfo info)
 			{
-				this.ViewResponsesButton.Click += (object e, EventArgs i) => this.StartActivity(new Android.Content.Intent(this.Activity, typeof(AnnouncementResponses)).PutExtra("ID", info.ZhihuiID));
+				this.ViewResponsesButton.Click += (object e, EventArgs i) => this.StartActivity(new Android.Content.Intent(this.Activity, typeof(AnnouncementResponses)).PutExtra("ID", info.ZhihuiID).PutExtra("GroupID", info.ChatId));
 				this.ExpandButton.Click += (object e, EventArgs i) =>
 				{
 					// The local flag is set before the client call, so listeners on OnExpand

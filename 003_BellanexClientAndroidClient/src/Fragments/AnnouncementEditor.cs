@@ -22,7 +22,6 @@ using Bellanex.ChatClient.VM;
 using Binding;
 using Android.Support.Design.Widget;
 using Newtonsoft.Json;
-using Bellanex.ChatClient.VM.JsonWrapper;
 
 namespace Bellanex.Client.AndroidClient.Fragments
 {
@@ -234,7 +233,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 		private void ResetDefaultVoiceDelay()
 		{
 			this._voiceTime = DateTime.Now.AddHours(2).AddMinutes(40);
-			this.R.VoiceReviewNote.Text = this.GetString(Resource.String.mass_communication_announcement_review_notification_time, this._voiceTime.ToString("yyyy/M/d HH:mm"), this.GetString(Resource.String.announcement_notification_option_time_delay_note));
+			this.R.VoiceReviewNote.Text = this.GetString(Resource.String.mass_communication_announcement_review_notification_time, this._voiceTime.ToString("yyyy/M/d HH:mm"), this.GetString(Resource.String.announcement_notification_option_time_delay_note_voice));
 			this.R.VoiceReviewNote.Visibility = ViewStates.Invisible;
 		}
 

@@ -86,7 +86,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 
 		private void OnClientUpdate(ViewModelClient client, ViewModelEventType type, object arg)
 		{
-			if (type == ViewModelEventType.ContactsReload)
+			if (type == ViewModelEventType.ContactUpdate)
 			{
 				Task.Run(() => this.Refresh());
 			}

@@ -94,7 +94,7 @@ namespace Bellanex.Client.AndroidClient.Fragments {
         /// then posts back to the UI thread.
         /// </summary>
         private void OnClientUpdate(ViewModelClient client, ViewModelEventType type, object arg) {
-            if (type == ViewModelEventType.STATE_CHANGED || type == ViewModelEventType.HOMEPAGE_CHANGED) {
+            if (type == ViewModelEventType.ConnectionChanged || type == ViewModelEventType.HomePageItem) {
                 Task.Run(() => { Refresh(); });
             }
         }
@@ -114,7 +114,7 @@ namespace Bellanex.Client.AndroidClient.Fragments {
 
                 // ReSharper disable once StyleCop.SA1025
                 switch ((HomeItemType) x.Type) {
-                    case HomeItemType.Announcements:
+                    case HomeItemType.FolderAnnouncements:
                         return new HomeFolder(x);
                     default:
                         return null;
@@ -134,12 +134,12 @@ namespace Bellanex.Client.AndroidClient.Fragments {
             // Conversations open Chat with the item id and its type as an int. Folders open by
             // type.
             if (_adapter.GetItem(position) is HomeItem ci) {
-                StartActivity(new Intent(Activity, typeof(Chat)).PutExtra("ID", ci.Id)
+                StartActivity(new Intent(Activity, typeof(Activities.Chat)).PutExtra("ID", ci.Id)
                     .PutExtra("Type", (int) ci.Type));
             } else if (_adapter.GetItem(position) is HomeFolder fi) {
                 // ReSharper disable once SwitchStatementHandlesSomeKnownEnumValuesWithDefault
                 switch (fi.Type) {
-                    case HomeItemType.Announcements:
+                    case HomeItemType.FolderAnnouncements:
                         StartActivity(new Intent(Activity, typeof(Announcements)));
                         break;
                 }

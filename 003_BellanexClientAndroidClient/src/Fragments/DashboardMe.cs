@@ -17,6 +17,7 @@ using Bellanex.ChatClient;
 using Bellanex.ChatClient.VM;
 using AlertDialog = Android.Support.V7.App.AlertDialog;
 using ViewModelClient = Bellanex.ChatClient.ViewModelClient;
+using UserInfo = Bellanex.ChatClient.VM.UserInfo;
 
 namespace Bellanex.Client.AndroidClient.Fragments {
     /// <summary>
@@ -42,14 +43,14 @@ namespace Bellanex.Client.AndroidClient.Fragments {
             R.MeEditNicknameButton.Click += ChangeNickname;
             R.MeAppPreferencesButton.Click += ViewPreferences;
             R.MeLogoutButton.Click += Logout;
-            // This subscription has no matching unsubscribe in this class. ACCOUNT_CHANGED
+            // This subscription has no matching unsubscribe in this class. ContactUpdate
             // repaints the card and reloads _me from the local cache.
             Client.NewEvent += ClientUpdateEventHandler;
             return view;
         }
 
         private void ClientUpdateEventHandler(ViewModelClient client, ViewModelEventType type, object arg) {
-            if (type == ViewModelEventType.ACCOUNT_CHANGED) {
+            if (type == ViewModelEventType.ContactUpdate) {
                 _me = Client.GetUserInfoFromLocalCache(Client.Uid);
                 UI.PopulateProfileCard(Client.Uid, R.MeCard);
             }

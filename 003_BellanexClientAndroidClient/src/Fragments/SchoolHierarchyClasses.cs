@@ -139,7 +139,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
             try
             {
                 //Request a list of classes
-                var classes = (await WebApis.GetClassList(_schoolId, Client.Uid, Client.SessionKey))?.Select(x => new SchoolClass(x)).ToList();
+                var classes = (await WebApis.GetClassList(_schoolId, Client.Uid, Client.SessionKey))?.Select(x => new SchoolClass(x, false)).ToList();
 
                 #region Update view
                 // Activity is read from a background task and can be null if the fragment has been
@@ -283,7 +283,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
                 // Type 1 and VoucherType 3 are passed with the class id as the voucher, as the
                 // Chat activity expects for a class group chat.
                 Activity.StartActivity(
-                    new Android.Content.Intent(Activity, typeof(Chat))
+                    new Android.Content.Intent(Activity, typeof(Activities.Chat))
                     .PutExtra("ID", groupId)
                     .PutExtra("Type", 1)
                     .PutExtra("Voucher", classId)

@@ -140,7 +140,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
             try
             {
                 //Request a list of users
-                var users = (await WebApis.GetTeacherList(_schoolId, Client.Uid, Client.SessionKey))?.Select(x => new User(x)).ToList();
+                var users = (await WebApis.GetTeacherList(_schoolId, Client.Uid, Client.SessionKey))?.Select(x => new User(x, false)).ToList();
 
                 #region Update view
                 Activity.RunOnUiThread(() =>

@@ -40,7 +40,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
         /// The list of recipients selected
         /// </returns>
         public IEnumerable<Recipient> Recipients =>
-            _adapter.CurrentItems.Cast<User>().Where((x, i) => _adapter.IsSelected(i)).Select(x => new Recipient { Id = x.Id, Name = x.Name, Type = 0, VoucherType = APIRelationshipVia.ChatGroup, IsAdmin = false });
+            _adapter.CurrentItems.Cast<User>().Where((x, i) => _adapter.IsSelected(i)).Select(x => new Recipient { Id = x.Id, Name = x.Name, Type = 0, VoucherType = APIRelationshipVia.ChatGroupID, IsAdmin = false });
 
 
         /// <summary>

@@ -36,13 +36,13 @@ namespace Bellanex.Client.AndroidClient.Models
 
         public static implicit operator APICreateGroupChatItem(Recipient recipient)
         {
-            // A Group-type recipient is sent by name in RelationshipViaStr, and Uid is left unset.
-            if (recipient.VoucherType == APIRelationshipVia.Group)
+            // A typed or imported mobile number is sent in RelationshipViaStr, and Uid is left unset.
+            if (recipient.VoucherType == APIRelationshipVia.CanNotBe)
             {
                 return new APICreateGroupChatItem()
                 {
                     IsAdmin = recipient.IsAdmin,
-                    Relationship = APIRelationshipVia.Group,
+                    Relationship = APIRelationshipVia.CanNotBe,
                     RelationshipViaStr = recipient.Name
                 };
             }
@@ -62,11 +62,11 @@ namespace Bellanex.Client.AndroidClient.Models
 
         public static explicit operator APIAddUserToChatGroup(Recipient recipient)
         {
-            if (recipient.VoucherType == APIRelationshipVia.Group)
+            if (recipient.VoucherType == APIRelationshipVia.CanNotBe)
             {
                 return new APIAddUserToChatGroup()
                 {
-                    Relationship = APIRelationshipVia.Group,
+                    Relationship = APIRelationshipVia.CanNotBe,
                     RelationshipViaStr = recipient.Name,
                     JoinType = (byte)(recipient.IsAdmin ? 1 : 0)
                 };
@@ -102,7 +102,7 @@ namespace Bellanex.Client.AndroidClient.Models
             Name = user.DisplayName,
             IsAdmin = false,
             Voucher = 0L,
-            VoucherType = APIRelationshipVia.IdCardNum,
+            VoucherType = APIRelationshipVia.None,
         };
 
         // Note: contains target gid as Voucher if from a group chat
@@ -112,7 +112,7 @@ namespace Bellanex.Client.AndroidClient.Models
             Type = UidType.User,
             Name = GlobalConfig.GetConfiguration().VMClient.GetUserDisplayName(user.Uid, user.Gid),
             IsAdmin = false,
-            VoucherType = APIRelationshipVia.IdCardNum,
+            VoucherType = APIRelationshipVia.ChatGroupID,
             Voucher = user.Gid,
         };
     }

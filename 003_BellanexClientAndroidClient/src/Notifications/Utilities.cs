@@ -133,7 +133,7 @@ namespace Bellanex.Client.AndroidClient.Notifications
             var notification = new NotificationCompat.Builder(context).SetContentTitle(title).SetContentText(body)
                     .SetTicker(context.GetString(Resource.String.NewMessage));
             ParseSessionInfo(info, out long sessionId, out UidType sessionType, out string channel);
-            var resultIntent = new Intent(context, typeof(Chat)).PutExtra("ID", sessionId).PutExtra("Type", (int)sessionType);
+            var resultIntent = new Intent(context, typeof(Activities.Chat)).PutExtra("ID", sessionId).PutExtra("Type", (int)sessionType);
             var resultPendingIntent = Android.App.TaskStackBuilder.Create(context)
                     .AddNextIntentWithParentStack(resultIntent).GetPendingIntent(NotificationCallback, PendingIntentFlags.UpdateCurrent);
             if (resultPendingIntent != null)

@@ -56,7 +56,7 @@ namespace Bellanex.Client.AndroidClient.Utils
             }
         }
 
-        public static void HideKeyboard(AppCompatActivity activity)
+        public static void HideKeyboard(this AppCompatActivity activity)
         {
             var inputMethodManager = (InputMethodManager)activity.GetSystemService(Context.InputMethodService);
             // When nothing has focus a throwaway view is used, so the call still runs with
@@ -181,7 +181,7 @@ namespace Bellanex.Client.AndroidClient.Utils
                         }
                     }
                     break;
-                case UidType.Group:
+                case UidType.GroupChat:
                     {
                         var group = GlobalConfig.GetConfiguration().VMClient.GetChatGroupInfoFromLocalCache(id);
                         if (group != null)
@@ -212,18 +212,6 @@ namespace Bellanex.Client.AndroidClient.Utils
                         }
                     }
                     break;
-                case UidType.Notification:
-                    {
-                        placeholder.Visibility = ViewStates.Gone;
-                        picture.SetImageResource(Resource.Drawable.NotificationPicture);
-                        return;
-                    }
-                case UidType.System:
-                    {
-                        placeholder.Visibility = ViewStates.Gone;
-                        picture.SetImageResource(Resource.Drawable.SystemPicture);
-                        return;
-                    }
                 // An announcement is drawn with its group's avatar and its own title initial; both
                 // must be cached, or the default announcement picture is shown.
                 case UidType.Zhihui:
@@ -263,7 +251,7 @@ namespace Bellanex.Client.AndroidClient.Utils
 
         public static void SetProfileNickname(long id, Bellanex.Interfaces.UidType type, AppCompatTextView view)
         {
-            // Types with no case, such as Notification and System, leave the text view unchanged.
+            // Types with no case, such as School, leave the text view unchanged.
             switch (type)
             {
                 default:
@@ -274,7 +262,7 @@ namespace Bellanex.Client.AndroidClient.Utils
                             view.Text = user?.DisplayName ?? view.Context.GetString(Resource.String.UnknownDefault);
                     }
                     break;
-                case UidType.Group:
+                case UidType.GroupChat:
                     {
                         var group = GlobalConfig.GetConfiguration().VMClient.GetChatGroupInfoFromLocalCache(id);
                             view.Text = group?.Name ?? view.Context.GetString(Resource.String.UnknownFriendly);
@@ -310,7 +298,7 @@ namespace Bellanex.Client.AndroidClient.Utils
             view.Text = user?.DisplayName ?? view.Context.GetString(Resource.String.UnknownDefault);
         }
 
-        public static void EnableNavigableActionBar(Android.Support.V7.App.ActionBar actionBar, string title)
+        public static void EnableNavigableActionBar(this Android.Support.V7.App.ActionBar actionBar, string title)
         {
             actionBar.Title = title;
             actionBar.SetHomeButtonEnabled(true);
