@@ -318,20 +318,19 @@ namespace Android.App
 			activity.PerformDestroy ();
 			foreach (var dialog in dialogs.Where (d => d.Context == activity).ToList ())
 				dialog.Dismiss ();
-			if (CurrentPopup?.Context == activity)
-				CurrentPopup = null;
-			if (CurrentSnackbar?.Context == activity)
-				CurrentSnackbar = null;
 			if (task.Count == 0)
 				Application?.OnTrimMemory (TrimMemory.UiHidden);
 		}
 
 		/// <summary>
-		/// The back key: closes the popup menu, else cancels the top dialog if it may be cancelled (a
-		/// dialog that may not keeps the key), else goes to the current activity's OnBackPressed.
+		/// The back key: denies the permission prompt, else closes the popup menu, else cancels the top
+		/// dialog if it may be cancelled (a dialog that may not keeps the key), else goes to the current
+		/// activity's OnBackPressed.
 		/// </summary>
 		public static void Back () => Invoke (() => {
-			if (CurrentPopup != null)
+			if (pendingPermissions != null)
+				AnswerPermissions (false);
+			else if (CurrentPopup != null)
 				CurrentPopup = null;
 			else if (CurrentDialog != null) {
 				if (CurrentDialog.IsCancelable)
@@ -342,13 +341,26 @@ namespace Android.App
 
 		// ---- what is shown over the activity
 
-		/// <summary>The top open dialog, or null.</summary>
-		public static Dialog CurrentDialog => dialogs.LastOrDefault ();
+		static PopupMenu popup;
+		static Snackbar snackbar;
 
-		public static PopupMenu CurrentPopup { get; internal set; }
+		/// <summary>Shown with the current activity (a window of a stopped activity is hidden).</summary>
+		static bool OnScreen (Context context) => !(context is Activity) || context == CurrentActivity;
 
-		/// <summary>The snackbar shown last, until it is dismissed or another one shows.</summary>
-		public static Snackbar CurrentSnackbar { get; internal set; }
+		/// <summary>The top open dialog of the current activity, or null.</summary>
+		public static Dialog CurrentDialog => dialogs.LastOrDefault (d => OnScreen (d.Context));
+
+		/// <summary>The popup menu shown over the current activity, or null.</summary>
+		public static PopupMenu CurrentPopup {
+			get => popup != null && OnScreen (popup.Context) ? popup : null;
+			internal set => popup = value;
+		}
+
+		/// <summary>The snackbar shown last on the current activity, until it is dismissed or another one shows.</summary>
+		public static Snackbar CurrentSnackbar {
+			get => snackbar != null && OnScreen (snackbar.Context) ? snackbar : null;
+			internal set => snackbar = value;
+		}
 
 		internal static void ShowDialog (Dialog dialog) => RunOnUiThread (() => dialogs.Add (dialog));
 
@@ -449,12 +461,13 @@ namespace Android.App
 			return name != null && name.StartsWith ("id/", StringComparison.Ordinal) ? name.Substring (3) : name;
 		}
 
-		/// <summary>The shown view with that id name, in the top dialog or else the current activity.</summary>
+		/// <summary>
+		/// The shown view with that id name that the user can reach: in the open dialog (which keeps the
+		/// activity's views from touches), else in the current activity; none while the permission prompt is open.
+		/// </summary>
 		public static View FindView (string idName) => Invoke (() => {
-			foreach (var root in new [] { CurrentDialog?.ContentView, CurrentActivity?.ContentFrame }.Where (r => r != null))
-				if (ShownViews (root).FirstOrDefault (v => v.Id != View.NoId && IdName (v.Id) == idName) is View view)
-					return view;
-			return null;
+			var root = pendingPermissions != null ? null : CurrentDialog != null ? CurrentDialog.ContentView : CurrentActivity?.ContentFrame;
+			return root == null ? null : ShownViews (root).FirstOrDefault (v => v.Id != View.NoId && IdName (v.Id) == idName);
 		});
 
 		/// <summary>The view and the views shown under it (a pager's current page only, a list's rows).</summary>

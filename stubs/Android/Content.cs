@@ -88,8 +88,6 @@ namespace Android.Content
 		public Intent PutExtra (string name, long value) => Put (name, value);
 		public Intent PutExtra (string name, int value) => Put (name, value);
 		public Intent PutExtra (string name, bool value) => Put (name, value);
-		public Intent PutExtra (string name, Java.IO.ISerializable value) => Put (name, value);
-		public Intent PutStringArrayListExtra (string name, IList<string> value) => Put (name, value);
 
 		public bool HasExtra (string name) => extras.ContainsKey (name);
 

@@ -1,9 +1,7 @@
-// Stands in for the Android support libraries' app parts (Xamarin.Android.Support.v4 / v7 AppCompat /
-// Design): fragments and their manager (fragments follow their activity's lifecycle; a fragment's view
-// goes into its container), dialog fragments, the pager adapter, AppCompat activities with their action
-// bar and alert dialogs, notifications and the compat helpers. The bindings' bases with Java bodies
-// (RecyclerView.Adapter's notify calls, the layout managers' queries) call through JniPeerMembers like a
-// binding, so they answer with defaults unless a replacement is registered.
+// Stands in for the Android support libraries' app parts (Xamarin.Android.Support.v4 / v7 AppCompat):
+// fragments and their manager (fragments follow their activity's lifecycle; a fragment's view goes into
+// its container), dialog fragments, the fragment pager adapter, AppCompat activities with their action bar
+// and alert dialogs, notifications, the compat helpers, and the bases the bindings extend.
 using System;
 using System.Collections.Generic;
 using System.Linq;

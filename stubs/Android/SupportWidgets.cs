@@ -2,7 +2,10 @@
 // RecyclerView / CardView / Preference, v4 core UI, Design, ConstraintLayout). RecyclerView shows its
 // adapter's rows (ItemCount, OnCreateViewHolder, OnBindViewHolder), a ViewPager its adapter's pages (only
 // the current one is shown), a TabLayout one tab per page; a snackbar is reported and kept as the current
-// one with its action; a preference screen is built from the app's preferences XML.
+// one with its action; a preference screen is built from the app's preferences XML. The support library's
+// Java bodies that a binding may override (RecyclerView.Adapter's getItemViewType and notify calls, the
+// layout managers' queries) call through JniPeerMembers like a binding, so they answer with defaults unless
+// a replacement of that Java class is registered.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -513,13 +516,6 @@ namespace Android.Support.Design.Widget
 					EditText.Enabled = value;
 			}
 		}
-	}
-
-	[Register ("android/support/design/widget/TextInputEditText", DoNotGenerateAcw = true)]
-	public class TextInputEditText : Android.Support.V7.Widget.AppCompatEditText
-	{
-		public TextInputEditText (Context context) : base (context) { }
-		protected TextInputEditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	/// <summary>Tabs: one per page of the pager it is set up with; choosing one shows that page.</summary>

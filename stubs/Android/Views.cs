@@ -105,12 +105,6 @@ namespace Android.Views
 				activity.CurrentFocus = null;
 		}
 
-		public bool Post (Action action)
-		{
-			AndroidRuntime.Post (action);
-			return true;
-		}
-
 		public bool PostDelayed (Action action, long delayMillis)
 		{
 			AndroidRuntime.PostDelayed (action, delayMillis);
@@ -403,15 +397,6 @@ namespace Android.Widget
 		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
 	}
 
-	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
-	public class RelativeLayout : ViewGroup
-	{
-		public RelativeLayout (Context context) : base (context) { }
-		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
-	}
-
 	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
 	public class ScrollView : FrameLayout
 	{
@@ -564,13 +549,6 @@ namespace Android.Widget
 		}
 	}
 
-	[Register ("android/widget/Switch", DoNotGenerateAcw = true)]
-	public class Switch : CompoundButton
-	{
-		public Switch (Context context) : base (context) { }
-		protected Switch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
 	public class ImageView : View
 	{
@@ -609,13 +587,6 @@ namespace Android.Widget
 		{
 			public static readonly ScaleType CenterCrop = new ScaleType ();
 		}
-	}
-
-	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
-	public class ImageButton : ImageView
-	{
-		public ImageButton (Context context) : base (context) { }
-		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
