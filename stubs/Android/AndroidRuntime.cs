@@ -202,6 +202,29 @@ namespace Android.App
 			});
 		}
 
+		/// <summary>
+		/// The app is gone as after its uninstall: no callback runs; its activities, what covered the screen,
+		/// the granted permissions, messages, notifications and errors are dropped. Launch starts it anew.
+		/// </summary>
+		public static void Reset () => Invoke (() => {
+			task.Clear ();
+			dialogs.Clear ();
+			popup = null;
+			snackbar = null;
+			pendingPermissions = null;
+			Application = null;
+			lock (granted) {
+				granted.Clear ();
+				granted.Add (Manifest.Permission.Internet);
+			}
+			lock (notifications)
+				notifications.Clear ();
+			lock (messages)
+				messages.Clear ();
+			lock (errors)
+				errors.Clear ();
+		});
+
 		/// <summary>The task's activities, bottom to top (read on the UI thread).</summary>
 		public static IReadOnlyList<Activity> Activities => task.ToList ();
 

@@ -4,8 +4,8 @@
 // the current one is shown), a TabLayout one tab per page; a snackbar is reported and kept as the current
 // one with its action; a preference screen is built from the app's preferences XML. The support library's
 // Java bodies that a binding may override (RecyclerView.Adapter's getItemViewType and notify calls, the
-// layout managers' queries) call through JniPeerMembers like a binding, so they answer with defaults unless
-// a replacement of that Java class is registered.
+// layout managers' queries, the adapter's and layout manager's attach calls) call through JniPeerMembers like a
+// binding, so they answer with defaults unless a replacement of that Java class is registered.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -168,7 +168,11 @@ namespace Android.Support.V7.Widget
 
 		public void SetItemViewCacheSize (int size) { }
 
-		public virtual void SetLayoutManager (LayoutManager layout) => this.layout = layout;
+		public virtual void SetLayoutManager (LayoutManager layout)
+		{
+			this.layout = layout;
+			layout?.OnAttachedToWindow (this);
+		}
 
 		public LayoutManager GetLayoutManager () => layout;
 
@@ -177,6 +181,7 @@ namespace Android.Support.V7.Widget
 			this.adapter = adapter;
 			holders.Clear ();
 			RemoveAllViews ();
+			adapter?.OnAttachedToRecyclerView (this);
 		}
 
 		public Adapter GetAdapter () => adapter;
@@ -233,6 +238,14 @@ namespace Android.Support.V7.Widget
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getItemViewType.(I)I", this, __args);
 			}
 
+			[Register ("onAttachedToRecyclerView", "(Landroid/support/v7/widget/RecyclerView;)V", "")]
+			public virtual unsafe void OnAttachedToRecyclerView (RecyclerView recyclerView)
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (recyclerView);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("onAttachedToRecyclerView.(Landroid/support/v7/widget/RecyclerView;)V", this, __args);
+			}
+
 			[Register ("notifyItemChanged", "(I)V", "")]
 			public unsafe void NotifyItemChanged (int position)
 			{
@@ -259,6 +272,14 @@ namespace Android.Support.V7.Widget
 			static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/widget/RecyclerView$LayoutManager", typeof (LayoutManager));
 
 			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			[Register ("onAttachedToWindow", "(Landroid/support/v7/widget/RecyclerView;)V", "")]
+			public virtual unsafe void OnAttachedToWindow (RecyclerView view)
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (view);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("onAttachedToWindow.(Landroid/support/v7/widget/RecyclerView;)V", this, __args);
+			}
 
 			[Register ("findViewByPosition", "(I)Landroid/view/View;", "")]
 			public virtual unsafe View FindViewByPosition (int position)

@@ -7,6 +7,10 @@ namespace Bellanex.Stubs.Libraries
     {
         public static void Register()
         {
+            Flexible.FlexibleAdapterReplacement.Register();
+            PickerConfigBuilder.Register();
+            ContactPickerEnums.Register();
+            PickerDialogs.Register();
         }
     }
 }

@@ -80,7 +80,8 @@ namespace Bellanex.Server
 
             Upload("API/File/Upload", (uid, name, data, _) => new APIFileInfo {Path = store.SaveFile(name, data)});
             Post<object>("api/Account/GetUserInfo", (uid, _) => store.Info(store.GetUser(uid)));
-            Post<string>("api/Account/GetFriendsList", (uid, _) => store.GetUser(uid).Friends.Select(x => store.Info(store.Users[x])).ToList());
+            // The list holds the user too: the client takes its own profile from it (GetAvailableContactsList leaves it out).
+            Post<string>("api/Account/GetFriendsList", (uid, _) => store.GetUser(uid).Friends.Append(uid).Select(x => store.Info(store.Users[x])).ToList());
             Post<string>("api/Account/GetSchoolList", (uid, _) => store.Schools.Values.Where(x => x.Roles.ContainsKey(uid))
                 .Select(x => new APISchool {SchoolID = x.ID, DisplayName = x.Name, Roles = x.Roles[uid]}).ToList());
             Post<string>("api/Account/GetUsersFigure", (uid, _) => store.Figures.Where(x => x.Key.Item1 == uid).Select(x => x.Value).ToList());
