@@ -239,11 +239,13 @@ namespace Android.App
 
 		/// <summary>
 		/// An intent naming an activity of the app starts it once the current message is done; any other
-		/// intent would go to another app, which this device does not have: it is only reported.
+		/// intent would go to another app, which this device does not have: it is only reported. So is an
+		/// activity of a bound library (a Java class, DoNotGenerateAcw): its code is Java, which doesn't run here.
 		/// </summary>
 		internal static void StartActivity (Intent intent, Activity caller, Fragment fragment, int requestCode)
 		{
-			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component)) {
+			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component)
+				|| intent.Component.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true) {
 				AddMessage ("intent for another app: " + intent);
 				return;
 			}

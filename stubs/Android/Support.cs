@@ -49,6 +49,8 @@ namespace Android.Support.V4.App
 
 		public void StartActivity (Intent intent) => AndroidRuntime.StartActivity (intent, Activity, this, -1);
 
+		public void StartActivityForResult (Intent intent, int requestCode) => AndroidRuntime.StartActivity (intent, Activity, this, requestCode);
+
 		public void RequestPermissions (string[] permissions, int requestCode) => AndroidRuntime.RequestPermissions (Activity, this, permissions, requestCode);
 
 		public string GetString (int resId) => Android.Content.Res.Resources.System.GetString (resId);

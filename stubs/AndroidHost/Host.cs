@@ -1,7 +1,7 @@
 // Stands in for Android's own part of running an app: the launcher, the screen and the user's fingers.
 // It starts the app on the Android stand-in (Android.App.AndroidRuntime), acts on it with one command a line
 // and prints what the screen shows (shared/DESIGN.md "The host program"). Commands:
-//   screen | tap <id> | tap <list-id> <row> | longtap <id> | longtap <list-id> <row> | type <id> <text> |
+//   screen | tap <id> | tap <list-id> <row> | longtap <id> | longtap <list-id> <row> | pull <id> | type <id> <text> |
 //   menu <item title or number> | back | allow | deny | wait <ms> | quit
 // With a dialog open, `tap positive|negative|neutral` taps its button and `tap <n>` its item n;
 // `tap snackbar` taps the snackbar's action. An image view's bitmap is written to a file the screen names.
@@ -14,6 +14,7 @@ using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Support.Design.Widget;
+using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
@@ -84,6 +85,11 @@ namespace Bellanex.AndroidHost
                     var list = AndroidRuntime.FindView(args[0]);
                     return list != null && int.TryParse(args[1], out var row) && AndroidRuntime.TapRow(list, row, verb == "longtap")
                         ? null : $"no row {args[1]} in {args[0]}";
+                case "pull" when args.Length == 1:
+                    if (!(AndroidRuntime.FindView(args[0]) is SwipeRefreshLayout refresher))
+                        return "can't pull " + args[0];
+                    AndroidRuntime.Invoke(refresher.PullToRefresh);
+                    return null;
                 case "type" when args.Length >= 1:
                     var field = AndroidRuntime.FindView(args[0]);
                     return field != null && AndroidRuntime.Type(field, args.Length > 1 ? args[1] : "") ? null : "can't type into " + args[0];

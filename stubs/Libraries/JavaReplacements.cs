@@ -9,6 +9,7 @@ namespace Bellanex.Stubs.Libraries
         {
             Flexible.FlexibleAdapterReplacement.Register();
             PickerConfigBuilder.Register();
+            ImagePickerRequest.Register();
             ContactPickerEnums.Register();
             PickerDialogs.Register();
         }
