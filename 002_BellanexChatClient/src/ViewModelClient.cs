@@ -357,7 +357,7 @@ namespace Bellanex.ChatClient
                             OriginalDisplayName = u.DisplayName,
                             Name = u.Name
                         };
-                        _sqliteConnection.InsertOrReplace(x);
+                        _sqliteConnection.InsertOrReplace(KeepFigure(x));
                     }
                 }
 
@@ -403,7 +403,7 @@ namespace Bellanex.ChatClient
                 await FetchAnnouncement(group.ZhihuiId.Value);
             }
 
-            SaveChatGroupInfoToLocalCache(group);
+            SaveChatGroupInfoToLocalCache(KeepFigure(group));
         }
 
         private List<SQLiteChatMessage> GetSQLiteChatMessageFromSyncResponseMessage(SyncResponseMessage syncResponseMessage)
@@ -1335,7 +1335,7 @@ namespace Bellanex.ChatClient
                     Name = u.Name,
                     AvatarUri = u.AvatarUri
                 };
-                _sqliteConnection.InsertOrReplace(x);
+                _sqliteConnection.InsertOrReplace(KeepFigure(x));
             }
         }
 
@@ -1689,6 +1689,37 @@ namespace Bellanex.ChatClient
         public ChatGroupInfo GetChatGroupInfoFromLocalCache(long gid)
         {
             return _sqliteConnection.Find<ChatGroupInfo>(gid);
+        }
+
+        /// <summary>
+        /// A user fetched again from the server keeps the settings this user gave them (remark name, mute).
+        /// </summary>
+        private UserInfo KeepFigure(UserInfo user)
+        {
+            if (_sqliteConnection.Find<UserInfo>(user.Uid) is UserInfo cached)
+            {
+                user.RemarkName = cached.RemarkName;
+                user.IsthereRemarkName = cached.IsthereRemarkName;
+                user.Mute = cached.Mute;
+            }
+
+            return user;
+        }
+
+        /// <summary>
+        /// A group fetched again from the server keeps the settings this user gave it (remark name, mute, show names).
+        /// </summary>
+        private ChatGroupInfo KeepFigure(ChatGroupInfo group)
+        {
+            if (GetChatGroupInfoFromLocalCache(group.GID) is ChatGroupInfo cached)
+            {
+                group.RemarkName = cached.RemarkName;
+                group.IsthereRemarkName = cached.IsthereRemarkName;
+                group.Mute = cached.Mute;
+                group.ShowName = cached.ShowName;
+            }
+
+            return group;
         }
 
         public void SaveChatGroupInfoToLocalCache(ChatGroupInfo g)
@@ -2147,13 +2178,13 @@ namespace Bellanex.ChatClient
             }
             try
             {
-                var rowchanged = _sqliteConnection.InsertOrReplace(new UserInfo
+                var rowchanged = _sqliteConnection.InsertOrReplace(KeepFigure(new UserInfo
                 {
                     AvatarUri = user.AvatarUri,
                     OriginalDisplayName = user.DisplayName,
                     Name = user.Name,
                     Uid = user.Uid
-                }) == 1;
+                })) == 1;
 
                 return rowchanged;
             }
@@ -2591,7 +2622,7 @@ namespace Bellanex.ChatClient
                     : settings.MuteUtcTime[1].ToMillisecond;
             }
 
-            SaveChatGroupInfoToLocalCache(group);
+            SaveChatGroupInfoToLocalCache(KeepFigure(group));
             UpdateChatMemberList(id);
             if (group.ZhihuiId.HasValue)
             {
@@ -2643,7 +2674,7 @@ namespace Bellanex.ChatClient
                     var filename = GetAvatarName(user.Uid);
                     await GetCachedImage(filename, user.AvatarUri);
 
-                    _sqliteConnection.InsertOrReplace((UserInfo) user);
+                    _sqliteConnection.InsertOrReplace(KeepFigure((UserInfo) user));
                 }
             }
             catch (Exception ex)

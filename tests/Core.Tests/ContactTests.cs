@@ -56,6 +56,7 @@ namespace Core.Tests
             await a.MuteSession(b.Uid, UidType.User);
             await a.UnmuteSession(b.Uid, UidType.User);
             await WebApis.UserFigureSetUserShowDisplayName(group.GID, UidType.GroupChat, 1, a.Uid, a.SessionKey);
+            await a.SearchForUsers(bMobile); // b fetched again keeps the remark
 
             Assert.Equal("老同学", a.GetUserInfoFromLocalCache(b.Uid).DisplayName);
             var figures = await WebApis.GetUsersFigure(a.Uid, a.SessionKey);

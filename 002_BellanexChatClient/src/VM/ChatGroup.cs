@@ -51,8 +51,8 @@ namespace Bellanex.ChatClient.VM
 
 
       /// <summary>
-      /// Copies only server fields; remark, mute, push and status settings are left at defaults, so
-      /// storing the result over an existing row resets them.
+      /// Copies only server fields; remark, mute, push and status settings are left at defaults, and
+      /// ViewModelClient carries the remark, mute and show-name settings over from the cached row.
       /// </summary>
       public static explicit operator ChatGroupInfo(APIGroupChatInfo response) =>
          new ChatGroupInfo()
