@@ -56,8 +56,9 @@ namespace Core.Tests
             await a.MuteSession(b.Uid, UidType.User);
             await a.UnmuteSession(b.Uid, UidType.User);
             await WebApis.UserFigureSetUserShowDisplayName(group.GID, UidType.GroupChat, 1, a.Uid, a.SessionKey);
-            await a.SearchForUsers(bMobile); // b fetched again keeps the remark
 
+            Until(() => a.GetUserInfoFromLocalCache(b.Uid).DisplayName == "老同学");
+            await a.SearchForUsers(bMobile); // b fetched again keeps the remark
             Assert.Equal("老同学", a.GetUserInfoFromLocalCache(b.Uid).DisplayName);
             var figures = await WebApis.GetUsersFigure(a.Uid, a.SessionKey);
             Assert.Equal(("老同学", (byte) 0), figures.Where(x => x.Id == b.Uid).Select(x => (x.DisplayName, x.Muted)).Single());
