@@ -1324,7 +1324,6 @@ namespace Bellanex.ChatClient
 
             var contList = httpresponse.Select(x => (ContactItem) x).ToList();
             SetContactsList(contList);
-            FireEvent(this, ViewModelEventType.ContactUpdate, contList);
 
             foreach (var u in httpresponse)
             {
@@ -1337,6 +1336,9 @@ namespace Bellanex.ChatClient
                 };
                 _sqliteConnection.InsertOrReplace(KeepFigure(x));
             }
+
+            // announced once the users are cached too, as screens read them on this event
+            FireEvent(this, ViewModelEventType.ContactUpdate, contList);
         }
 
         public void SessionBeenRead(long id, HomeItemType ty)

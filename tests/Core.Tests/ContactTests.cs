@@ -45,6 +45,22 @@ namespace Core.Tests
         }
 
         [Fact]
+        public async Task ScreensToldOfTheContactsFindTheirUsersCached()
+        {
+            var vm = NewClient();
+            string seen = null;
+            vm.NewEvent += (c, type, arg) =>
+            {
+                if (type == ViewModelEventType.ContactUpdate) seen ??= c.GetUserInfoFromLocalCache(c.Uid)?.DisplayName ?? "";
+            };
+
+            vm.Connect(F.Config, await Register("Listener"), "pass1234");
+
+            Until(() => seen != null);
+            Assert.Equal("Listener", seen);
+        }
+
+        [Fact]
         public async Task RemarkMuteAndShowNames()
         {
             var bMobile = await Register("Fig B");
