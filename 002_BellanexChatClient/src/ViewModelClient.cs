@@ -1698,7 +1698,7 @@ namespace Bellanex.ChatClient
         /// </summary>
         private UserInfo KeepFigure(UserInfo user)
         {
-            if (_sqliteConnection.Find<UserInfo>(user.Uid) is UserInfo cached)
+            if (GetUserInfoFromLocalCache(user.Uid) is UserInfo cached)
             {
                 user.RemarkName = cached.RemarkName;
                 user.IsthereRemarkName = cached.IsthereRemarkName;
