@@ -523,7 +523,7 @@ namespace Binding
     }
 
     /// <summary>
-    /// Binding for the dial pad. The digit ids are not in digit order; copy them as they are.
+    /// Binding for the dial pad. The digit ids are not in digit order.
     /// </summary>
     internal sealed class Dialer : LayoutBinding
     {
