@@ -225,9 +225,6 @@ namespace Android.App
 				errors.Clear ();
 		});
 
-		/// <summary>The task's activities, bottom to top (read on the UI thread).</summary>
-		public static IReadOnlyList<Activity> Activities => task.ToList ();
-
 		/// <summary>The activity on top, the one the user sees, or null when the app shows none.</summary>
 		public static Activity CurrentActivity => task.LastOrDefault ();
 

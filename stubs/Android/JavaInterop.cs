@@ -100,7 +100,7 @@ namespace Java.Interop
 		{
 			if (value == null)
 				return false;
-			bool Bound (Type t) => t.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Any (a => a.Name == Name);
+			bool Bound (Type t) => JNIEnv.GetJniName (t) == Name;
 			for (var t = value.GetType (); t != null; t = t.BaseType)
 				if (Bound (t))
 					return true;
@@ -218,7 +218,6 @@ namespace Java.Interop
 			switch (value) {
 			case null: return new JniObjectReference ();
 			case IJavaObject o: return new JniObjectReference (o.Handle, JniObjectReferenceType.Local);
-			case string s: return new JniObjectReference (JNIEnv.NewString (s), JniObjectReferenceType.Local);
 			default: return new JniObjectReference (JniEnvironment.Register (value), JniObjectReferenceType.Local);
 			}
 		}

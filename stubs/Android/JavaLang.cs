@@ -57,8 +57,7 @@ namespace Java.Lang
 		/// <summary>The peer registered for the handle, or null; InvalidCastException when it is no T.</summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
-			var value = JniEnvironment.Lookup (handle);
-			JNIEnv.Release (handle, transfer);
+			var value = JNIEnv.Take (handle, transfer);
 			if (value is string s && typeof (T).IsAssignableFrom (typeof (String)))
 				value = new String (s);
 			if (value == null || value is T)
@@ -169,7 +168,7 @@ namespace Java.Lang
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		/// <summary>A Java method: answered by a replacement of the enum's Java class, else null.</summary>
-		public string Name () => JniEnvironment.Lookup (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle)?.ToString ();
+		public string Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]

@@ -36,7 +36,6 @@ namespace Android.Content.Res
 
 		public string GetText (int id) => GetString (id);
 
-
 		/// <summary>The colour as an ARGB int, from "#RRGGBB" or "#AARRGGBB".</summary>
 		public int GetColor (int id)
 		{

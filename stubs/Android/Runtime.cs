@@ -43,7 +43,6 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.All)]
 	public sealed class PreserveAttribute : Attribute
 	{
-		public bool AllMembers { get; set; }
 		public bool Conditional { get; set; }
 	}
 
@@ -154,19 +153,13 @@ namespace Android.Runtime
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JniEnvironment.Register (text);
 
-		public static string GetString (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniEnvironment.Lookup (handle);
-			Release (handle, transfer);
-			return value?.ToString ();
-		}
+		public static string GetString (IntPtr handle, JniHandleOwnership transfer) => Take (handle, transfer)?.ToString ();
 
 		public static IntPtr NewArray<T> (T[] array) => array == null ? IntPtr.Zero : JniEnvironment.Register ((T[]) array.Clone ());
 
 		public static Array GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
 		{
-			var items = JniEnvironment.Lookup (handle) as IList;
-			Release (handle, transfer);
+			var items = Take (handle, transfer) as IList;
 			if (items == null)
 				return null;
 			var result = Array.CreateInstance (elementType, items.Count);
@@ -192,22 +185,20 @@ namespace Android.Runtime
 		internal static object Convert (object value, Type type)
 			=> value == null || type.IsInstanceOfType (value) ? value : System.Convert.ChangeType (value, type);
 
-		internal static void Release (IntPtr handle, JniHandleOwnership transfer)
+		/// <summary>The object the handle stands for; a TransferLocalRef handle is released.</summary>
+		internal static object Take (IntPtr handle, JniHandleOwnership transfer)
 		{
+			var value = JniEnvironment.Lookup (handle);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				JniEnvironment.Release (handle);
+			return value;
 		}
 	}
 
 	/// <summary>A Java list: the managed list it was made from, passed by handle.</summary>
 	public class JavaList
 	{
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniEnvironment.Lookup (handle) as IList;
-			JNIEnv.Release (handle, transfer);
-			return value;
-		}
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.Take (handle, transfer) as IList;
 
 		public static IntPtr ToLocalJniHandle (IList items) => items == null ? IntPtr.Zero : JniEnvironment.Register (items);
 	}
@@ -225,24 +216,14 @@ namespace Android.Runtime
 
 	public class JavaDictionary<K, V>
 	{
-		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniEnvironment.Lookup (handle) as IDictionary<K, V>;
-			JNIEnv.Release (handle, transfer);
-			return value;
-		}
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.Take (handle, transfer) as IDictionary<K, V>;
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items) => items == null ? IntPtr.Zero : JniEnvironment.Register (items);
 	}
 
 	public class JavaSet<T>
 	{
-		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			var value = JniEnvironment.Lookup (handle) as ICollection<T>;
-			JNIEnv.Release (handle, transfer);
-			return value;
-		}
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JNIEnv.Take (handle, transfer) as ICollection<T>;
 
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => items == null ? IntPtr.Zero : JniEnvironment.Register (items);
 	}
@@ -251,8 +232,7 @@ namespace Android.Runtime
 	{
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var value = JniEnvironment.Lookup (handle) as IList;
-			JNIEnv.Release (handle, transfer);
+			var value = JNIEnv.Take (handle, transfer) as IList;
 			return value as IList<T> ?? value?.Cast<object> ().Select (v => (T) JNIEnv.Convert (v, typeof (T))).ToList ();
 		}
 
@@ -262,6 +242,6 @@ namespace Android.Runtime
 	public static class CharSequence
 	{
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value)
-			=> value == null ? IntPtr.Zero : value is IJavaObject o ? o.Handle : JNIEnv.NewString (value.ToString ());
+			=> JNIEnv.ToLocalJniHandle (value);
 	}
 }

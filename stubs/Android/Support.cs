@@ -31,7 +31,6 @@ namespace Android.Support.V4.App
 		public FragmentActivity Activity => Manager?.Activity;
 		public Context Context => Activity;
 		public Android.Views.View View { get; private set; }
-		public bool IsAdded => Manager != null;
 		public LayoutInflater LayoutInflater => LayoutInflater.From (Activity);
 
 		public virtual void OnCreate (Bundle savedInstanceState) { }

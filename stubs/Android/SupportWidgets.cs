@@ -533,8 +533,7 @@ namespace Android.Support.Design.Widget
 			get => base.Enabled;
 			set {
 				base.Enabled = value;
-				if (EditText != null)
-					EditText.Enabled = value;
+				EditText?.Enabled = value;
 			}
 		}
 	}

@@ -176,10 +176,6 @@ namespace Android.Views
 
 		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);
 
-		public int ChildCount => children.Count;
-
-		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-
 		public virtual void AddView (View child)
 		{
 			child.ParentView?.RemoveView (child);
