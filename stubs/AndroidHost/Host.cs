@@ -230,8 +230,9 @@ namespace Bellanex.AndroidHost
             if (field != null)
             {
                 text.Append($" \"{field.Text.Replace("\n", "\\n")}\"");
-                if (string.IsNullOrEmpty(field.Text) && !string.IsNullOrEmpty(field.Hint ?? (view as TextInputLayout)?.Hint))
-                    text.Append($" hint \"{field.Hint ?? ((TextInputLayout) view).Hint}\"");
+                var hint = field.Hint ?? (view as TextInputLayout)?.Hint;
+                if (string.IsNullOrEmpty(field.Text) && !string.IsNullOrEmpty(hint))
+                    text.Append($" hint \"{hint}\"");
                 if (field.Error != null)
                     text.Append($" error \"{field.Error}\"");
             }

@@ -1,6 +1,10 @@
 // Stands in for the Java side of the libraries that 005-011 bind: there is no Java VM here, so a bound call
 // reaches a managed replacement of its Java class registered with JniPeerMembers.RegisterReplacement.
 // A host calls Register once, before the app starts.
+using System;
+using System.Reflection;
+using Android.Runtime;
+
 namespace Bellanex.Stubs.Libraries
 {
     public static class JavaReplacements
@@ -13,5 +17,10 @@ namespace Bellanex.Stubs.Libraries
             ContactPickerEnums.Register();
             PickerDialogs.Register();
         }
+
+        /// <summary>The managed peer of a new object of the Java class, made through the bound type's peer constructor.</summary>
+        internal static object NewPeer(Type bound, string jniName) =>
+            Activator.CreateInstance(bound, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new object[] {JNIEnv.StartCreateInstance(jniName, "()V"), JniHandleOwnership.TransferLocalRef}, null);
     }
 }

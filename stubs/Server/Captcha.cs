@@ -1,6 +1,7 @@
 // Part of the server stand-in (see Program.cs): the captcha image of the web API's
 // account/captcha/{guid}, a grayscale PNG of a random 4-digit code drawn with a small built-in font.
 using System;
+using System.Buffers.Binary;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -54,8 +55,8 @@ namespace Bellanex.Server
             var png = new MemoryStream();
             png.Write(new byte[] {137, 80, 78, 71, 13, 10, 26, 10});
             var ihdr = new byte[13];
-            BigEndian(ihdr, 0, w);
-            BigEndian(ihdr, 4, h);
+            BinaryPrimitives.WriteInt32BigEndian(ihdr, w);
+            BinaryPrimitives.WriteInt32BigEndian(ihdr.AsSpan(4), h);
             ihdr[8] = 8; // bit depth; colour type 0 (grey)
             Chunk(png, "IHDR", ihdr);
             Chunk(png, "IDAT", raw.ToArray());
@@ -66,12 +67,12 @@ namespace Bellanex.Server
         private static void Chunk(Stream s, string type, byte[] data)
         {
             var head = new byte[8];
-            BigEndian(head, 0, data.Length);
+            BinaryPrimitives.WriteInt32BigEndian(head, data.Length);
             Encoding.ASCII.GetBytes(type, 0, 4, head, 4);
             s.Write(head);
             s.Write(data);
             var crc = new byte[4];
-            BigEndian(crc, 0, (int) Crc(Crc(0xFFFFFFFF, head, 4), data, 0) ^ -1);
+            BinaryPrimitives.WriteUInt32BigEndian(crc, ~Crc(Crc(0xFFFFFFFF, head, 4), data, 0));
             s.Write(crc);
         }
 
@@ -84,14 +85,6 @@ namespace Bellanex.Server
             }
 
             return c;
-        }
-
-        private static void BigEndian(byte[] b, int at, int v)
-        {
-            b[at] = (byte) (v >> 24);
-            b[at + 1] = (byte) (v >> 16);
-            b[at + 2] = (byte) (v >> 8);
-            b[at + 3] = (byte) v;
         }
     }
 }

@@ -28,6 +28,12 @@ namespace Bellanex.Server
             return g.Members.TryGetValue(uid, out var m) && m.IsAdmin ? g : throw new ApiException(4, "只有群管理员可以修改");
         }
 
+        private School InSchool(long uid, long schoolId)
+        {
+            var s = store.GetSchool(schoolId);
+            return s.Roles.ContainsKey(uid) ? s : throw new ApiException(4, "您不在这所学校");
+        }
+
         private School Teacher(long uid, long schoolId)
         {
             var s = store.GetSchool(schoolId);
@@ -48,8 +54,7 @@ namespace Bellanex.Server
                 (uid, m) => store.Info(store.Find(m.query_string) ?? throw new ApiException(11, "用户名不存在")));
             Post<APIRequestSearchUsers>("api/School/SearchUserInfo", (uid, m) =>
             {
-                var s = store.GetSchool(m.School_ID);
-                if (!s.Roles.ContainsKey(uid)) throw new ApiException(4, "您不在这所学校");
+                var s = InSchool(uid, m.School_ID);
                 return s.Roles.Keys.Select(x => store.Users[x])
                     .Where(x => x.MobileNum.Contains(m.query_string) || x.Name.Contains(m.query_string) || x.DisplayName.Contains(m.query_string))
                     .Select(store.Info).ToList();
@@ -213,8 +218,7 @@ namespace Bellanex.Server
                 store.Notify(uid, UserStatus, StatusUpdated.SchoolCreated, "", uid, uid);
                 return s.ID;
             });
-            Post<long>("api/School/GetClassList", (uid, id) =>
-                store.GetSchool(id).Roles.ContainsKey(uid) ? store.Schools[id].Classes : throw new ApiException(4, "您不在这所学校"));
+            Post<long>("api/School/GetClassList", (uid, id) => InSchool(uid, id).Classes);
             Post<long>("api/School/GetTeacherList", (uid, id) => store.GetSchool(id).Roles
                 .Where(x => x.Value.HasFlag(UserRoleInSchool.Teacher)).Select(x => store.Info(store.Users[x.Key])).ToList());
             Post<APIReqCreateClass>("api/School/CreateClass", (uid, m) =>

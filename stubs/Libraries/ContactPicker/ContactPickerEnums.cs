@@ -24,8 +24,7 @@ namespace Bellanex.Stubs.Libraries
                 {
                     var name = constant.GetCustomAttribute<RegisterAttribute>().Name;
                     // Java makes each constant once; its managed peer comes through the peer constructor.
-                    var value = (Java.Lang.Enum) Activator.CreateInstance(type, BindingFlags.NonPublic | BindingFlags.Instance, null,
-                        new object[] {JNIEnv.StartCreateInstance(jniName, "()V"), JniHandleOwnership.TransferLocalRef}, null);
+                    var value = (Java.Lang.Enum) JavaReplacements.NewPeer(type, jniName);
                     value.JniPeerMembers.StaticFields.SetValue($"{name}.L{jniName};", new JniObjectReference(value.Handle));
                     names[value.Handle] = name;
                 }

@@ -64,8 +64,7 @@ namespace Bumptech.Glide
 				view.SetImageDrawable (options.PlaceholderDrawable);
 			else if (options.PlaceholderId != 0)
 				view.SetImageResource (options.PlaceholderId);
-			Fetch (bytes => {
-				var bitmap = bytes == null ? null : BitmapFactory.DecodeByteArray (bytes, 0, bytes.Length);
+			Fetch (bitmap => {
 				if (bitmap != null && latest.TryGetValue (view, out var current) && current == this)
 					view.SetImageBitmap (bitmap);
 			});
@@ -74,8 +73,7 @@ namespace Bumptech.Glide
 		public ITarget Into (ITarget target)
 		{
 			target.OnLoadStarted (options.PlaceholderDrawable ?? (options.PlaceholderId == 0 ? null : context.Resources.GetDrawable (options.PlaceholderId)));
-			Fetch (bytes => {
-				var bitmap = bytes == null ? null : BitmapFactory.DecodeByteArray (bytes, 0, bytes.Length);
+			Fetch (bitmap => {
 				if (bitmap == null)
 					target.OnLoadFailed (null);
 				else
@@ -84,8 +82,8 @@ namespace Bumptech.Glide
 			return target;
 		}
 
-		/// <summary>The source's bytes (null when they can't be had) handed to done on the UI thread.</summary>
-		void Fetch (Action<byte[]> done)
+		/// <summary>The source's bitmap (null when it can't be had) handed to done on the UI thread.</summary>
+		void Fetch (Action<Bitmap> done)
 		{
 			Task.Run (async () => {
 				byte[] bytes = null;
@@ -103,7 +101,7 @@ namespace Bumptech.Glide
 				} catch (Exception e) when (e is HttpRequestException || e is IOException || e is UnauthorizedAccessException || e is TaskCanceledException) {
 					bytes = null;
 				}
-				AndroidRuntime.Post (() => done (bytes));
+				AndroidRuntime.Post (() => done (bytes == null ? null : BitmapFactory.DecodeByteArray (bytes, 0, bytes.Length)));
 			});
 		}
 	}

@@ -3,10 +3,8 @@
 // the request, and ForResult has the fragment start the library's picker (PhotoPickerActivity) for a result. The
 // picker is Java code: the Android stand-in only reports its intent, and no result comes back.
 using System;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using Android.Content;
-using Android.Runtime;
 using Android.Support.V4.App;
 using Java.Interop;
 using SImagePicker.Xamarin.Activities;
@@ -26,9 +24,7 @@ namespace Bellanex.Stubs.Libraries
             if (member.StartsWith("from.", StringComparison.Ordinal))
             {
                 var fragment = (Fragment) args[0].Object;
-                var picker = (SImagePicker.Xamarin.SImagePicker) Activator.CreateInstance(typeof(SImagePicker.Xamarin.SImagePicker),
-                    BindingFlags.NonPublic | BindingFlags.Instance, null,
-                    new object[] {JNIEnv.StartCreateInstance(JniName, "()V"), JniHandleOwnership.TransferLocalRef}, null);
+                var picker = (IJavaPeerable) JavaReplacements.NewPeer(typeof(SImagePicker.Xamarin.SImagePicker), JniName);
                 Requests.Add(picker, new Request {Fragment = fragment, Intent = new Intent(fragment.Activity, typeof(PhotoPickerActivity))});
                 return picker;
             }
