@@ -14,15 +14,12 @@ namespace Core.Tests
         [Fact]
         public async Task RegisterAnAccount()
         {
-            var before = Store.Captchas.Keys.ToList();
             var image = await WebApis.GetCaptcha();
             Assert.Equal(new byte[] {137, 80, 78, 71}, image.Take(4));
             var wrong = await Assert.ThrowsAsync<ChatClientException>(() => WebApis.AccountSendRegisterSMS("x", "13900000001"));
             Assert.Equal(2, wrong.HResult);
 
-            before = Store.Captchas.Keys.ToList();
-            await WebApis.GetCaptcha();
-            await WebApis.AccountSendRegisterSMS(ReadCaptcha(before), "13900000001");
+            await WebApis.AccountSendRegisterSMS(await NewCaptcha(), "13900000001");
             await Assert.ThrowsAsync<ChatClientException>(() => WebApis.AccountRegister("小明", "000000x", "13900000001", "pw123456"));
             await WebApis.AccountRegister("小明", ReadSms("13900000001"), "13900000001", "pw123456");
 
@@ -34,9 +31,7 @@ namespace Core.Tests
         public async Task ResetThePassword()
         {
             var mobile = await Register("Reset");
-            var before = Store.Captchas.Keys.ToList();
-            await WebApis.GetCaptcha();
-            await WebApis.AccountSendResetPasswordSMS(ReadCaptcha(before), mobile);
+            await WebApis.AccountSendResetPasswordSMS(await NewCaptcha(), mobile);
             await WebApis.AccountResetPassword(ReadSms(mobile), mobile, "newpass99");
 
             Assert.NotEqual(0, Login(mobile, "newpass99").Uid);

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Bellanex.ChatClient;
 using Bellanex.Interfaces;
 using Bellanex.Server;
-using Chat.Common;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -29,7 +27,6 @@ namespace Core.Tests
             var home = Path.Combine(Path.GetTempPath(), "bellanex-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(home, "Documents"));
             Environment.SetEnvironmentVariable("HOME", home);
-            RuntimeHelpers.RunClassConstructor(typeof(MsgPackInit).TypeHandle); // registers the resolvers once
             Server = ServerHost.Start(0, 0);
             WebApis.RedirectHost(Server.BaseUrl);
             Config = ClientConfig.LoadFromString(Server.ClientConfigJson);
@@ -54,8 +51,11 @@ namespace Core.Tests
 
         protected Store Store => F.Server.Store;
 
-        protected string ReadCaptcha(IEnumerable<string> before)
+        /// <summary>Asks for a captcha as the app's screens do and reads its code off the server.</summary>
+        protected async Task<string> NewCaptcha()
         {
+            var before = Store.Captchas.Keys.ToList();
+            await WebApis.GetCaptcha();
             lock (Store) return Store.Captchas.First(x => !before.Contains(x.Key)).Value;
         }
 
@@ -68,9 +68,7 @@ namespace Core.Tests
         protected async Task<string> Register(string name, string password = "pass1234")
         {
             var mobile = "1380000" + Interlocked.Increment(ref _lastMobile).ToString("D4");
-            var before = Store.Captchas.Keys.ToList();
-            await WebApis.GetCaptcha();
-            await WebApis.AccountSendRegisterSMS(ReadCaptcha(before), mobile);
+            await WebApis.AccountSendRegisterSMS(await NewCaptcha(), mobile);
             await WebApis.AccountRegister(name, ReadSms(mobile), mobile, password);
             return mobile;
         }
