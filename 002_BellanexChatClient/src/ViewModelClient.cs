@@ -2812,7 +2812,7 @@ namespace Bellanex.ChatClient
             {
                 var user = GetUserInfoFromLocalCache(sessionId);
                 user.RemarkName = name;
-                user.IsthereRemarkName = true;
+                user.IsthereRemarkName = !String.IsNullOrWhiteSpace(name);
 
                 _sqliteConnection.InsertOrReplace(user);
             }
@@ -2820,7 +2820,7 @@ namespace Bellanex.ChatClient
             {
                 var user = GetChatGroupInfoFromLocalCache(sessionId);
                 user.RemarkName = name;
-                user.IsthereRemarkName = true;
+                user.IsthereRemarkName = !String.IsNullOrWhiteSpace(name);
 
                 _sqliteConnection.InsertOrReplace(user);
             }

@@ -81,6 +81,33 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task ABlankRemarkNameShowsTheContactsNicknameAgain()
+        {
+            using var app = new AppHarness();
+            var mine = app.NewAccount("Alice");
+            var bobMobile = app.NewAccount("Bob");
+            app.StartLoggedIn(mine);
+            await BecomeContacts(app.LogInElsewhere(bobMobile), mine);
+            app.Do("tap TabbedNavigation 1");
+            app.Until("item_name AppCompatTextView \"Bob\"");
+            app.Do($"tap ReloadableTable {app.RowOf("\"Bob\"")}");
+            app.Until("activity UserInfo");
+
+            foreach (var (remark, shown) in new[] {("老鲍", "老鲍"), ("", "Bob\"")})
+            {
+                app.Do("tap SessionAltNameButton");
+                app.Do("type text_field " + remark);
+                app.Do("tap positive");
+                app.Until("ProfileName AppCompatTextView \"" + shown);
+            }
+
+            Assert.Contains("ProfilePlaceholder AppCompatTextView \"B\"", app.Screen);
+            app.Do("back");
+            Assert.Contains("item_name AppCompatTextView \"Bob\"", app.Until("activity Dashboard"));
+            Assert.DoesNotContain("crash:", app.Screen);
+        }
+
+        [Fact]
         public async Task LongTapAContactToMessageThem()
         {
             using var app = new AppHarness();

@@ -159,8 +159,8 @@ namespace Bellanex.Client.AndroidClient.Activities {
                             });
                         }
                         // This runs after either catch block, so the local cache and profile card
-                        // take the new name even when the server call failed.
-                        _user.IsthereRemarkName = true;
+                        // take the new name even when the server call failed. A blank name removes the remark.
+                        _user.IsthereRemarkName = !string.IsNullOrWhiteSpace(name);
                         _user.RemarkName = name;
                         Client.SaveUserInfo(_user);
                         AltNameHelper(false);

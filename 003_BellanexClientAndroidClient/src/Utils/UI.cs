@@ -94,8 +94,8 @@ namespace Bellanex.Client.AndroidClient.Utils
             else if (string.IsNullOrEmpty(info.AvatarUri))
             {
                 picture.SetImageResource(Resource.Drawable.DefaultAvatarProfile);
-                // Throws when DisplayName is empty, because only the group and announcement
-                // branches below check the length.
+                // A blank remark name is no remark (the nickname shows), so DisplayName is not
+                // empty here; only the group and announcement branches below check the length.
                 placeholder.Text = info.DisplayName[0].ToString();
                 placeholder.Visibility = ViewStates.Visible;
             }
@@ -158,8 +158,8 @@ namespace Bellanex.Client.AndroidClient.Utils
                             if (string.IsNullOrWhiteSpace(user.AvatarUri))
                             {
                                 picture.SetImageResource(Resource.Drawable.DefaultAvatarProfile);
-                                // Throws when DisplayName is empty; the group and announcement
-                                // branches below guard their first letter instead.
+                                // A blank remark name is no remark, so DisplayName is not empty; the
+                                // group and announcement branches below guard their first letter instead.
                                 placeholder.Text = user.DisplayName[0].ToString();
                                 placeholder.Visibility = ViewStates.Visible;
                             }
