@@ -13,7 +13,9 @@ namespace Bellanex.ChatClient
       NotConnected,
 
       Receiving,
-      Sending
+      Sending,
+      SelfContacts,
+      InitiativeContacts
    }
 
    /// <summary>

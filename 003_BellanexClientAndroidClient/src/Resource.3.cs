@@ -69,6 +69,12 @@ namespace Bellanex.Client.AndroidClient {
 			// aapt resource value: 0x7f02094c
 			public const int DefaultUserPicture = 2130839884;
 			
+			// aapt resource value: 0x7f02094d
+			public const int NotificationPicture = 2130839885;
+			
+			// aapt resource value: 0x7f02094e
+			public const int SystemPicture = 2130839886;
+			
 			// aapt resource value: 0x7f02094f
 			public const int at = 2130839887;
 			
@@ -869,6 +875,12 @@ namespace Bellanex.Client.AndroidClient {
 			
 			// aapt resource value: 0x7f0b023b
 			public const int unknown_school = 2131427899;
+			
+			// aapt resource value: 0x7f0b023c
+			public const int waiting_for_class_server = 2131427900;
+			
+			// aapt resource value: 0x7f0b023d
+			public const int waiting_for_user_server = 2131427901;
 		}
 		
 		public partial class Style {

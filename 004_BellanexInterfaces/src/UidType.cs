@@ -10,6 +10,8 @@ namespace Bellanex.Interfaces
         School = 0x02,
         SchoolClass = 0x03,
         Zhihui = 0x04,
+        Notification = 0x05,
+        System = 0x06,
         ChatGroup = GroupChat,
         ChatGroupClass = SchoolClass,
     }

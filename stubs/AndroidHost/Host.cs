@@ -1,6 +1,6 @@
 // Stands in for Android's own part of running an app: the launcher, the screen and the user's fingers.
 // It starts the app on the Android stand-in (Android.App.AndroidRuntime), acts on it with one command a line
-// and prints what the screen shows (shared/DESIGN.md "The host program"). Commands:
+// and prints what the screen shows (README, "Run the app"). Commands:
 //   screen | tap <id> | tap <list-id> <row> | longtap <id> | longtap <list-id> <row> | pull <id> | type <id> <text> |
 //   menu <item title or number> | back | allow | deny | wait <ms> | quit
 // With a dialog open, `tap positive|negative|neutral` taps its button and `tap <n>` its item n;

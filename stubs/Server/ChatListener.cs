@@ -1,6 +1,6 @@
 // Part of the server stand-in (see Program.cs): the chat server's TCP listener. Frames are
 // [type][UInt16 LE length][payload]; the login is RSA-encrypted with the server's key, everything after it
-// AES-256-CBC with the key the client sent (zero IV, each packet on its own); see shared/notes/core.md §4.
+// AES-256-CBC with the key the client sent (zero IV, each packet on its own).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Part of the server stand-in (see Program.cs): the web API paths of contacts, figures, groups, schools,
 // announcements and avatars. Each change is told to the users it concerns by the system notifications the
-// client acts on (shared/notes/core.md §4.7).
+// client acts on.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Part of the server stand-in (see Program.cs): the web API, the paths the client's WebApis and
-// AccessPointAPI call (shared/notes/core.md §3), each answering the envelope {ErrorCode, ErrorMessage, Results}
+// AccessPointAPI call, each answering the envelope {ErrorCode, ErrorMessage, Results}
 // with Results the payload's JSON text. Calls after login carry the dyhid/dyhsesskey headers of a chat login.
 using System;
 using System.IO;

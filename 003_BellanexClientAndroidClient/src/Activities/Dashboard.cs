@@ -105,6 +105,12 @@ namespace Bellanex.Client.AndroidClient.Activities
 				case global::Bellanex.ChatClient.ViewModelClientStatus.Success:
 					this.SupportActionBar.Title = this.GetString (Resource.String.app_name);
 					break;
+				case global::Bellanex.ChatClient.ViewModelClientStatus.SelfContacts:
+					this.SupportActionBar.Title = this.GetString (Resource.String.waiting_for_class_server);
+					break;
+				case global::Bellanex.ChatClient.ViewModelClientStatus.InitiativeContacts:
+					this.SupportActionBar.Title = this.GetString (Resource.String.waiting_for_user_server);
+					break;
 				case global::Bellanex.ChatClient.ViewModelClientStatus.NotConnected:
 					this.SupportActionBar.Title = this.GetString (Resource.String.offline);
 					break;

@@ -212,6 +212,18 @@ namespace Bellanex.Client.AndroidClient.Utils
                         }
                     }
                     break;
+                case UidType.Notification:
+                    {
+                        placeholder.Visibility = ViewStates.Gone;
+                        picture.SetImageResource(Resource.Drawable.NotificationPicture);
+                        return;
+                    }
+                case UidType.System:
+                    {
+                        placeholder.Visibility = ViewStates.Gone;
+                        picture.SetImageResource(Resource.Drawable.SystemPicture);
+                        return;
+                    }
                 // An announcement is drawn with its group's avatar and its own title initial; both
                 // must be cached, or the default announcement picture is shown.
                 case UidType.Zhihui:
@@ -251,7 +263,7 @@ namespace Bellanex.Client.AndroidClient.Utils
 
         public static void SetProfileNickname(long id, Bellanex.Interfaces.UidType type, AppCompatTextView view)
         {
-            // Types with no case, such as School, leave the text view unchanged.
+            // Types with no case, such as Notification and System, leave the text view unchanged.
             switch (type)
             {
                 default:
