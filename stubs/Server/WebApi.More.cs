@@ -155,7 +155,9 @@ namespace Bellanex.Server
             });
             Post<APIAddUserToChatGroup>("api/v1/ChatGroup/AddUser", (uid, m) =>
             {
-                store.AddMember(uid, m.GroupID, m.UserID, m.JoinType == 1);
+                // a member known only by a typed or imported phone number comes with UserID 0 and the number, as in Create
+                var user = m.UserID == 0 && m.RelationshipViaStr != null ? store.Find(m.RelationshipViaStr)?.Uid ?? 0 : m.UserID;
+                store.AddMember(uid, m.GroupID, user, m.JoinType == 1);
                 return null;
             });
             Post<APIRemoveUserInGroupChat>("api/GroupChat/RemoveUser", (uid, m) =>

@@ -207,6 +207,35 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task AnAdminRemovesAMemberFromTheMembersList()
+        {
+            using var app = new AppHarness();
+            var mine = app.NewAccount("Alice");
+            var bobMobile = app.NewAccount("Bob");
+            var carolMobile = app.NewAccount("Carol");
+            app.StartLoggedIn(mine);
+            var bob = app.LogInElsewhere(bobMobile);
+            var carol = app.LogInElsewhere(carolMobile);
+            var group = await Me.CreateGeneralGroup("班委", new[] {bob, carol}.Select(x => new APICreateGroupChatItem {Uid = x.Uid}).ToList());
+            Until(() => carol.GetChatGroupInfoFromLocalCache(group.GID) != null);
+
+            app.Until("txtSenderName AppCompatTextView \"班委\"");
+            app.Do($"tap ReloadableTable {app.RowOf("\"班委\"")}");
+            app.Do("menu 群聊信息");
+            app.Do("tap GroupMembersButton");
+            app.Until("Carol");
+            app.Do($"longtap ReloadableTable {app.RowOf("Alice")}");
+            Assert.DoesNotContain("dialog: ", app.Screen);
+            app.Do($"longtap ReloadableTable {app.RowOf("Carol")}");
+            Assert.Contains("message: 确定要将Carol移出群聊吗？", app.Until("dialog: 移除成员"));
+            app.Do("tap positive");
+
+            Until(() => !app.Do("screen").Contains("Carol"));
+            Assert.Contains("Bob", app.Screen);
+            Until(() => carol.GetChatGroupInfoFromLocalCache(group.GID).Status == ChatGroupStatus.Removed);
+        }
+
+        [Fact]
         public async Task AddMembersToAGroupFromTheRecipientsList()
         {
             using var app = new AppHarness();

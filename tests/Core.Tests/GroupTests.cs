@@ -49,6 +49,19 @@ namespace Core.Tests
         }
 
         [Fact]
+        public async Task AMemberAddedByATypedNumberJoinsAndAnUnknownNumberIsRefused()
+        {
+            var b = await Register("NB");
+            var a = (await Users("NA"))[0];
+            var group = await a.CreateGeneralGroup("号码", new List<APICreateGroupChatItem>());
+            APIAddUserToChatGroup ByNumber(string mobile) =>
+                new APIAddUserToChatGroup {Relationship = APIRelationshipVia.CanNotBe, RelationshipViaStr = mobile};
+
+            Assert.Equal(1, await a.AddGroupMembers(group.GID, new List<APIAddUserToChatGroup> {ByNumber(b), ByNumber("13800000000")}));
+            Until(() => a.GetGroupMembers(group.GID).Count() == 2);
+        }
+
+        [Fact]
         public async Task AMessageToAGroupTheSenderLeftIsRejected()
         {
             var u = await Users("RA", "RB");

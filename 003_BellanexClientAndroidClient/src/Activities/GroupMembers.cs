@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Support.Design.Widget;
 using Android.Views;
 using Bellanex.ChatClient;
 using Bellanex.Client.AndroidClient.FlexibleAdapterItems;
@@ -12,14 +13,16 @@ using FlexibleAdapter.Xamarin.Common;
 namespace Bellanex.Client.AndroidClient.Activities {
 	/// <summary>
 	/// The members of a group, admins first; tapping one opens the profile, the menu adds members
-	/// through CreateGroup's add-only mode.
+	/// through CreateGroup's add-only mode, and an admin long-taps another member to remove them.
 	/// </summary>
 	[Activity(Name = "com.bellanex.android.GroupMembersActivity")]
-	public class GroupMembers : global::Android.Support.V7.App.AppCompatActivity, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter.IOnItemClickListener {
+	public class GroupMembers : global::Android.Support.V7.App.AppCompatActivity, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter.IOnItemClickListener,
+		FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter.IOnItemLongClickListener {
 		private readonly ViewModelClient Client = GlobalConfig.GetConfiguration().VMClient;
 		private Binding.GenericReloadableTable R;
 		private FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter _adapter;
 		private long _groupId;
+		private bool _isAdmin;
 
 		public const string ExtraGroupId = "ID";
 
@@ -65,6 +68,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
 		private void Refresh() {
 			string admin = GetString(Resource.String.group_admin);
 			var members = Client.GetGroupMembers(_groupId).Select(x => new Member(x, admin)).ToList();
+			_isAdmin = members.Any(x => x.Id == Client.Uid && x.IsAdmin);
 			RunOnUiThread(() => {
 				_adapter.UpdateDataSet(members, true);
 				R.ReloadableRefresher.Refreshing = false;
@@ -95,6 +99,24 @@ namespace Bellanex.Client.AndroidClient.Activities {
 				StartActivity(new Intent(this, typeof(UserInfo)).PutExtra(UserInfo.ExtraUserId, member.Id));
 
 			return true;
+		}
+
+		/// <summary>
+		/// An admin removes another member after confirming; leaving the group is GroupManagement's.
+		/// </summary>
+		public void OnItemLongClick(int position) {
+			if (!_isAdmin || !(_adapter.GetItem(position) is Member member) || member.Id == Client.Uid)
+				return;
+			new global::Android.Support.V7.App.AlertDialog.Builder(this)
+				.SetTitle(Resource.String.warning_remove_member_title)
+				.SetMessage(GetString(Resource.String.warning_remove_member_message, Client.GetUserDisplayName(member.Id, _groupId)))
+				.SetPositiveButton(Resource.String.ok, (o, i) => Task.Run(async () => {
+					if (await Client.RemoveGroupMembers(_groupId, member.Id) == 0)
+						RunOnUiThread(() => Snackbar.Make(R.ReloadableTable, Resource.String.generic_error, Snackbar.LengthLong).Show());
+					Refresh();
+				}))
+				.SetNegativeButton(Resource.String.cancel, (o, i) => { })
+				.Show();
 		}
 	}
 }
