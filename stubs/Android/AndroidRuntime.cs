@@ -190,6 +190,9 @@ namespace Android.App
 		{
 			AppAssembly = app;
 			Invoke (() => {
+				lock (granted)
+					if (File.Exists (PermissionsFile))
+						granted.UnionWith (File.ReadAllLines (PermissionsFile));
 				var types = app.GetTypes ();
 				var appType = types.FirstOrDefault (t => typeof (Application).IsAssignableFrom (t) && t.GetCustomAttribute<ApplicationAttribute> () != null);
 				Application = appType == null ? new Application ()
@@ -197,10 +200,39 @@ namespace Android.App
 						?.Invoke (new object [] { JniEnvironment.NewHandle (), JniHandleOwnership.DoNotTransfer })
 						?? Activator.CreateInstance (appType));
 				Application.OnCreate ();
-				var launcher = types.First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
-				StartActivity (new Intent (Application, launcher) { Action = Intent.ActionMain }, null, null, -1);
+				StartLauncherActivity ();
 			});
 		}
+
+		static void StartLauncherActivity ()
+		{
+			var launcher = AppAssembly.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
+			StartActivity (new Intent (Application, launcher) { Action = Intent.ActionMain }, null, null, -1);
+		}
+
+		/// <summary>
+		/// The Home key: the activity on top is paused and stopped, and the app is told its UI is hidden.
+		/// </summary>
+		public static void Home () => Invoke (() => {
+			if (CurrentActivity == null || InBackground)
+				return;
+			Stop (CurrentActivity);
+			Application?.OnTrimMemory (TrimMemory.UiHidden);
+		});
+
+		/// <summary>
+		/// The launcher icon: the task's top activity is restarted and resumed; with no activity left, the
+		/// launcher activity starts.
+		/// </summary>
+		public static void Open () => Invoke (() => {
+			if (CurrentActivity == null)
+				StartLauncherActivity ();
+			else
+				BringUp (CurrentActivity);
+		});
+
+		/// <summary>The app is in the background: its top activity is stopped (after Home), the user sees the home screen.</summary>
+		public static bool InBackground => CurrentActivity?.State == LifeState.Created;
 
 		/// <summary>
 		/// The app is gone as after its uninstall: no callback runs; its activities, what covered the screen,
@@ -345,11 +377,13 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// The back key: denies the permission prompt, else closes the popup menu, else cancels the top
+		/// The back key (on the home screen it does not reach the app): denies the permission prompt, else closes the popup menu, else cancels the top
 		/// dialog if it may be cancelled (a dialog that may not keeps the key), else goes to the current
 		/// activity's OnBackPressed.
 		/// </summary>
 		public static void Back () => Invoke (() => {
+			if (InBackground)
+				return;
 			if (pendingPermissions != null)
 				AnswerPermissions (false);
 			else if (CurrentPopup != null)
@@ -367,7 +401,7 @@ namespace Android.App
 		static Snackbar snackbar;
 
 		/// <summary>Shown with the current activity (a window of a stopped activity is hidden).</summary>
-		static bool OnScreen (Context context) => !(context is Activity) || context == CurrentActivity;
+		static bool OnScreen (Context context) => !InBackground && (!(context is Activity) || context == CurrentActivity);
 
 		/// <summary>The top open dialog of the current activity, or null.</summary>
 		public static Dialog CurrentDialog => dialogs.LastOrDefault (d => OnScreen (d.Context));
@@ -440,6 +474,9 @@ namespace Android.App
 			internal int RequestCode;
 		}
 
+		/// <summary>The granted permissions stay granted for the installed app: kept in its data folder.</summary>
+		static string PermissionsFile => Path.Combine (DataDirectory, "granted_permissions");
+
 		internal static Permission CheckPermission (string permission)
 		{
 			lock (granted)
@@ -463,8 +500,11 @@ namespace Android.App
 				return;
 			pendingPermissions = null;
 			if (allow)
-				lock (granted)
+				lock (granted) {
 					granted.UnionWith (request.Permissions);
+					Directory.CreateDirectory (DataDirectory);
+					File.WriteAllLines (PermissionsFile, granted);
+				}
 			var results = request.Permissions.Select (CheckPermission).ToArray ();
 			if (request.Fragment != null)
 				request.Fragment.OnRequestPermissionsResult (request.RequestCode, request.Permissions, results);
@@ -488,9 +528,18 @@ namespace Android.App
 		/// activity's views from touches), else in the current activity; none while the permission prompt is open.
 		/// </summary>
 		public static View FindView (string idName) => Invoke (() => {
-			var root = pendingPermissions != null ? null : CurrentDialog != null ? CurrentDialog.ContentView : CurrentActivity?.ContentFrame;
-			return root == null ? null : ShownViews (root).FirstOrDefault (v => v.Id != View.NoId && IdName (v.Id) == idName);
+			var root = pendingPermissions != null || InBackground ? null : CurrentDialog != null ? CurrentDialog.ContentView : CurrentActivity?.ContentFrame;
+			return ShownView (root, idName);
 		});
+
+		/// <summary>The shown view with that id name inside row n of a list, or null.</summary>
+		public static View FindView (View list, int row, string idName) => Invoke (() => {
+			var rows = (list as RecyclerView)?.Rows;
+			return rows == null || row < 0 || row >= rows.Count ? null : ShownView (rows [row], idName);
+		});
+
+		static View ShownView (View root, string idName) =>
+			root == null ? null : ShownViews (root).FirstOrDefault (v => v.Id != View.NoId && IdName (v.Id) == idName);
 
 		/// <summary>The view and the views shown under it (a pager's current page only, a list's rows).</summary>
 		public static IEnumerable<View> ShownViews (View view)
@@ -537,7 +586,7 @@ namespace Android.App
 			if (CurrentPopup != null)
 				return CurrentPopup.Menu.Items;
 			var activity = CurrentActivity;
-			if (activity == null)
+			if (activity == null || InBackground)
 				return new List<IMenuItem> ();
 			var items = activity.OptionsMenu.ToList ();
 			if ((activity as Android.Support.V7.App.AppCompatActivity)?.SupportActionBar.DisplayHomeAsUp == true)

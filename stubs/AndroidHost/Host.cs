@@ -1,8 +1,8 @@
 // Stands in for Android's own part of running an app: the launcher, the screen and the user's fingers.
 // It starts the app on the Android stand-in (Android.App.AndroidRuntime), acts on it with one command a line
 // and prints what the screen shows (README, "Run the app"). Commands:
-//   screen | tap <id> | tap <list-id> <row> | longtap <id> | longtap <list-id> <row> | pull <id> | type <id> <text> |
-//   menu <item title or number> | back | allow | deny | wait <ms> | quit
+//   screen | tap <id> | tap <list-id> <row> | tap <list-id> <row> <view-id> | longtap <id> | longtap <list-id> <row> |
+//   pull <id> | type <id> <text> | menu <item title or number> | back | home | open | allow | deny | wait <ms> | quit
 // With a dialog open, `tap positive|negative|neutral` taps its button and `tap <n>` its item n;
 // `tap snackbar` taps the snackbar's action. An image view's bitmap is written to a file the screen names.
 using System;
@@ -80,6 +80,10 @@ namespace Bellanex.AndroidHost
                 case "longtap" when args.Length == 1:
                     var view = AndroidRuntime.FindView(args[0]);
                     return view != null && AndroidRuntime.LongTap(view) ? null : "can't long-tap " + args[0];
+                case "tap" when rest.Split(' ', StringSplitOptions.RemoveEmptyEntries) is var w && w.Length == 3:
+                    var inRow = AndroidRuntime.FindView(w[0]) is View rows && int.TryParse(w[1], out var r)
+                        ? AndroidRuntime.FindView(rows, r, w[2]) : null;
+                    return inRow != null && AndroidRuntime.Tap(inRow) ? null : $"can't tap {w[2]} in row {w[1]} of {w[0]}";
                 case "tap" when args.Length == 2:
                 case "longtap" when args.Length == 2:
                     var list = AndroidRuntime.FindView(args[0]);
@@ -103,6 +107,12 @@ namespace Bellanex.AndroidHost
                     return null;
                 case "back":
                     AndroidRuntime.Back();
+                    return null;
+                case "home":
+                    AndroidRuntime.Home();
+                    return null;
+                case "open":
+                    AndroidRuntime.Open();
                     return null;
                 case "allow":
                 case "deny":
@@ -163,9 +173,15 @@ namespace Bellanex.AndroidHost
             AndroidRuntime.Invoke(() =>
             {
                 var activity = AndroidRuntime.CurrentActivity;
-                screen.AppendLine(activity == null ? "no activity" : $"activity {activity.GetType().Name}: {activity.Title}");
-                if (activity != null)
+                if (AndroidRuntime.InBackground)
+                    screen.AppendLine("home screen (the app is in the background)");
+                else if (activity == null)
+                    screen.AppendLine("no activity");
+                else
+                {
+                    screen.AppendLine($"activity {activity.GetType().Name}: {activity.Title}");
                     Views(activity.ContentFrame, screen, "  ");
+                }
                 var menu = AndroidRuntime.Menu;
                 if (menu.Count > 0)
                     screen.AppendLine((AndroidRuntime.CurrentPopup != null ? "popup menu: " : "menu: ") + string.Join(" | ", menu.Select(Title)));

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Bellanex.Chat.Common;
 using Bellanex.ChatClient;
 using Xunit;
@@ -35,6 +36,22 @@ namespace App.Tests
             app.StartLoggedIn(mobile);
 
             Assert.DoesNotContain("crash:", app.Screen);
+        }
+
+        [Fact]
+        public void LeavingTheAppDisconnectsItAndOpeningItAgainReconnects()
+        {
+            using var app = new AppHarness();
+            app.StartLoggedIn(app.NewAccount("Alice"));
+            var me = GlobalConfig.GetConfiguration().VMClient;
+            var bob = app.LogInElsewhere(app.NewAccount("Bob"));
+
+            Assert.Contains("home screen", app.Do("home"));
+            Assert.True(SpinWait.SpinUntil(() => me.LastConnectTime == 0, 10000), "still connected in the background");
+            bob.PostMessageAsync(bob.PreparePostMessage("你好 Alice", me.Uid));
+            app.Do("open");
+
+            Assert.Contains("activity Dashboard", app.Until("\"你好 Alice\""));
         }
 
         [Fact]

@@ -134,18 +134,25 @@ namespace App.Tests
             var bobMobile = app.NewAccount("Bob");
             app.StartLoggedIn(mine);
             var bob = app.LogInElsewhere(bobMobile);
-            var me = (await bob.SearchForUsers(mine)).Single();
-            await WebApis.RequestAddContact(me.Name, "我是Bob", bob.Uid, bob.SessionKey);
-            Until(() => Me.GetAddFriendsRequestList(10).Any());
+            var carol = app.LogInElsewhere(app.NewAccount("Carol"));
+            foreach (var (other, greeting) in new[] {(carol, "我是Carol"), (bob, "我是Bob")})
+            {
+                var me = (await other.SearchForUsers(mine)).Single();
+                await WebApis.RequestAddContact(me.Name, greeting, other.Uid, other.SessionKey);
+            }
+            Until(() => Me.GetAddFriendsRequestList(10).Count() == 2);
 
             app.Do("tap TabbedNavigation 1");
             app.Until("好友请求");
             app.Do($"tap ReloadableTable {app.RowOf("好友请求")}");
-            Assert.Contains("request_body AppCompatTextView \"我是Bob\"", app.Until("activity FriendRequests"));
-            app.Do("tap request_accept");
+            app.Until("activity FriendRequests");
+            var row = app.RowOf("request_body AppCompatTextView \"我是Bob\"");
+            Assert.Equal(1, row);
+            app.Do($"tap ReloadableTable {row} request_accept");
 
             app.Until("request_accept AppCompatButton \"已接受\" disabled");
             Until(() => bob.GetContactsList().Any(x => x.Uid == Me.Uid));
+            Assert.DoesNotContain("已接受", app.Screen.Split('\n').Single(x => x.Contains("我是Carol")));
         }
 
         [Fact]
