@@ -72,6 +72,9 @@ namespace Android.App
 			set => packageName = value;
 		}
 
+		/// <summary>The device's shared Pictures folder (external storage): sdcard/Pictures in the data folder.</summary>
+		public static string PicturesDirectory => Path.Combine (DataDirectory, "sdcard", "Pictures");
+
 		internal static Java.IO.File DataFolder (string name)
 		{
 			string path = Path.Combine (DataDirectory, name);
@@ -266,29 +269,44 @@ namespace Android.App
 				call (callback);
 		}
 
+		static readonly Dictionary<Type, Type> replacements = new Dictionary<Type, Type> ();
+
+		/// <summary>An activity of a bound library (Java code) is run by this managed replacement.</summary>
+		public static void RegisterActivityReplacement (Type javaActivity, Type replacement)
+		{
+			lock (replacements)
+				replacements [javaActivity] = replacement;
+		}
+
 		/// <summary>
 		/// An intent naming an activity of the app starts it once the current message is done; any other
 		/// intent would go to another app, which this device does not have: it is only reported. So is an
-		/// activity of a bound library (a Java class, DoNotGenerateAcw): its code is Java, which doesn't run here.
+		/// activity of a bound library (a Java class, DoNotGenerateAcw): its code is Java, which doesn't run here,
+		/// unless a replacement is registered for it. A result goes to the fragment that asked for it, if one did.
 		/// </summary>
 		internal static void StartActivity (Intent intent, Activity caller, Fragment fragment, int requestCode)
 		{
-			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component)
-				|| intent.Component.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true) {
+			Type component = intent.Component, replacement;
+			lock (replacements)
+				if (component != null && replacements.TryGetValue (component, out replacement))
+					component = replacement;
+			if (component == null || !typeof (Activity).IsAssignableFrom (component)
+				|| component.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true) {
 				AddMessage ("intent for another app: " + intent);
 				return;
 			}
-			Post (() => LaunchActivity (intent, requestCode >= 0 ? caller : null, requestCode));
+			Post (() => LaunchActivity (intent, component, requestCode >= 0 ? caller : null, fragment, requestCode));
 		}
 
-		static void LaunchActivity (Intent intent, Activity resultTo, int requestCode)
+		static void LaunchActivity (Intent intent, Type component, Activity resultTo, Fragment fragment, int requestCode)
 		{
 			var previous = CurrentActivity;
 			if (previous != null)
 				Pause (previous);
-			var activity = (Activity) Activator.CreateInstance (intent.Component, true);
+			var activity = (Activity) Activator.CreateInstance (component, true);
 			activity.Intent = intent;
 			activity.ResultTo = resultTo;
+			activity.ResultFragment = fragment;
 			activity.RequestCode = requestCode;
 			task.Add (activity);
 			activity.State = LifeState.Created;
@@ -335,7 +353,10 @@ namespace Android.App
 			}
 			foreach (var r in activity.PendingResults.ToList ()) {
 				activity.PendingResults.Remove (r);
-				activity.PerformActivityResult (r.Code, r.Result, r.Data);
+				if (r.Fragment != null)
+					r.Fragment.OnActivityResult (r.Code, (int) r.Result, r.Data);
+				else
+					activity.PerformActivityResult (r.Code, r.Result, r.Data);
 			}
 			if (activity.State == LifeState.Started && pendingPermissions?.Activity != activity) {
 				activity.State = LifeState.Resumed;
@@ -364,7 +385,7 @@ namespace Android.App
 			Pause (activity);
 			task.RemoveAt (index);
 			if (activity.ResultTo != null && task.Contains (activity.ResultTo))
-				activity.ResultTo.PendingResults.Add ((activity.RequestCode, activity.ResultCode, activity.ResultData));
+				activity.ResultTo.PendingResults.Add ((activity.RequestCode, activity.ResultCode, activity.ResultData, activity.ResultFragment));
 			if (wasTop && task.Count > 0)
 				BringUp (task [task.Count - 1]);
 			Stop (activity);

@@ -21,12 +21,14 @@ namespace Android.App
 		IMenu optionsMenu;
 		string title;
 
-		// Kept by AndroidRuntime: the lifecycle state reached, who waits for this activity's result,
-		// and results that wait for this activity to come back.
+		// Kept by AndroidRuntime: the lifecycle state reached, who waits for this activity's result (and
+		// the fragment that asked for it), and results that wait for this activity to come back.
 		internal LifeState State;
 		internal Activity ResultTo;
+		internal Android.Support.V4.App.Fragment ResultFragment;
 		internal int RequestCode = -1;
-		internal readonly List<(int Code, Result Result, Intent Data)> PendingResults = new List<(int, Result, Intent)> ();
+		internal readonly List<(int Code, Result Result, Intent Data, Android.Support.V4.App.Fragment Fragment)> PendingResults =
+			new List<(int, Result, Intent, Android.Support.V4.App.Fragment)> ();
 
 		public Activity () { }
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

@@ -88,6 +88,7 @@ namespace Android.Content
 		public Intent PutExtra (string name, long value) => Put (name, value);
 		public Intent PutExtra (string name, int value) => Put (name, value);
 		public Intent PutExtra (string name, bool value) => Put (name, value);
+		public Intent PutStringArrayListExtra (string name, IList<string> value) => Put (name, value);
 
 		public bool HasExtra (string name) => extras.ContainsKey (name);
 
@@ -404,6 +405,9 @@ namespace Android
 		{
 			public const int Content = 16908290;
 			public const int Home = 16908332;
+			public const int Icon = 16908294;
+			public const int List = 16908298;
+			public const int Text1 = 16908308;
 		}
 	}
 }

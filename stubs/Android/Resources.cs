@@ -98,6 +98,9 @@ namespace Android.Content.Res
 				}
 				Add ("id/content", Android.Resource.Id.Content);
 				Add ("id/home", Android.Resource.Id.Home);
+				Add ("id/icon", Android.Resource.Id.Icon);
+				Add ("id/list", Android.Resource.Id.List);
+				Add ("id/text1", Android.Resource.Id.Text1);
 				var table = AppAssemblies ().SelectMany (a => SafeTypes (a))
 					.FirstOrDefault (t => t.Name == "Resource" && t.GetNestedType ("Layout") != null && t.GetNestedType ("Id") != null);
 				foreach (var kind in table?.GetNestedTypes () ?? Type.EmptyTypes)

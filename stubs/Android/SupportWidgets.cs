@@ -224,6 +224,7 @@ namespace Android.Support.V7.Widget
 		{
 			static readonly JniPeerMembers _members = new XAPeerMembers ("android/support/v7/widget/RecyclerView$Adapter", typeof (Adapter));
 
+			protected Adapter () { }
 			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 			public abstract int ItemCount { get; }

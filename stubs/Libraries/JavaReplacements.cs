@@ -14,6 +14,7 @@ namespace Bellanex.Stubs.Libraries
             Flexible.FlexibleAdapterReplacement.Register();
             PickerConfigBuilder.Register();
             ImagePickerRequest.Register();
+            PhotoPicker.Register();
             ContactPickerEnums.Register();
             PickerDialogs.Register();
         }

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Android.App;
 using Bellanex.Chat.Common;
 using Bellanex.ChatClient;
 using Xunit;
@@ -138,6 +139,29 @@ namespace App.Tests
             app.Until("ProfileName AppCompatTextView \"张校长\"");
             lock (app.Server.Store)
                 Assert.Equal("张校长", app.Server.Store.Find(mobile).DisplayName);
+        }
+
+        [Fact]
+        public void ChangeTheAvatarWithAPictureOnTheDevice()
+        {
+            using var app = new AppHarness();
+            var mobile = app.NewAccount("张老师");
+            app.StartLoggedIn(mobile);
+            // a 64x48 PNG's header: signature, then the IHDR chunk with the size
+            var png = new byte[] {0x89, (byte) 'P', (byte) 'N', (byte) 'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte) 'I', (byte) 'H', (byte) 'D', (byte) 'R',
+                0, 0, 0, 64, 0, 0, 0, 48, 8, 2, 0, 0, 0, 0, 0, 0, 0};
+            Directory.CreateDirectory(AndroidRuntime.PicturesDirectory);
+            File.WriteAllBytes(Path.Combine(AndroidRuntime.PicturesDirectory, "photo.png"), png);
+
+            app.Do("tap TabbedNavigation 2");
+            app.Do("tap MeUploadPictureButton");
+            app.Do("allow");
+            Assert.Contains("text1 TextView \"photo.png\"", app.Until("icon ImageView [image 64x48]"));
+            app.Do("tap list 0");
+
+            app.Until("ProfilePicture AppCompatImageView [image 64x48]");
+            lock (app.Server.Store)
+                Assert.StartsWith(app.Server.BaseUrl, app.Server.Store.Find(mobile).AvatarUri);
         }
 
         [Fact]

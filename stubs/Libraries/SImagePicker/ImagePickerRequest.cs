@@ -1,7 +1,7 @@
-// Stands in for the Java side of SImagePicker's pick request (com/elraro/imagepicker/SImagePicker): From(fragment)
-// starts a request, its setters keep the mode, camera, crop path and pick text as the picker's extras and return
-// the request, and ForResult has the fragment start the library's picker (PhotoPickerActivity) for a result. The
-// picker is Java code: the Android stand-in only reports its intent, and no result comes back.
+// Stands in for the Java side of SImagePicker's pick request (com/elraro/imagepicker/SImagePicker): Init keeps the
+// app's configuration for the picker, From(fragment) starts a request, its setters keep the mode, camera, crop path
+// and pick text as the picker's extras and return the request, and ForResult has the fragment start the library's
+// picker (PhotoPickerActivity, run by its replacement PhotoPicker) for a result.
 using System;
 using System.Runtime.CompilerServices;
 using Android.Content;
@@ -21,6 +21,11 @@ namespace Bellanex.Stubs.Libraries
 
         private static object Call(string member, IJavaPeerable self, JniArgumentValue[] args)
         {
+            if (member.StartsWith("init.", StringComparison.Ordinal))
+            {
+                PhotoPicker.Config = args[0].Object as SImagePicker.Xamarin.PickerConfig;
+                return null;
+            }
             if (member.StartsWith("from.", StringComparison.Ordinal))
             {
                 var fragment = (Fragment) args[0].Object;
