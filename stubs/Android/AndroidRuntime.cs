@@ -398,9 +398,9 @@ namespace Android.App
 		}
 
 		/// <summary>
-		/// The back key (on the home screen it does not reach the app): denies the permission prompt, else closes the popup menu, else cancels the top
-		/// dialog if it may be cancelled (a dialog that may not keeps the key), else goes to the current
-		/// activity's OnBackPressed.
+		/// The back key (on the home screen it does not reach the app): denies the permission prompt, else
+		/// closes the popup menu, else cancels the top dialog if it may be cancelled (a dialog that may not
+		/// keeps the key), else goes to the current activity's OnBackPressed.
 		/// </summary>
 		public static void Back () => Invoke (() => {
 			if (InBackground)
