@@ -39,6 +39,18 @@ namespace App.Tests
             Until(() => Me.GetContactsList().Any(x => x.Uid == other.Uid));
         }
 
+        /// <summary>Alice logged in on the app, Bob her contact, on the contacts tab; returns Bob's mobile.</summary>
+        private static async Task<string> OnTheContactsTabWithBob(AppHarness app)
+        {
+            var mine = app.NewAccount("Alice");
+            var bobMobile = app.NewAccount("Bob");
+            app.StartLoggedIn(mine);
+            await BecomeContacts(app.LogInElsewhere(bobMobile), mine);
+            app.Do("tap TabbedNavigation 1");
+            app.Until("item_name AppCompatTextView \"Bob\"");
+            return bobMobile;
+        }
+
         [Fact]
         public void OpenAConversationFromTheHomeListAndSendAMessage()
         {
@@ -65,14 +77,8 @@ namespace App.Tests
         public async Task OpenAContactFromTheContactsListToSeeTheirProfile()
         {
             using var app = new AppHarness();
-            var mine = app.NewAccount("Alice");
-            var bobMobile = app.NewAccount("Bob");
-            app.StartLoggedIn(mine);
-            var bob = app.LogInElsewhere(bobMobile);
-            await BecomeContacts(bob, mine);
+            var bobMobile = await OnTheContactsTabWithBob(app);
 
-            app.Do("tap TabbedNavigation 1");
-            app.Until("item_name AppCompatTextView \"Bob\"");
             app.Do($"tap ReloadableTable {app.RowOf("\"Bob\"")}");
 
             var screen = app.Until("activity UserInfo");
@@ -84,12 +90,7 @@ namespace App.Tests
         public async Task ABlankRemarkNameShowsTheContactsNicknameAgain()
         {
             using var app = new AppHarness();
-            var mine = app.NewAccount("Alice");
-            var bobMobile = app.NewAccount("Bob");
-            app.StartLoggedIn(mine);
-            await BecomeContacts(app.LogInElsewhere(bobMobile), mine);
-            app.Do("tap TabbedNavigation 1");
-            app.Until("item_name AppCompatTextView \"Bob\"");
+            await OnTheContactsTabWithBob(app);
             app.Do($"tap ReloadableTable {app.RowOf("\"Bob\"")}");
             app.Until("activity UserInfo");
 
@@ -111,13 +112,7 @@ namespace App.Tests
         public async Task LongTapAContactToMessageThem()
         {
             using var app = new AppHarness();
-            var mine = app.NewAccount("Alice");
-            var bobMobile = app.NewAccount("Bob");
-            app.StartLoggedIn(mine);
-            var bob = app.LogInElsewhere(bobMobile);
-            await BecomeContacts(bob, mine);
-            app.Do("tap TabbedNavigation 1");
-            app.Until("item_name AppCompatTextView \"Bob\"");
+            await OnTheContactsTabWithBob(app);
 
             app.Do($"longtap ReloadableTable {app.RowOf("\"Bob\"")}");
             Assert.Contains("popup menu: 发消息", app.Screen);
