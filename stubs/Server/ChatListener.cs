@@ -21,7 +21,6 @@ namespace Bellanex.Server
     {
         private class Connection
         {
-            public Socket Socket;
             public Aes Aes;
             public readonly BlockingCollection<byte[]> Out = new BlockingCollection<byte[]>();
 
@@ -45,6 +44,7 @@ namespace Bellanex.Server
         private readonly RSA _rsa;
         private readonly TcpListener _listener;
         private readonly Dictionary<long, List<Connection>> _online = new Dictionary<long, List<Connection>>();
+        private readonly HashSet<Socket> _sockets = new HashSet<Socket>();
 
         public int Port => ((IPEndPoint) _listener.LocalEndpoint).Port;
 
@@ -72,6 +72,7 @@ namespace Bellanex.Server
                     Socket s;
                     try { s = _listener.AcceptSocket(); }
                     catch (Exception) { return; }
+                    lock (_sockets) _sockets.Add(s);
                     new Thread(() => Serve(s)) {IsBackground = true}.Start();
                 }
             }) {IsBackground = true}.Start();
@@ -80,9 +81,9 @@ namespace Bellanex.Server
         public void Stop()
         {
             _listener.Stop();
-            lock (_online)
-                foreach (var c in _online.Values.SelectMany(x => x))
-                    c.Socket.Close();
+            lock (_sockets)
+                foreach (var s in _sockets)
+                    s.Close();
         }
 
         private static byte[] Frame(MessageType type, byte[] payload)
@@ -135,7 +136,7 @@ namespace Bellanex.Server
 
         private void Serve(Socket s)
         {
-            var conn = new Connection {Socket = s};
+            var conn = new Connection();
             long uid = 0;
             try
             {
@@ -231,6 +232,7 @@ namespace Bellanex.Server
                     if (_online.TryGetValue(uid, out var list))
                         list.Remove(conn);
                 conn.Out.CompleteAdding();
+                lock (_sockets) _sockets.Remove(s);
                 s.Close();
             }
         }

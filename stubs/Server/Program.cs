@@ -29,6 +29,8 @@ namespace Bellanex.Server
         public string ClientConfigJson { get; private set; }
 
         private ChatListener _chat;
+        private RSA _rsa;
+        private int _chatPortWhileStopped;
         private WebApplication _web;
 
         /// <summary>Starts both listeners; port 0 picks a free port.</summary>
@@ -37,7 +39,7 @@ namespace Bellanex.Server
             RuntimeHelpers.RunClassConstructor(typeof(MsgPackInit).TypeHandle); // registers the resolvers once
             var rsa = RSA.Create();
             rsa.ImportFromPem(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "server-key.pem")));
-            var host = new ServerHost();
+            var host = new ServerHost {_rsa = rsa};
             host._chat = new ChatListener(host.Store, rsa, chatPort);
             host._chat.Start();
 
@@ -52,6 +54,20 @@ namespace Bellanex.Server
             var cfg = new ClientConfig {PreferredServer = {"127.0.0.1"}, Port = host.ChatPort, RSAKeyVersion = 1, PublicKeyParam = rsa.ExportParameters(false)};
             host.ClientConfigJson = JsonConvert.SerializeObject(cfg);
             return host;
+        }
+
+        /// <summary>Stops the chat server: every connection drops.</summary>
+        public void StopChat()
+        {
+            _chatPortWhileStopped = ChatPort;
+            _chat.Stop();
+        }
+
+        /// <summary>Starts the stopped chat server again on its port, with the same data.</summary>
+        public void StartChat()
+        {
+            _chat = new ChatListener(Store, _rsa, _chatPortWhileStopped);
+            _chat.Start();
         }
 
         public void Dispose()

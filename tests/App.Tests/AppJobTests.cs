@@ -40,16 +40,20 @@ namespace App.Tests
         }
 
         [Fact]
-        public void LeavingTheAppDisconnectsItAndOpeningItAgainReconnects()
+        public void LeavingTheAppAndOpeningItAgainReconnectsAfterTheServerDroppedIt()
         {
             using var app = new AppHarness();
             app.StartLoggedIn(app.NewAccount("Alice"));
             var me = GlobalConfig.GetConfiguration().VMClient;
-            var bob = app.LogInElsewhere(app.NewAccount("Bob"));
+            var bob = app.NewAccount("Bob");
 
+            app.Server.StopChat();
+            app.Until("未连接");
+            app.Server.StartChat();
+            var other = app.LogInElsewhere(bob);
+            other.PostMessageAsync(other.PreparePostMessage("你好 Alice", me.Uid));
             Assert.Contains("home screen", app.Do("home"));
             Assert.True(SpinWait.SpinUntil(() => me.LastConnectTime == 0, 10000), "still connected in the background");
-            bob.PostMessageAsync(bob.PreparePostMessage("你好 Alice", me.Uid));
             app.Do("open");
 
             Assert.Contains("activity Dashboard", app.Until("\"你好 Alice\""));
