@@ -1932,6 +1932,9 @@ namespace Bellanex.ChatClient
                 {
                     if (DateTime.UtcNow.ToFileTime() - LastConnectTime < TimeSpan.FromSeconds(1).Ticks) return;
 
+                    // The new data folder gets its own database: the session before's connection is closed.
+                    _sqliteConnection?.Dispose();
+                    _sqliteConnection = null;
                     OpenSQLite();
 
                     CurrentTimestamp = GetLastMessageTimestamp();

@@ -124,7 +124,31 @@ namespace App.Tests
             lock (app.Server.Store)
                 Assert.Equal("newpass77", app.Server.Store.Find(mobile).Password);
         }
-    
+
+        [Fact]
+        public void AfterTheForcedSignOffTheFirstLoginWithTheNewPasswordReachesTheDashboard()
+        {
+            using var app = new AppHarness();
+            var mobile = app.NewAccount("张老师");
+            app.StartLoggedIn(mobile);
+            var me = GlobalConfig.GetConfiguration().VMClient;
+            app.Do("home");
+            Assert.True(SpinWait.SpinUntil(() => me.LastConnectTime == 0, 10000), "still connected in the background");
+            WebApis.GetCaptcha().Wait();
+            WebApis.AccountSendResetPasswordSMS(app.Captcha(), mobile).Wait();
+            WebApis.AccountResetPassword(app.Sms(mobile), mobile, "newpass77").Wait();
+
+            app.Do("open");
+            app.Until("dialog: 下线通知");
+            app.Do("tap positive");
+            app.Until("activity AccountLogin");
+            app.Do("type LoginUsername " + mobile);
+            app.Do("type LoginPassword newpass77");
+            app.Do("tap LoginButton");
+
+            Assert.DoesNotContain("snackbar: ", app.Until("activity Dashboard"));
+        }
+
 
         [Fact]
         public void ChangeTheNicknameFromTheMeTab()
