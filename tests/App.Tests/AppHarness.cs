@@ -87,6 +87,10 @@ namespace App.Tests
             lock (Server.Store) return Server.Store.Captchas.Values.Single();
         }
 
+        /// <summary>A PNG's header (signature, then the IHDR chunk with the size): all a bitmap here reads.</summary>
+        public static byte[] Png(byte width, byte height) => new byte[] {0x89, (byte) 'P', (byte) 'N', (byte) 'G', 13, 10, 26, 10,
+            0, 0, 0, 13, (byte) 'I', (byte) 'H', (byte) 'D', (byte) 'R', 0, 0, 0, width, 0, 0, 0, height, 8, 2, 0, 0, 0, 0, 0, 0, 0};
+
         public static string NewMobile() => "1390000" + Interlocked.Increment(ref _lastMobile).ToString("D4");
 
         /// <summary>Registers an account through the web API, as the register screen does; returns its mobile number.</summary>

@@ -175,11 +175,8 @@ namespace App.Tests
             using var app = new AppHarness();
             var mobile = app.NewAccount("张老师");
             app.StartLoggedIn(mobile);
-            // a 64x48 PNG's header: signature, then the IHDR chunk with the size
-            var png = new byte[] {0x89, (byte) 'P', (byte) 'N', (byte) 'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte) 'I', (byte) 'H', (byte) 'D', (byte) 'R',
-                0, 0, 0, 64, 0, 0, 0, 48, 8, 2, 0, 0, 0, 0, 0, 0, 0};
             Directory.CreateDirectory(AndroidRuntime.PicturesDirectory);
-            File.WriteAllBytes(Path.Combine(AndroidRuntime.PicturesDirectory, "photo.png"), png);
+            File.WriteAllBytes(Path.Combine(AndroidRuntime.PicturesDirectory, "photo.png"), AppHarness.Png(64, 48));
 
             app.Do("tap TabbedNavigation 2");
             app.Do("tap MeUploadPictureButton");

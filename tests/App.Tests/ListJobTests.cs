@@ -87,6 +87,22 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task AContactsNewAvatarShowsInTheirRowOnceFetched()
+        {
+            using var app = new AppHarness();
+            var mine = app.NewAccount("Alice");
+            app.StartLoggedIn(mine);
+            var bob = app.LogInElsewhere(app.NewAccount("Bob"));
+            await WebApis.UploadUserAvatarImage(AppHarness.Png(80, 80), "bob.png", bob.Uid, bob.SessionKey);
+            await BecomeContacts(bob, mine);
+
+            app.Do("tap TabbedNavigation 1");
+
+            var row = app.Until("[image 80x80]").Split('\n').Single(x => x.Contains("item_name AppCompatTextView \"Bob\""));
+            Assert.Contains("ProfilePicture AppCompatImageView [image 80x80]", row);
+        }
+
+        [Fact]
         public async Task ABlankRemarkNameShowsTheContactsNicknameAgain()
         {
             using var app = new AppHarness();

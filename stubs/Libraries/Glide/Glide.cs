@@ -1,8 +1,8 @@
 // Stands in for Glide (Bumptech.Glide, the image loading library; not served by NuGet here): a small
-// working replacement. With(context).Load(url, file path or Uri).Apply(options).Into(view or target) shows
-// the placeholder, fetches the bytes (HTTP or a local file) off the UI thread, keeps them in a memory
-// cache by source, and gives the view its bitmap on the UI thread. A later request for the same view
-// replaces an earlier one that has not finished yet.
+// working replacement. With(context).Load(url, file path or Uri).Apply(options).Into(view or target) gives
+// a source already in the memory cache at once, inside Into; else it shows the placeholder, fetches the bytes
+// (HTTP or a local file) off the UI thread, keeps them in the memory cache by source, and gives the view its
+// bitmap on the UI thread. A later request for the same view replaces an earlier one that has not finished yet.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -60,6 +60,11 @@ namespace Bumptech.Glide
 		public void Into (ImageView view)
 		{
 			latest.AddOrUpdate (view, this);
+			var cached = Cached ();
+			if (cached != null) {
+				view.SetImageBitmap (cached);
+				return;
+			}
 			if (options.PlaceholderDrawable != null)
 				view.SetImageDrawable (options.PlaceholderDrawable);
 			else if (options.PlaceholderId != 0)
@@ -72,6 +77,11 @@ namespace Bumptech.Glide
 
 		public ITarget Into (ITarget target)
 		{
+			var cached = Cached ();
+			if (cached != null) {
+				target.OnResourceReady (new BitmapDrawable (context.Resources, cached), null);
+				return target;
+			}
 			target.OnLoadStarted (options.PlaceholderDrawable ?? (options.PlaceholderId == 0 ? null : context.Resources.GetDrawable (options.PlaceholderId)));
 			Fetch (bitmap => {
 				if (bitmap == null)
@@ -80,6 +90,15 @@ namespace Bumptech.Glide
 					target.OnResourceReady (new BitmapDrawable (context.Resources, bitmap), null);
 			});
 			return target;
+		}
+
+		/// <summary>The source's bitmap when its bytes are in the memory cache, else null.</summary>
+		Bitmap Cached ()
+		{
+			byte[] bytes;
+			lock (cache)
+				cache.TryGetValue (source ?? "", out bytes);
+			return bytes == null ? null : BitmapFactory.DecodeByteArray (bytes, 0, bytes.Length);
 		}
 
 		/// <summary>The source's bitmap (null when it can't be had) handed to done on the UI thread.</summary>
