@@ -75,6 +75,9 @@ namespace Android.App
 		/// <summary>The device's shared Pictures folder (external storage): sdcard/Pictures in the data folder.</summary>
 		public static string PicturesDirectory => Path.Combine (DataDirectory, "sdcard", "Pictures");
 
+		/// <summary>The device's address book: contacts.txt in the data folder, one contact a line (name, a tab, the phone number as saved).</summary>
+		public static string ContactsFile => Path.Combine (DataDirectory, "contacts.txt");
+
 		internal static Java.IO.File DataFolder (string name)
 		{
 			string path = Path.Combine (DataDirectory, name);

@@ -88,6 +88,7 @@ namespace Android.Content
 		public Intent PutExtra (string name, long value) => Put (name, value);
 		public Intent PutExtra (string name, int value) => Put (name, value);
 		public Intent PutExtra (string name, bool value) => Put (name, value);
+		public Intent PutExtra (string name, Java.IO.ISerializable value) => Put (name, value);
 		public Intent PutStringArrayListExtra (string name, IList<string> value) => Put (name, value);
 
 		public bool HasExtra (string name) => extras.ContainsKey (name);
@@ -408,6 +409,7 @@ namespace Android
 			public const int Icon = 16908294;
 			public const int List = 16908298;
 			public const int Text1 = 16908308;
+			public const int Text2 = 16908309;
 		}
 	}
 }

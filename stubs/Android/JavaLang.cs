@@ -221,6 +221,25 @@ namespace Java.Util
 		Java.Lang.Object Get (int location);
 	}
 
+	/// <summary>A Java ArrayList (Serializable, as Java's is), so a list of Java objects can travel as an intent extra.</summary>
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	public class ArrayList : Java.Lang.Object, IList, Java.IO.ISerializable
+	{
+		readonly System.Collections.Generic.List<Java.Lang.Object> items = new System.Collections.Generic.List<Java.Lang.Object> ();
+
+		public ArrayList () { }
+
+		public virtual bool Add (Java.Lang.Object @object)
+		{
+			items.Add (@object);
+			return true;
+		}
+
+		public virtual int Size () => items.Count;
+
+		public virtual Java.Lang.Object Get (int index) => items [index];
+	}
+
 	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
 	public abstract class Calendar : Java.Lang.Object
 	{

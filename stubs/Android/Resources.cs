@@ -101,6 +101,7 @@ namespace Android.Content.Res
 				Add ("id/icon", Android.Resource.Id.Icon);
 				Add ("id/list", Android.Resource.Id.List);
 				Add ("id/text1", Android.Resource.Id.Text1);
+				Add ("id/text2", Android.Resource.Id.Text2);
 				var table = AppAssemblies ().SelectMany (a => SafeTypes (a))
 					.FirstOrDefault (t => t.Name == "Resource" && t.GetNestedType ("Layout") != null && t.GetNestedType ("Id") != null);
 				foreach (var kind in table?.GetNestedTypes () ?? Type.EmptyTypes)

@@ -15,6 +15,7 @@ namespace Bellanex.Stubs.Libraries
             PickerConfigBuilder.Register();
             ImagePickerRequest.Register();
             PhotoPicker.Register();
+            PhoneContactPicker.Register();
             ContactPickerEnums.Register();
             PickerDialogs.Register();
         }

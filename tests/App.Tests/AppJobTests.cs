@@ -221,6 +221,29 @@ namespace App.Tests
             }
         }
 
+        [Fact]
+        public void InviteNumbersPickedFromThePhonesContacts()
+        {
+            using var app = new AppHarness();
+            app.StartLoggedIn(app.NewAccount("张老师"));
+            // the device's address book: a mobile number saved with dashes, and a landline
+            File.WriteAllText(AndroidRuntime.ContactsFile, "王家长\t138-0000-0003\n门卫室\t6123456\n");
+
+            app.Do("menu 发起群聊");
+            app.Do("tap CreateGroupOptionsList 2");
+            app.Do("allow");
+            app.Until("text1 CheckBox \"门卫室\" unchecked | text2 TextView \"6123456\"");
+            app.Do($"tap list {app.RowOf("王家长")}");
+            var picker = app.Do($"tap list {app.RowOf("门卫室")}");
+            Assert.Contains("\"王家长\" checked", picker);
+            Assert.Contains("\"门卫室\" checked", picker);
+            app.Do("menu Done");
+
+            Assert.Contains("dialog: 已添加 1 个手机号码", app.Until("dialog: "));
+            app.Do("tap positive");
+            Assert.Contains("item_name AppCompatTextView \"138 0000 0003\"", app.Until("CreateGroupInvitationsList RecyclerView (1 rows)"));
+        }
+
         private static readonly string[] Keys = {"Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine"};
 
         [Fact]
