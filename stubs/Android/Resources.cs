@@ -36,6 +36,19 @@ namespace Android.Content.Res
 
 		public string GetText (int id) => GetString (id);
 
+		/// <summary>
+		/// The id of a resource name, or 0. A view id name that no table holds (one a bound library's own
+		/// views use) gets an id of its own, as a layout's @+id/ name does.
+		/// </summary>
+		public int GetIdentifier (string name, string defType, string defPackage)
+		{
+			try {
+				return ResourceTable.Id (defType, name);
+			} catch (NotFoundException) {
+				return 0;
+			}
+		}
+
 		/// <summary>The colour as an ARGB int, from "#RRGGBB" or "#AARRGGBB".</summary>
 		public int GetColor (int id)
 		{

@@ -519,6 +519,12 @@ namespace Android.Support.V7.App
 			public Builder SetNegativeButton (int textId, EventHandler<DialogClickEventArgs> handler)
 				=> Part (d => d.SetButton ((int) DialogButtonType.Negative, context.GetString (textId), handler));
 
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler)
+				=> Part (d => d.SetButton ((int) DialogButtonType.Positive, text, handler));
+
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler)
+				=> Part (d => d.SetButton ((int) DialogButtonType.Negative, text, handler));
+
 			public AlertDialog Create ()
 			{
 				var dialog = new AlertDialog (context);

@@ -209,6 +209,38 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task PushAnAnnouncementTomorrowAtEightThirty()
+        {
+            using var app = new AppHarness();
+            var mine = app.NewAccount("Alice");
+            var bobMobile = app.NewAccount("Bob");
+            app.StartLoggedIn(mine);
+            var bob = app.LogInElsewhere(bobMobile);
+            await Me.CreateGeneralGroup("班委", new List<APICreateGroupChatItem> {new APICreateGroupChatItem {Uid = bob.Uid}});
+            app.Until("txtSenderName AppCompatTextView \"班委\"");
+            app.Do($"tap ReloadableTable {app.RowOf("\"班委\"")}");
+            app.Do("tap ReplyPostAnnouncement");
+            app.Until("activity CreateAnnouncement");
+
+            app.Do("tap PushDateButton");
+            app.Do("tap PushSettingsButton");
+            Assert.Contains($"month EditText \"{DateTime.Now.Month}\"", app.Until("dialog: DatePickerDialog"));
+            var tomorrow = DateTime.Today.AddDays(1);
+            app.Do($"type year {tomorrow.Year}");
+            app.Do($"type month {tomorrow.Month}");
+            app.Do($"type day {tomorrow.Day}");
+            app.Do("tap positive");
+            app.Until("dialog: GridTimePickerDialog");
+            app.Do("type hour 8");
+            app.Do("type minute 30");
+            app.Do("tap positive");
+
+            var at = tomorrow.AddHours(8).AddMinutes(30).ToString("yyyy/M/d HH:mm");
+            Assert.Contains($"PushReviewNote AppCompatTextView \"提醒时间：{at}（推送通知）\"", app.Screen);
+            Assert.DoesNotContain("dialog: ", app.Screen);
+        }
+
+        [Fact]
         public async Task AnAdminRemovesAMemberFromTheMembersList()
         {
             using var app = new AppHarness();
