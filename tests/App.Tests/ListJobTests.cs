@@ -51,6 +51,15 @@ namespace App.Tests
             return bobMobile;
         }
 
+        /// <summary>The app's user makes the group 班委 with the members and opens its chat from the home list.</summary>
+        private static async Task<ChatGroupInfo> InTheGroupChat(AppHarness app, params ViewModelClient[] members)
+        {
+            var group = await Me.CreateGeneralGroup("班委", members.Select(x => new APICreateGroupChatItem {Uid = x.Uid}).ToList());
+            app.Until("txtSenderName AppCompatTextView \"班委\"");
+            app.Do($"tap ReloadableTable {app.RowOf("\"班委\"")}");
+            return group;
+        }
+
         [Fact]
         public void OpenAConversationFromTheHomeListAndSendAMessage()
         {
@@ -232,9 +241,7 @@ namespace App.Tests
             var bobMobile = app.NewAccount("Bob");
             app.StartLoggedIn(mine);
             var bob = app.LogInElsewhere(bobMobile);
-            await Me.CreateGeneralGroup("班委", new List<APICreateGroupChatItem> {new APICreateGroupChatItem {Uid = bob.Uid}});
-            app.Until("txtSenderName AppCompatTextView \"班委\"");
-            app.Do($"tap ReloadableTable {app.RowOf("\"班委\"")}");
+            await InTheGroupChat(app, bob);
             app.Do("tap ReplyPostAnnouncement");
             app.Until("activity CreateAnnouncement");
 
@@ -266,11 +273,8 @@ namespace App.Tests
             app.StartLoggedIn(mine);
             var bob = app.LogInElsewhere(bobMobile);
             var carol = app.LogInElsewhere(carolMobile);
-            var group = await Me.CreateGeneralGroup("班委", new[] {bob, carol}.Select(x => new APICreateGroupChatItem {Uid = x.Uid}).ToList());
+            var group = await InTheGroupChat(app, bob, carol);
             Until(() => carol.GetChatGroupInfoFromLocalCache(group.GID) != null);
-
-            app.Until("txtSenderName AppCompatTextView \"班委\"");
-            app.Do($"tap ReloadableTable {app.RowOf("\"班委\"")}");
             app.Do("menu 群聊信息");
             app.Do("tap GroupMembersButton");
             app.Until("Carol");
@@ -297,10 +301,8 @@ namespace App.Tests
             var carol = app.LogInElsewhere(carolMobile);
             await BecomeContacts(bob, mine);
             await BecomeContacts(carol, mine);
-            var group = await Me.CreateGeneralGroup("班委", new List<APICreateGroupChatItem> {new APICreateGroupChatItem {Uid = bob.Uid}});
+            var group = await InTheGroupChat(app, bob);
 
-            app.Until("txtSenderName AppCompatTextView \"班委\"");
-            app.Do($"tap ReloadableTable {app.RowOf("\"班委\"")}");
             app.Do("menu 群聊信息");
             app.Do("tap GroupMembersButton");
             app.Until("activity GroupMembers");
