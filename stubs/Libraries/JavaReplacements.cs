@@ -25,4 +25,14 @@ namespace Bellanex.Stubs.Libraries
             Activator.CreateInstance(bound, BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new object[] {JNIEnv.StartCreateInstance(jniName, "()V"), JniHandleOwnership.TransferLocalRef}, null);
     }
+
+    /// <summary>A list row of a replacement's screen: the position it was bound to last.</summary>
+    internal sealed class RowHolder : Android.Support.V7.Widget.RecyclerView.ViewHolder
+    {
+        public int Position;
+
+        public RowHolder(Android.Views.View row) : base(row)
+        {
+        }
+    }
 }

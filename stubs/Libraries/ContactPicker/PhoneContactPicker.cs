@@ -104,7 +104,7 @@ namespace Bellanex.Stubs.Libraries
                 var check = new CheckBox(_picker) {Id = Android.Resource.Id.Text1};
                 row.AddView(check);
                 row.AddView(new TextView(_picker) {Id = Android.Resource.Id.Text2});
-                var holder = new Holder(row);
+                var holder = new RowHolder(row);
                 check.CheckedChange += (s, e) => _picker._contacts[holder.Position].Checked = e.IsChecked;
                 row.Click += (s, e) => check.Toggle();
                 return holder;
@@ -113,20 +113,11 @@ namespace Bellanex.Stubs.Libraries
             public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
             {
                 var contact = _picker._contacts[position];
-                ((Holder) holder).Position = position;
+                ((RowHolder) holder).Position = position;
                 var check = holder.ItemView.FindViewById<CheckBox>(Android.Resource.Id.Text1);
                 check.Text = contact.Name;
                 check.Checked = contact.Checked;
                 holder.ItemView.FindViewById<TextView>(Android.Resource.Id.Text2).Text = contact.Phone;
-            }
-        }
-
-        private sealed class Holder : RecyclerView.ViewHolder
-        {
-            public int Position;
-
-            public Holder(View row) : base(row)
-            {
             }
         }
     }

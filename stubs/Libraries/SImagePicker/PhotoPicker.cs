@@ -64,7 +64,7 @@ namespace Bellanex.Stubs.Libraries
                 image.Id = Android.Resource.Id.Icon;
                 row.AddView(image);
                 row.AddView(new TextView(_picker) {Id = Android.Resource.Id.Text1});
-                var holder = new Holder(row);
+                var holder = new RowHolder(row);
                 row.Click += (s, e) => _picker.Pick(holder.Position);
                 return holder;
             }
@@ -72,19 +72,10 @@ namespace Bellanex.Stubs.Libraries
             public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
             {
                 var path = _picker._pictures[position];
-                ((Holder) holder).Position = position;
+                ((RowHolder) holder).Position = position;
                 holder.ItemView.FindViewById<TextView>(Android.Resource.Id.Text1).Text = Path.GetFileName(path);
                 Config?.ImageLoader?.BindImage(holder.ItemView.FindViewById<ImageView>(Android.Resource.Id.Icon),
                     Android.Net.Uri.FromParts("file", "//" + path, null));
-            }
-        }
-
-        private sealed class Holder : RecyclerView.ViewHolder
-        {
-            public int Position;
-
-            public Holder(View row) : base(row)
-            {
             }
         }
     }
