@@ -274,7 +274,8 @@ namespace Bellanex.ChatClient
         }
 
         /// <summary>
-        /// Files the announcement's group chat into the announcements folder, unread.
+        /// Files the announcement's group chat into the announcements folder; its unread count
+        /// comes from its messages.
         /// </summary>
         public void CreateAnnouncementEntry(ZhihuiInfo announcement)
         {
@@ -292,7 +293,6 @@ namespace Bellanex.ChatClient
                 item.Content = announcement.RequiresConfirmation ? "(因知会要求反馈,预览已隐藏)" : announcement.Content;
                 item.ContentPriority = MessagePriority;
                 item.UpdateTime = Math.Max(item.UpdateTime, announcement.Timestamp);
-                item.Score = Math.Max(item.Score, 1);
                 _changed.Add(item);
                 UpdateFolder(item);
             }

@@ -53,7 +53,7 @@ namespace App.Tests
 
             // As the Announcements screen lists them.
             var item = Assert.Single(home.GetNestedItems(HomeItemType.FolderAnnouncements).Select(x => new HomeItem(x)));
-            Assert.Equal((900L, UidType.GroupChat, HomeItemType.FolderAnnouncements, "开学通知", 1), (item.Id, item.Type, item.Parent, item.Title, item.Score));
+            Assert.Equal((900L, UidType.GroupChat, HomeItemType.FolderAnnouncements, "开学通知", 0), (item.Id, item.Type, item.Parent, item.Title, item.Score));
             Assert.DoesNotContain(home.GetHomePageItems(), x => x.TypedID == 900);
         }
     }

@@ -218,8 +218,10 @@ namespace App.Tests
                 ExpectingPhoneCallTime = -1, Receivers = new List<APICreateGroupChatItem> {new APICreateGroupChatItem {Uid = Me.Uid}}
             });
 
-            Until(() => Me.GetAnnouncementById(sent.ZhihuiID) != null);
+            Until(() => Me.GetSessionMessages(sent.ChatId, UidType.GroupChat).Count > 0);
             app.Do("screen");
+            app.Until("home_badge AppCompatTextView \"1\"");
+            Assert.Contains("home_badge AppCompatTextView \"1\"", app.Do("screen").Split('\n').Single(x => x.Contains("\"知会\"")));
             app.Do($"tap ReloadableTable {app.RowOf("\"知会\"")}");
             app.Until("txtSenderName AppCompatTextView \"家长会\"");
             app.Do("tap ReloadableTable 0");
