@@ -35,12 +35,13 @@ namespace Core.Tests
             Until(() => new[] {b, c}.All(x => x.GetSessionMessages(group.GID, UidType.ChatGroup).Any(m => m.Content == "开会")));
             Assert.Equal(1, await a.AddGroupMembers(group.GID, new List<APIAddUserToChatGroup> {new APIAddUserToChatGroup {UserID = d.Uid}}));
             Until(() => d.GetChatGroupInfoFromLocalCache(group.GID) != null);
-            await b.SetInGroupNickname(group.GID, "小B");
-            Until(() => a.GetGroupMemberInfo(group.GID, b.Uid)?.Nickname == "小B");
             Assert.Equal("班委", (await WebApis.GetGroupChatInfo(group.GID, c.Uid, c.SessionKey)).Name);
             Assert.False((await WebApis.ChatGroupGetSetting(group.GID, c.Uid, c.SessionKey)).RejectButAdmin);
             await WebApis.SetChatGroupDisplayName(group.GID, "新班委", a.Uid, a.SessionKey);
             Until(() => b.GetChatGroupInfoFromLocalCache(group.GID).Name == "新班委");
+            // the rename refreshes A's member list without waiting; B's nickname reaches A by a later refresh
+            await b.SetInGroupNickname(group.GID, "小B");
+            Until(() => a.GetGroupMemberInfo(group.GID, b.Uid)?.Nickname == "小B");
 
             await WebApis.LeaveGroupChat(group.GID, c.Uid, c.SessionKey);
             Assert.Equal(1, await a.RemoveGroupMembers(group.GID, d.Uid));
