@@ -59,6 +59,7 @@ namespace Bellanex.ChatClient
 
         public void Dispose()
         {
+            Disconnect();
             _aes?.Dispose();
             _aes = null;
         }
@@ -276,6 +277,7 @@ namespace Bellanex.ChatClient
                 lock (this)
                 {
                     InitAes();
+                    lm.AESPassword = _aes.Key;
                     Connect(cfg, lm, false);
                 }
             }
@@ -446,7 +448,7 @@ namespace Bellanex.ChatClient
             }
             catch (ChatClientException)
             {
-                if (this._isDisposing)
+                if (this._isDisposing && !IsFirstcall)
                 {
                     return 0;
                 }
@@ -710,6 +712,7 @@ namespace Bellanex.ChatClient
                 socket.EndConnect(ar);
                 return true;
             }
+            socket.Close();
             return false;
         }
 
@@ -729,11 +732,11 @@ namespace Bellanex.ChatClient
                     continue;
                 }
 
-                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                socket.NoDelay = true;
-                SetTcpKeepAlive(socket, 30000, 10000);
                 foreach (var ip in ips)
                 {
+                    Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                    socket.NoDelay = true;
+                    SetTcpKeepAlive(socket, 30000, 10000);
                     try
                     {
                         _logger.Debug("Socket begin connect to " + ip.ToString());
