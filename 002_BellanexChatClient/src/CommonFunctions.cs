@@ -22,7 +22,7 @@ namespace Bellanex.ChatClient
                         return local.ToString("M/d HH:mm");
                 }
             }
-            return utc.ToString("yyyy/M/d HH:mm");
+            return local.ToString("yyyy/M/d HH:mm");
         }
 
         public static string CheckReg(ref string displayname, ref string mobilenum, ref string captcha, ref string etpwd, out int i)
