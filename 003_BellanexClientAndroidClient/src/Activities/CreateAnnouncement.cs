@@ -211,11 +211,18 @@ namespace Bellanex.Client.AndroidClient.Activities
 
                             // When the server asks for confirmation, the announcement is
                             // acknowledged right away, before the result is returned; if that call
-                            // throws, the activity stays open and shows an error even though the
-                            // post itself succeeded.
+                            // throws, the failure is sent to App Center and the result is still
+                            // returned, because the post itself succeeded.
                             if (response.RequiresConfirmation)
                             {
-                                await Client.AcknowledgeAnnouncement(response.ZhihuiID);
+                                try
+                                {
+                                    await Client.AcknowledgeAnnouncement(response.ZhihuiID);
+                                }
+                                catch (System.Exception ackEx)
+                                {
+                                    Microsoft.AppCenter.Crashes.Crashes.TrackError(ackEx);
+                                }
                             }
 
                             // Dialog, result and Finish have to run on the UI thread because this
