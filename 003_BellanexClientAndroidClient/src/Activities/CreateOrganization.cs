@@ -131,6 +131,10 @@ namespace Bellanex.Client.AndroidClient.Activities
 								// A new school's id replaces _schoolId, so the class below is
 								// created inside the school just made.
 								this._schoolId = await global::Bellanex.ChatClient.WebApis.CreateSchool (this.CreateInstitutionSchoolName.EditText.Text.Trim (), this.Client.Uid, this.Client.SessionKey);
+								this.RunOnUiThread (() => {
+									this.CreateInstitutionNewSchoolChoice.Checked = false;
+									this.CreateInstitutionMySchoolChoice.Checked = true;
+								});
 							}
 							if (this.CreateInstitutionNewClassChoice.Checked) {
 								// With "my school" chosen, _schoolId holds the existing id;
