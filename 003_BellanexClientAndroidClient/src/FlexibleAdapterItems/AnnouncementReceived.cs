@@ -29,8 +29,8 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
             if (!(viewHolder is AnnouncementMessageHolder holder)) return;
 
-            // If the store has no record, nothing is written and the holder keeps whatever text it
-            // had from an earlier binding.
+            // If the store has no record, the title and body are cleared so no text from an earlier
+            // binding remains.
             var announcement = Client.GetAnnouncementById(AnnouncementId);
             if (!(announcement is null))
             {
@@ -38,6 +38,11 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                 // Announcements that require confirmation show a fixed string resource in place of
                 // their content.
                 holder.MessageBody.Text = announcement.RequiresConfirmation ? holder.MessageBody.Context.GetString(2131427690) : announcement.Content;
+            }
+            else
+            {
+                holder.MessageTitle.Text = string.Empty;
+                holder.MessageBody.Text = string.Empty;
             }
         }
 
