@@ -67,9 +67,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                     holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427631);
                     break;
 
-                // Other states leave the button untouched, so a recycled holder keeps the text and
-                // enabled state from its last binding.
+                // Other states disable the button; a recycled holder keeps the text from its last
+                // binding.
                 default:
+                    holder.AcceptButton.Enabled = false;
                     break;
             }
         }
