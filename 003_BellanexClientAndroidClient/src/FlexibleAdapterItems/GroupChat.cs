@@ -57,8 +57,8 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             Utils.UI.SetProfilePicture(this.Id, UidType.GroupChat, holder.Icon);
 
             holder.Name.Text = this.Name;
-            // The checked state is not set here, unlike Conversation, so a recycled holder keeps
-            // its earlier checkbox state.
+            // The checked state follows the adapter selection, so a recycled holder shows this group's state.
+            holder.Checkbox.Checked = adapter.IsSelected(position);
             holder.Checkbox.Visibility = Selectable ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
         }
 
