@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System.Globalization;
 using Bellanex.ChatClient;
 using Bellanex.ChatClient.VM;
 using System.Collections.Generic;
@@ -39,9 +40,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             if (!(viewHolder is MediaMessageHolder h)) return;
             var constraintSet = new ConstraintSet();
             constraintSet.Clone(h.LayoutRoot);
-            // Formats as "W:H", e.g. a ratio of 1.5 becomes "1.50:1". Under a culture that uses a
-            // decimal comma this becomes "1,50:1".
-            constraintSet.SetDimensionRatio(Resource.Id.txtMessage, string.Format("{0:F2}:1", Ratio));
+            // Formats as "W:H", e.g. a ratio of 1.5 becomes "1.50:1". The invariant culture keeps
+            // the decimal point whatever the device locale.
+            constraintSet.SetDimensionRatio(Resource.Id.txtMessage, string.Format(CultureInfo.InvariantCulture, "{0:F2}:1", Ratio));
             // Landscape images move the centre guideline to 70 %. Since nothing resets the
             // guideline for other ratios, a recycled row keeps the last value it was given.
             if (Ratio > 1)
