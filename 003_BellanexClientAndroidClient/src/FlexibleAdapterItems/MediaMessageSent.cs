@@ -15,6 +15,7 @@ using Android.Runtime;
 using Android.Graphics.Drawables;
 using Bellanex.Interfaces;
 using Android.Graphics;
+using System.Globalization;
 
 namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 {
@@ -39,9 +40,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             if (!(viewHolder is MediaMessageHolder h)) return;
             var constraintSet = new ConstraintSet();
             constraintSet.Clone(h.LayoutRoot);
-            // "W:H" dimension ratio, e.g. 0.75 becomes "0.75:1". This is culture-dependent, as on
-            // the received side.
-            constraintSet.SetDimensionRatio(Resource.Id.txtMessage, string.Format("{0:F2}:1", Ratio));
+            // "W:H" dimension ratio, e.g. 0.75 becomes "0.75:1". This is formatted with the invariant
+            // culture.
+            constraintSet.SetDimensionRatio(Resource.Id.txtMessage, string.Format(CultureInfo.InvariantCulture, "{0:F2}:1", Ratio));
             if (Ratio > 1)
             {
                 // The sent bubble's wide images anchor the guideline at 30 %, mirroring the 70 %
