@@ -41,8 +41,8 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             {
                 UI.SetProfilePicture(Id, UidType.School, h.Icon);
                 h.Name.Text = Name;
-                // The check state is not bound here, so it stays with the recycled view rather
-                // than the adapter's selection.
+                // The check state is bound from the adapter's selection, not the recycled view.
+                h.Checkbox.Checked = adapter.IsSelected(position);
                 h.Checkbox.Visibility = Selectable ? ViewStates.Visible : ViewStates.Gone;
             }
         }
