@@ -41,8 +41,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             {
                 UI.SetProfilePicture(Id, UidType.SchoolClass, h.Icon);
                 h.Name.Text = Name;
-                // The check state is not rebound, unlike Recipient and SelectableItem.
+                // The check state is rebound from the adapter's selection, as in Recipient and SelectableItem.
                 h.Checkbox.Visibility = Selectable ? ViewStates.Visible : ViewStates.Gone;
+                h.Checkbox.Checked = adapter.IsSelected(position);
             }
         }
 
