@@ -250,15 +250,15 @@ namespace Bellanex.Client.AndroidClient.Fragments
 			{
 				case PushDateCallback:
 					// The picker month is zero-based; for example, 0 becomes January.
-					this._pushTime = new DateTime(year, month + 1, day);
+					this._pushTime = new DateTime(year, month + 1, day, 0, 0, 0, DateTimeKind.Local);
 					this._timePicker.Show(this.Activity.SupportFragmentManager, "Push.Date.Time");
 					break;
 				case SmsDateCallback:
-					this._smsTime = new DateTime(year, month + 1, day);
+					this._smsTime = new DateTime(year, month + 1, day, 0, 0, 0, DateTimeKind.Local);
 					this._timePicker.Show(this.Activity.SupportFragmentManager, "SMS.Date.Time");
 					break;
 				case VoiceDateCallback:
-					this._voiceTime = new DateTime(year, month + 1, day);
+					this._voiceTime = new DateTime(year, month + 1, day, 0, 0, 0, DateTimeKind.Local);
 					this._timePicker.Show(this.Activity.SupportFragmentManager, "Voice.Date.Time");
 					break;
 			}
