@@ -107,7 +107,7 @@ namespace Bellanex.Client.AndroidClient.Fragments {
             var pages = Client.MyHomePage.GetHomePageItems().Select<HomePageItem, IFlexible>(x => {
                 // Types below 256 are plain conversation items. Values from 256 up are read as
                 // HomeItemType folders, and only Announcements is mapped. Any other folder type
-                // becomes a null entry in the list.
+                // is left out of the list.
                 if (x.Type < 256) {
                     return new HomeItem(x);
                 }
@@ -119,7 +119,7 @@ namespace Bellanex.Client.AndroidClient.Fragments {
                     default:
                         return null;
                 }
-            });
+            }).Where(p => p != null);
 
             Activity.RunOnUiThread(() => {
                 // The LINQ query is lazy, so ToList here runs the projection on the UI thread. It
