@@ -144,7 +144,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
                 #region Update view
                 // Activity is read from a background task and can be null if the fragment has been
                 // detached by the time the request finishes.
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     _adapter.UpdateDataSet(classes);
                 });
@@ -152,7 +152,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
             }
             catch (ChatClientException ce)
             {
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     Snackbar.Make(R.ReloadableRefresher, ce.Message, Snackbar.LengthLong).Show();
                 });
@@ -163,14 +163,14 @@ namespace Bellanex.Client.AndroidClient.Fragments
                 // error string.
                 Microsoft.AppCenter.Crashes.Crashes.TrackError(e);
 
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     Snackbar.Make(R.ReloadableRefresher, Resource.String.chatlist_prompt_errorOccurred, Snackbar.LengthLong).Show();
                 });
             }
 
             // This runs after success and after both failures, so the swipe spinner always stops.
-            Activity.RunOnUiThread(() => { R.ReloadableRefresher.Refreshing = false; });
+            Activity?.RunOnUiThread(() => { R.ReloadableRefresher.Refreshing = false; });
         }
 
         /// <summary>
@@ -223,11 +223,23 @@ namespace Bellanex.Client.AndroidClient.Fragments
                                 .SetMessage(Resource.String.enrollClass_prompt_message)
                                 .SetPositiveButton(Resource.String.enrollClass_prompt_yes, async (e, i) =>
                                 {
-                                    // The result of the forced enrollment is not checked, and an
-                                    // exception here is outside the try block above.
-                                    await Client.EnrollClass(groupId, true);
+                                    // A failed forced enrollment is reported here, since this
+                                    // handler runs outside the try block above.
+                                    try
+                                    {
+                                        await Client.EnrollClass(groupId, true);
 
-                                    JoinClassChat(groupId, classId);
+                                        JoinClassChat(groupId, classId);
+                                    }
+                                    catch (ChatClientException cex)
+                                    {
+                                        Snackbar.Make(R.ReloadableTable, cex.Message, Snackbar.LengthLong).Show();
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Microsoft.AppCenter.Crashes.Crashes.TrackError(ex);
+                                        Snackbar.Make(R.ReloadableTable, Resource.String.chatlist_prompt_errorOccurred, Snackbar.LengthLong).Show();
+                                    }
                                 })
                                 .SetNegativeButton(Resource.String.re_cancel, (o, args) => { })
                                 .Show();
