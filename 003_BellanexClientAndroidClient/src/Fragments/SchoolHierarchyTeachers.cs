@@ -143,7 +143,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
                 var users = (await WebApis.GetTeacherList(_schoolId, Client.Uid, Client.SessionKey))?.Select(x => new User(x, false)).ToList();
 
                 #region Update view
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     _adapter.UpdateDataSet(users);
                 });
@@ -151,7 +151,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
             }
             catch (ChatClientException ce)
             {
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     Snackbar.Make(R.ReloadableRefresher, ce.Message, Snackbar.LengthLong).Show();
                 });
@@ -160,7 +160,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
             {
                 Microsoft.AppCenter.Crashes.Crashes.TrackError(e);
 
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     Snackbar.Make(R.ReloadableRefresher, Resource.String.chatlist_prompt_errorOccurred, Snackbar.LengthLong).Show();
                 });
@@ -168,7 +168,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 
             // Always runs after the try/catch so the spinner stops whether the load succeeded or
             // failed.
-            Activity.RunOnUiThread(() => { R.ReloadableRefresher.Refreshing = false; });
+            Activity?.RunOnUiThread(() => { R.ReloadableRefresher.Refreshing = false; });
         }
 
         /// <summary>
