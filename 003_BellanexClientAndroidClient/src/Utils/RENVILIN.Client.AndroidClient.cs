@@ -345,8 +345,10 @@ namespace Bellanex.Client.AndroidClient
         public void StartEventListeners() {
             var appPreferences = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
             if (!appPreferences.GetBoolean("SystemEventsHooked", false)) {
+                OnForegroundStateChanged -= SwitchConnection;
                 OnForegroundStateChanged += SwitchConnection;
                 if (CrossConnectivity.IsSupported) {
+                    CrossConnectivity.Current.ConnectivityChanged -= SwitchConnection;
                     CrossConnectivity.Current.ConnectivityChanged += SwitchConnection;
                 }
                 appPreferences.Edit().PutBoolean("SystemEventsHooked", true).Commit();
