@@ -1,4 +1,7 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using Bellanex.ChatClient;
 using Xunit;
@@ -60,6 +63,40 @@ namespace Core.Tests
             var e = Assert.Throws<ChatClientException>(() => NewClient().Connect(F.Config, mobile, "not-it"));
 
             Assert.Equal(6, e.HResult);
+        }
+
+        [Fact]
+        public async Task AServerThatClosesTheConnectionDuringTheLoginReplyFailsTheLogin()
+        {
+            var mobile = await Register("Closed");
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var closing = new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using var socket = listener.AcceptSocket();
+                        socket.Receive(new byte[4096]);
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+            });
+            closing.Start();
+            var config = ClientConfig.LoadFromString(F.Server.ClientConfigJson);
+            config.Port = ((IPEndPoint) listener.LocalEndpoint).Port;
+
+            try
+            {
+                Assert.Throws<ChatClientException>(() => NewClient().Connect(config, mobile, "pass1234"));
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
     }
 }
