@@ -54,6 +54,7 @@ namespace Bellanex.Server
     public class Announcement
     {
         public APINotificationDetailInfo Info;
+        public APISendNotification Request;
         public Dictionary<long, APINotificationStatusInfoItem> Status = new Dictionary<long, APINotificationStatusInfoItem>();
     }
 

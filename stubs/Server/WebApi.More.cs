@@ -262,6 +262,7 @@ namespace Bellanex.Server
                 var group = store.NewGroup(m.Title, ChatGroupType.ChatGroup_ZhiHui_Group, uid, receivers);
                 var a = new Announcement
                 {
+                    Request = m,
                     Info = new APINotificationDetailInfo
                     {
                         ID = store.NewId(), ChatGroup_ID = group.GID, Sender = uid, Title = m.Title, Content = m.Content, ContentType = m.ContentType,

@@ -2,6 +2,7 @@
 // app started by the host (stubs/AndroidHost) in this process, with a fresh data folder.
 //
 //   using var app = new AppHarness();      // server and app started; app.Screen is the first screen
+//   new AppHarness("Asia/Shanghai")        // the same on a phone whose clock keeps that time zone (until Dispose)
 //   app.Do("tap positive");                // one host command (see stubs/AndroidHost/Host.cs); returns the screen
 //   app.Until("activity AccountLogin");    // polls `screen` until it shows the text (10 s), else fails showing it
 //   app.Do($"tap ReloadableTable {app.RowOf("Bob")}");   // the list row showing a text
@@ -36,6 +37,7 @@ namespace App.Tests
         private static int _lastMobile;
         private readonly string _data = Path.Combine(Path.GetTempPath(), "bellanex-app-" + Guid.NewGuid().ToString("N"));
         private readonly List<ViewModelClient> _others = new List<ViewModelClient>();
+        private readonly string _machineTimeZone = Environment.GetEnvironmentVariable("TZ");
 
         public ServerHost Server { get; }
         public Host Host { get; }
@@ -43,8 +45,13 @@ namespace App.Tests
         /// <summary>The screen after the last command.</summary>
         public string Screen { get; private set; }
 
-        public AppHarness()
+        public AppHarness(string timeZone = null)
         {
+            if (timeZone != null)
+            {
+                Environment.SetEnvironmentVariable("TZ", timeZone);
+                TimeZoneInfo.ClearCachedData();
+            }
             Server = ServerHost.Start(0, 0);
             // The app reads Documents/connection.data before its bundled asset: it points it at this server.
             Directory.CreateDirectory(Path.Combine(_data, "Documents"));
@@ -159,6 +166,8 @@ namespace App.Tests
             AndroidRuntime.Reset();
             GlobalConfig.ResetConfiguration();
             Server.Dispose();
+            Environment.SetEnvironmentVariable("TZ", _machineTimeZone);
+            TimeZoneInfo.ClearCachedData();
             try
             {
                 Directory.Delete(_data, true);

@@ -238,7 +238,7 @@ namespace App.Tests
         [Fact]
         public async Task PushAnAnnouncementTomorrowAtEightThirty()
         {
-            using var app = new AppHarness();
+            using var app = new AppHarness("Asia/Shanghai");
             var mine = app.NewAccount("Alice");
             var bobMobile = app.NewAccount("Bob");
             app.StartLoggedIn(mine);
@@ -263,6 +263,12 @@ namespace App.Tests
             var at = tomorrow.AddHours(8).AddMinutes(30).ToString("yyyy/M/d HH:mm");
             Assert.Contains($"PushReviewNote AppCompatTextView \"提醒时间：{at}（推送通知）\"", app.Screen);
             Assert.DoesNotContain("dialog: ", app.Screen);
+
+            app.Do("type AnnouncementTitle 升旗仪式");
+            app.Do("menu 发布");
+            Until(() => app.Server.Store.Announcements.Count == 1);
+            var pushAt = app.Server.Store.Announcements.Values.Single().Request.ExpectingInAppPromtTime;
+            Assert.Equal(tomorrow.AddHours(8).AddMinutes(30).ToUniversalTime(), DateTime.FromFileTimeUtc(pushAt));
         }
 
         [Fact]
