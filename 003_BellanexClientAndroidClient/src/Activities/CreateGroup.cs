@@ -494,7 +494,7 @@ namespace Bellanex.Client.AndroidClient.Activities
             // The picker lists only contacts that have a phone number and has no select-all or
             // group tab; its results arrive under ChoosePhoneContactsCallback.
             StartActivityForResult(new Intent(this, typeof(ContactPickerActivity))
-            .PutExtra("EXTRA_THEME", 2131362257)
+            .PutExtra("EXTRA_THEME", Resource.Style.ContactPickerTheme)
             .PutExtra("EXTRA_CONTACT_BADGE_TYPE", ContactPictureType.Round.Name())
             .PutExtra("EXTRA_CONTACT_DESCRIPTION", ContactDescription.Phone.Name())
             .PutExtra("EXTRA_CONTACT_DESCRIPTION_TYPE", 2)

@@ -19,10 +19,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         protected AbstractMessageHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter) : base(view, adapter)
         {
-            Icon = view.FindViewById<FrameLayout>(2131296479);
-            Nickname = view.FindViewById<V7Widget.AppCompatTextView>(2131296478);
-            Status = view.FindViewById<ProgressBar>(2131296483);
-            ResendButton = view.FindViewById<V7Widget.AppCompatImageView>(2131296484);
+            Icon = view.FindViewById<FrameLayout>(Resource.Id.message_profile);
+            Nickname = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.message_nickname);
+            Status = view.FindViewById<ProgressBar>(Resource.Id.message_status);
+            ResendButton = view.FindViewById<V7Widget.AppCompatImageView>(Resource.Id.message_resend);
 
             // Lookups use null-conditional calls because a message layout may omit the resend
             // button or avatar, so a missing view is skipped rather than throwing.
@@ -37,10 +37,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         protected AbstractMessageHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, bool stickyHeader) : base(view, adapter, stickyHeader)
         {
-            Icon = view.FindViewById<FrameLayout>(2131296479);
-            Nickname = view.FindViewById<V7Widget.AppCompatTextView>(2131296478);
-            Status = view.FindViewById<ProgressBar>(2131296483);
-            ResendButton = view.FindViewById<V7Widget.AppCompatImageView>(2131296484);
+            Icon = view.FindViewById<FrameLayout>(Resource.Id.message_profile);
+            Nickname = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.message_nickname);
+            Status = view.FindViewById<ProgressBar>(Resource.Id.message_status);
+            ResendButton = view.FindViewById<V7Widget.AppCompatImageView>(Resource.Id.message_resend);
 
             ResendButton?.SetOnClickListener(this);
             Icon?.SetOnClickListener(this);

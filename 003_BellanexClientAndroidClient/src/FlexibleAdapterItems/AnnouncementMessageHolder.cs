@@ -16,8 +16,8 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public AnnouncementMessageHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter) : base(view, adapter)
         {
-            MessageTitle = view.FindViewById<V7Widget.AppCompatTextView>(2131296480);
-            MessageBody = view.FindViewById<V7Widget.AppCompatTextView>(2131296481);
+            MessageTitle = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.message_announcement_title);
+            MessageBody = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.message_announcement_body);
 
             // Null-conditional calls let a layout leave out either text view without throwing.
             MessageTitle?.SetOnClickListener(this);
@@ -32,8 +32,8 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public AnnouncementMessageHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, bool stickyHeader) : base(view, adapter, stickyHeader)
         {
-            MessageTitle = view.FindViewById<V7Widget.AppCompatTextView>(2131296480);
-            MessageBody = view.FindViewById<V7Widget.AppCompatTextView>(2131296481);
+            MessageTitle = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.message_announcement_title);
+            MessageBody = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.message_announcement_body);
 
             MessageTitle?.SetOnClickListener(this);
             MessageTitle?.SetOnLongClickListener(this);

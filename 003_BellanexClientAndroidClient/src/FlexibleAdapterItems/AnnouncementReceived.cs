@@ -21,7 +21,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             Swipeable = false;
         }
 
-        public override int LayoutRes => 2130968614;
+        public override int LayoutRes => Resource.Layout.announcement_received;
 
         public override void BindViewHolder(FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, Object viewHolder, int position, IList<Object> payloads)
         {
@@ -37,7 +37,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                 holder.MessageTitle.Text = announcement.Title;
                 // Announcements that require confirmation show a fixed string resource in place of
                 // their content.
-                holder.MessageBody.Text = announcement.RequiresConfirmation ? holder.MessageBody.Context.GetString(2131427690) : announcement.Content;
+                holder.MessageBody.Text = announcement.RequiresConfirmation ? holder.MessageBody.Context.GetString(Resource.String.announcement_no_preview) : announcement.Content;
             }
             else
             {

@@ -39,7 +39,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         #region IFlexible implementation
 
-        public override int LayoutRes => 2130968668;
+        public override int LayoutRes => Resource.Layout.friend_request_item;
 
         public override void BindViewHolder(FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, Object viewHolder, int position, IList<Object> payloads)
         {
@@ -54,17 +54,17 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             {
                 case AddFriendsRequestStatus.Ongoing:
                     holder.AcceptButton.Enabled = true;
-                    holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427629);
+                    holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(Resource.String.accept_request);
                     break;
 
                 case AddFriendsRequestStatus.Accept:
                     holder.AcceptButton.Enabled = false;
-                    holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427630);
+                    holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(Resource.String.accepted);
                     break;
 
                 case AddFriendsRequestStatus.Expired:
                     holder.AcceptButton.Enabled = false;
-                    holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(2131427631);
+                    holder.AcceptButton.Text = holder.AcceptButton.Context.GetString(Resource.String.expired);
                     break;
 
                 // Other states disable the button; a recycled holder keeps the text from its last

@@ -29,10 +29,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public FriendRequestHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter) : base(view, adapter)
         {
-            Icon = view.FindViewById<FrameLayout>(2131296668);
-            Title = view.FindViewById<V7Widget.AppCompatTextView>(2131296670);
-            Body = view.FindViewById<V7Widget.AppCompatTextView>(2131296671);
-            AcceptButton = view.FindViewById<V7Widget.AppCompatButton>(2131296669);
+            Icon = view.FindViewById<FrameLayout>(Resource.Id.request_icon);
+            Title = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.request_title);
+            Body = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.request_body);
+            AcceptButton = view.FindViewById<V7Widget.AppCompatButton>(Resource.Id.request_accept);
 
             // No null check here, so the layout must contain both views or construction throws.
             Icon.SetOnClickListener(this);
@@ -45,10 +45,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public FriendRequestHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, bool stickyHeader) : base(view, adapter, stickyHeader)
         {
-            Icon = view.FindViewById<FrameLayout>(2131296668);
-            Title = view.FindViewById<V7Widget.AppCompatTextView>(2131296670);
-            Body = view.FindViewById<V7Widget.AppCompatTextView>(2131296671);
-            AcceptButton = view.FindViewById<V7Widget.AppCompatButton>(2131296669);
+            Icon = view.FindViewById<FrameLayout>(Resource.Id.request_icon);
+            Title = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.request_title);
+            Body = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.request_body);
+            AcceptButton = view.FindViewById<V7Widget.AppCompatButton>(Resource.Id.request_accept);
 
             Icon.SetOnClickListener(this);
             AcceptButton.SetOnClickListener(this);

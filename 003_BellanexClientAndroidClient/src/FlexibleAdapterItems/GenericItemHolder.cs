@@ -28,10 +28,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public GenericItemHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter) : base(view, adapter)
         {
-            LayoutRoot = view.FindViewById<Constraints.ConstraintLayout>(2131296672);
-            Icon = view.FindViewById<FrameLayout>(2131296673);
-            Name = view.FindViewById<V7Widget.AppCompatTextView>(2131296674);
-            Checkbox = view.FindViewById<V7Widget.AppCompatCheckBox>(2131296675);
+            LayoutRoot = view.FindViewById<Constraints.ConstraintLayout>(Resource.Id.item);
+            Icon = view.FindViewById<FrameLayout>(Resource.Id.item_icon);
+            Name = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.item_name);
+            Checkbox = view.FindViewById<V7Widget.AppCompatCheckBox>(Resource.Id.item_check);
 
             // Only the checkbox gets a click listener, so a tap on it reaches the base holder's
             // selection handling.
@@ -43,10 +43,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public GenericItemHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, bool stickyHeader) : base(view, adapter, stickyHeader)
         {
-            LayoutRoot = view.FindViewById<Constraints.ConstraintLayout>(2131296672);
-            Icon = view.FindViewById<FrameLayout>(2131296673);
-            Name = view.FindViewById<V7Widget.AppCompatTextView>(2131296674);
-            Checkbox = view.FindViewById<V7Widget.AppCompatCheckBox>(2131296675);
+            LayoutRoot = view.FindViewById<Constraints.ConstraintLayout>(Resource.Id.item);
+            Icon = view.FindViewById<FrameLayout>(Resource.Id.item_icon);
+            Name = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.item_name);
+            Checkbox = view.FindViewById<V7Widget.AppCompatCheckBox>(Resource.Id.item_check);
 
             Checkbox.SetOnClickListener(this);
         }

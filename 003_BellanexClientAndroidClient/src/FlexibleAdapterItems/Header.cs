@@ -22,7 +22,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             NameResource = nameResource;
         }
 
-        public override int LayoutRes => 2130968669;
+        public override int LayoutRes => Resource.Layout.generic_item;
 
         public override void BindViewHolder(FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, Object viewHolder, int position, IList<Object> payloads)
         {

@@ -45,7 +45,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         #region IFlexible implementation
 
-        public override int LayoutRes => 2130968674;
+        public override int LayoutRes => Resource.Layout.home_folder;
 
         public override void BindViewHolder(FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, Object viewHolder, int position, IList<Object> payloads)
         {
@@ -55,7 +55,7 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             // last showed.
             if (Type == HomeItemType.FolderAnnouncements)
             {
-                holder.Icon.SetImageResource(2130839880);
+                holder.Icon.SetImageResource(Resource.Drawable.folder_announcements);
             }
 
             if (Score > 0)

@@ -25,13 +25,13 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public HomeFolderHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter) : base(view, adapter)
         {
-            Icon = view.FindViewById<V7Widget.AppCompatImageView>(2131296698);
-            Title = view.FindViewById<V7Widget.AppCompatTextView>(2131296700);
-            Time = view.FindViewById<V7Widget.AppCompatTextView>(2131296702);
-            Badge = view.FindViewById<V7Widget.AppCompatTextView>(2131296699);
+            Icon = view.FindViewById<V7Widget.AppCompatImageView>(Resource.Id.home_icon);
+            Title = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.home_title);
+            Time = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.home_time);
+            Badge = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.home_badge);
             // The preview is a PrismojiTextView, found by its concrete type and stored as its text
             // view base, so emoji in the preview are rendered.
-            Preview = view.FindViewById<PrismojiTextView>(2131296701);
+            Preview = view.FindViewById<PrismojiTextView>(Resource.Id.home_preview);
         }
 
         /// <summary>
@@ -40,11 +40,11 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public HomeFolderHolder(View view, FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter adapter, bool stickyHeader) : base(view, adapter, stickyHeader)
         {
-            Icon = view.FindViewById<V7Widget.AppCompatImageView>(2131296698);
-            Title = view.FindViewById<V7Widget.AppCompatTextView>(2131296700);
-            Time = view.FindViewById<V7Widget.AppCompatTextView>(2131296702);
-            Badge = view.FindViewById<V7Widget.AppCompatTextView>(2131296699);
-            Preview = view.FindViewById<PrismojiTextView>(2131296701);
+            Icon = view.FindViewById<V7Widget.AppCompatImageView>(Resource.Id.home_icon);
+            Title = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.home_title);
+            Time = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.home_time);
+            Badge = view.FindViewById<V7Widget.AppCompatTextView>(Resource.Id.home_badge);
+            Preview = view.FindViewById<PrismojiTextView>(Resource.Id.home_preview);
         }
     }
 }
