@@ -20,7 +20,7 @@ namespace FlexibleAdapter.Xamarin.Adapters
 			// ToLocalJniHandle creates a new JNI local reference that this method owns. The
 			// finally block deletes it even if the Java call throws. Without that, repeated calls
 			// would fill the thread's local reference table.
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(item);
+			IntPtr native_item = JNIEnv.ToLocalJniHandle(item);
 			// Declared outside the try so the value can be returned after the local reference has
 			// been released.
 			bool result;
@@ -28,16 +28,16 @@ namespace FlexibleAdapter.Xamarin.Adapters
 			{
 				// The buffer size must equal the number of parameters in the JNI signature. The
 				// slots must follow the signature's order.
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				ptr[0] = new JniArgumentValue(intPtr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+				__args[0] = new JniArgumentValue(native_item);
 				// The lookup key is the Java method name and its JNI signature, joined by a dot.
 				// It must match the Register attribute exactly, or the method lookup fails at run
 				// time.
-				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addItem.(Leu/davidea/flexibleadapter/items/IFlexible;)Z", this, ptr);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addItem.(Leu/davidea/flexibleadapter/items/IFlexible;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_item);
 			}
 			return result;
 		}
@@ -48,27 +48,27 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addItemToSection", "(Leu/davidea/flexibleadapter/items/ISectionable;Leu/davidea/flexibleadapter/items/IHeader;I)I", "GetAddItemToSection_Leu_davidea_flexibleadapter_items_ISectionable_Leu_davidea_flexibleadapter_items_IHeader_IHandler")]
 		public virtual unsafe int AddItemToSection(ISectionable sectionable, IHeader header, int index)
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
+			JniArgumentValue* __args = stackalloc JniArgumentValue[3];
 			// The existing handle of the managed wrapper is passed directly and no new reference
 			// is made, so nothing has to be deleted afterwards. A null argument becomes a Java
 			// null through IntPtr.Zero.
-			ptr[0] = new JniArgumentValue((sectionable == null) ? IntPtr.Zero : ((Java.Lang.Object)sectionable).Handle);
-			ptr[1] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
-			ptr[2] = new JniArgumentValue(index);
+			__args[0] = new JniArgumentValue((sectionable == null) ? IntPtr.Zero : ((Java.Lang.Object)sectionable).Handle);
+			__args[1] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
+			__args[2] = new JniArgumentValue(index);
 			// The Java method may be overridden, so a virtual call is used. An override in a
 			// managed subclass is reached through the connector handler.
-			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addItemToSection.(Leu/davidea/flexibleadapter/items/ISectionable;Leu/davidea/flexibleadapter/items/IHeader;I)I", this, ptr);
+			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addItemToSection.(Leu/davidea/flexibleadapter/items/ISectionable;Leu/davidea/flexibleadapter/items/IHeader;I)I", this, __args);
 		}
 
 		[Register("addItemToSection", "(Leu/davidea/flexibleadapter/items/ISectionable;Leu/davidea/flexibleadapter/items/IHeader;Ljava/util/Comparator;)I", "GetAddItemToSection_Leu_davidea_flexibleadapter_items_ISectionable_Leu_davidea_flexibleadapter_items_IHeader_Ljava_util_Comparator_Handler")]
 		public virtual unsafe int AddItemToSection(ISectionable sectionable, IHeader header, IComparator comparator)
 		{
 			// The three slots follow the signature's order: sectionable, header, comparator.
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-			ptr[0] = new JniArgumentValue((sectionable == null) ? IntPtr.Zero : ((Java.Lang.Object)sectionable).Handle);
-			ptr[1] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
-			ptr[2] = new JniArgumentValue((comparator == null) ? IntPtr.Zero : ((Java.Lang.Object)comparator).Handle);
-			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addItemToSection.(Leu/davidea/flexibleadapter/items/ISectionable;Leu/davidea/flexibleadapter/items/IHeader;Ljava/util/Comparator;)I", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+			__args[0] = new JniArgumentValue((sectionable == null) ? IntPtr.Zero : ((Java.Lang.Object)sectionable).Handle);
+			__args[1] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
+			__args[2] = new JniArgumentValue((comparator == null) ? IntPtr.Zero : ((Java.Lang.Object)comparator).Handle);
+			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addItemToSection.(Leu/davidea/flexibleadapter/items/ISectionable;Leu/davidea/flexibleadapter/items/IHeader;Ljava/util/Comparator;)I", this, __args);
 		}
 
 		/// <summary>
@@ -80,19 +80,19 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		{
 			// This local reference stays alive until the deferred Java call returns. The Java side
 			// holds its own reference for any delayed work.
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(item);
+			IntPtr native_item = JNIEnv.ToLocalJniHandle(item);
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
-				ptr[0] = new JniArgumentValue(position);
-				ptr[1] = new JniArgumentValue(intPtr);
-				ptr[2] = new JniArgumentValue(delay);
-				ptr[3] = new JniArgumentValue(scrollToPosition);
-				FlexibleAdapter._members.InstanceMethods.InvokeVirtualVoidMethod("addItemWithDelay.(ILeu/davidea/flexibleadapter/items/IFlexible;JZ)V", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[4];
+				__args[0] = new JniArgumentValue(position);
+				__args[1] = new JniArgumentValue(native_item);
+				__args[2] = new JniArgumentValue(delay);
+				__args[3] = new JniArgumentValue(scrollToPosition);
+				FlexibleAdapter._members.InstanceMethods.InvokeVirtualVoidMethod("addItemWithDelay.(ILeu/davidea/flexibleadapter/items/IFlexible;JZ)V", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_item);
 			}
 		}
 
@@ -103,18 +103,18 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addItems", "(ILjava/util/List;)Z", "GetAddItems_ILjava_util_List_Handler")]
 		public virtual unsafe bool AddItems(int position, IList items)
 		{
-			IntPtr intPtr = JavaList.ToLocalJniHandle(items);
+			IntPtr native_items = JavaList.ToLocalJniHandle(items);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-				ptr[0] = new JniArgumentValue(position);
-				ptr[1] = new JniArgumentValue(intPtr);
-				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addItems.(ILjava/util/List;)Z", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+				__args[0] = new JniArgumentValue(position);
+				__args[1] = new JniArgumentValue(native_items);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addItems.(ILjava/util/List;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_items);
 			}
 			return result;
 		}
@@ -125,11 +125,11 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addListener", "(Ljava/lang/Object;)Leu/davidea/flexibleadapter/FlexibleAdapter;", "GetAddListener_Ljava_lang_Object_Handler")]
 		public virtual unsafe FlexibleAdapter AddListener(global::Java.Lang.Object listener)
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			ptr[0] = new JniArgumentValue((listener == null) ? IntPtr.Zero : listener.Handle);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue((listener == null) ? IntPtr.Zero : listener.Handle);
 			// Java hands back a local reference owned by this caller. TransferLocalRef gives that
 			// reference to GetObject, so the extra reference is not leaked.
-			return Java.Lang.Object.GetObject<FlexibleAdapter>(FlexibleAdapter._members.InstanceMethods.InvokeVirtualObjectMethod("addListener.(Ljava/lang/Object;)Leu/davidea/flexibleadapter/FlexibleAdapter;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<FlexibleAdapter>(FlexibleAdapter._members.InstanceMethods.InvokeVirtualObjectMethod("addListener.(Ljava/lang/Object;)Leu/davidea/flexibleadapter/FlexibleAdapter;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -139,19 +139,19 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addScrollableFooter", "(Leu/davidea/flexibleadapter/items/IFlexible;)Z", "")]
 		public unsafe bool AddScrollableFooter(global::Java.Lang.Object footerItem)
 		{
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(footerItem);
+			IntPtr native_footerItem = JNIEnv.ToLocalJniHandle(footerItem);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				ptr[0] = new JniArgumentValue(intPtr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+				__args[0] = new JniArgumentValue(native_footerItem);
 				// A non-virtual call always runs the Java implementation of this class, even on a
 				// subclass instance.
-				result = FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualBooleanMethod("addScrollableFooter.(Leu/davidea/flexibleadapter/items/IFlexible;)Z", this, ptr);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualBooleanMethod("addScrollableFooter.(Leu/davidea/flexibleadapter/items/IFlexible;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_footerItem);
 			}
 			return result;
 		}
@@ -162,18 +162,18 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addScrollableFooterWithDelay", "(Leu/davidea/flexibleadapter/items/IFlexible;JZ)V", "")]
 		public unsafe void AddScrollableFooterWithDelay(global::Java.Lang.Object footerItem, long delay, bool scrollToPosition)
 		{
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(footerItem);
+			IntPtr native_footerItem = JNIEnv.ToLocalJniHandle(footerItem);
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-				ptr[0] = new JniArgumentValue(intPtr);
-				ptr[1] = new JniArgumentValue(delay);
-				ptr[2] = new JniArgumentValue(scrollToPosition);
-				FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualVoidMethod("addScrollableFooterWithDelay.(Leu/davidea/flexibleadapter/items/IFlexible;JZ)V", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+				__args[0] = new JniArgumentValue(native_footerItem);
+				__args[1] = new JniArgumentValue(delay);
+				__args[2] = new JniArgumentValue(scrollToPosition);
+				FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualVoidMethod("addScrollableFooterWithDelay.(Leu/davidea/flexibleadapter/items/IFlexible;JZ)V", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_footerItem);
 			}
 		}
 
@@ -183,17 +183,17 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addScrollableHeader", "(Leu/davidea/flexibleadapter/items/IFlexible;)Z", "")]
 		public unsafe bool AddScrollableHeader(global::Java.Lang.Object headerItem)
 		{
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(headerItem);
+			IntPtr native_headerItem = JNIEnv.ToLocalJniHandle(headerItem);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				ptr[0] = new JniArgumentValue(intPtr);
-				result = FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualBooleanMethod("addScrollableHeader.(Leu/davidea/flexibleadapter/items/IFlexible;)Z", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+				__args[0] = new JniArgumentValue(native_headerItem);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualBooleanMethod("addScrollableHeader.(Leu/davidea/flexibleadapter/items/IFlexible;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_headerItem);
 			}
 			return result;
 		}
@@ -204,18 +204,18 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addScrollableHeaderWithDelay", "(Leu/davidea/flexibleadapter/items/IFlexible;JZ)V", "")]
 		public unsafe void AddScrollableHeaderWithDelay(global::Java.Lang.Object headerItem, long delay, bool scrollToPosition)
 		{
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(headerItem);
+			IntPtr native_headerItem = JNIEnv.ToLocalJniHandle(headerItem);
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-				ptr[0] = new JniArgumentValue(intPtr);
-				ptr[1] = new JniArgumentValue(delay);
-				ptr[2] = new JniArgumentValue(scrollToPosition);
-				FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualVoidMethod("addScrollableHeaderWithDelay.(Leu/davidea/flexibleadapter/items/IFlexible;JZ)V", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+				__args[0] = new JniArgumentValue(native_headerItem);
+				__args[1] = new JniArgumentValue(delay);
+				__args[2] = new JniArgumentValue(scrollToPosition);
+				FlexibleAdapter._members.InstanceMethods.InvokeNonvirtualVoidMethod("addScrollableHeaderWithDelay.(Leu/davidea/flexibleadapter/items/IFlexible;JZ)V", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_headerItem);
 			}
 		}
 
@@ -225,18 +225,18 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addSection", "(Leu/davidea/flexibleadapter/items/IHeader;)I", "GetAddSection_Leu_davidea_flexibleadapter_items_IHeader_Handler")]
 		public virtual unsafe int AddSection(IHeader header)
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			ptr[0] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
-			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addSection.(Leu/davidea/flexibleadapter/items/IHeader;)I", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
+			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addSection.(Leu/davidea/flexibleadapter/items/IHeader;)I", this, __args);
 		}
 
 		[Register("addSection", "(Leu/davidea/flexibleadapter/items/IHeader;Ljava/util/Comparator;)I", "GetAddSection_Leu_davidea_flexibleadapter_items_IHeader_Ljava_util_Comparator_Handler")]
 		public virtual unsafe int AddSection(IHeader header, IComparator comparator)
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-			ptr[0] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
-			ptr[1] = new JniArgumentValue((comparator == null) ? IntPtr.Zero : ((Java.Lang.Object)comparator).Handle);
-			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addSection.(Leu/davidea/flexibleadapter/items/IHeader;Ljava/util/Comparator;)I", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+			__args[0] = new JniArgumentValue((header == null) ? IntPtr.Zero : ((Java.Lang.Object)header).Handle);
+			__args[1] = new JniArgumentValue((comparator == null) ? IntPtr.Zero : ((Java.Lang.Object)comparator).Handle);
+			return FlexibleAdapter._members.InstanceMethods.InvokeVirtualInt32Method("addSection.(Leu/davidea/flexibleadapter/items/IHeader;Ljava/util/Comparator;)I", this, __args);
 		}
 
 		/// <summary>
@@ -246,19 +246,19 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addSubItem", "(IILeu/davidea/flexibleadapter/items/IFlexible;)Z", "GetAddSubItem_IILeu_davidea_flexibleadapter_items_IFlexible_Handler")]
 		public virtual unsafe bool AddSubItem(int parentPosition, int subPosition, global::Java.Lang.Object item)
 		{
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(item);
+			IntPtr native_item = JNIEnv.ToLocalJniHandle(item);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-				ptr[0] = new JniArgumentValue(parentPosition);
-				ptr[1] = new JniArgumentValue(subPosition);
-				ptr[2] = new JniArgumentValue(intPtr);
-				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItem.(IILeu/davidea/flexibleadapter/items/IFlexible;)Z", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+				__args[0] = new JniArgumentValue(parentPosition);
+				__args[1] = new JniArgumentValue(subPosition);
+				__args[2] = new JniArgumentValue(native_item);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItem.(IILeu/davidea/flexibleadapter/items/IFlexible;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_item);
 			}
 			return result;
 		}
@@ -270,22 +270,22 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addSubItem", "(IILeu/davidea/flexibleadapter/items/IFlexible;ZLjava/lang/Object;)Z", "GetAddSubItem_IILeu_davidea_flexibleadapter_items_IFlexible_ZLjava_lang_Object_Handler")]
 		public virtual unsafe bool AddSubItem(int parentPosition, int subPosition, global::Java.Lang.Object item, bool expandParent, global::Java.Lang.Object payload)
 		{
-			IntPtr intPtr = JNIEnv.ToLocalJniHandle(item);
+			IntPtr native_item = JNIEnv.ToLocalJniHandle(item);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[5];
-				ptr[0] = new JniArgumentValue(parentPosition);
-				ptr[1] = new JniArgumentValue(subPosition);
-				ptr[2] = new JniArgumentValue(intPtr);
-				ptr[3] = new JniArgumentValue(expandParent);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[5];
+				__args[0] = new JniArgumentValue(parentPosition);
+				__args[1] = new JniArgumentValue(subPosition);
+				__args[2] = new JniArgumentValue(native_item);
+				__args[3] = new JniArgumentValue(expandParent);
 				// A null payload becomes a Java null.
-				ptr[4] = new JniArgumentValue((payload == null) ? IntPtr.Zero : payload.Handle);
-				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItem.(IILeu/davidea/flexibleadapter/items/IFlexible;ZLjava/lang/Object;)Z", this, ptr);
+				__args[4] = new JniArgumentValue((payload == null) ? IntPtr.Zero : payload.Handle);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItem.(IILeu/davidea/flexibleadapter/items/IFlexible;ZLjava/lang/Object;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_item);
 			}
 			return result;
 		}
@@ -296,19 +296,19 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addSubItems", "(IILjava/util/List;)Z", "GetAddSubItems_IILjava_util_List_Handler")]
 		public virtual unsafe bool AddSubItems(int parentPosition, int subPosition, IList items)
 		{
-			IntPtr intPtr = JavaList.ToLocalJniHandle(items);
+			IntPtr native_items = JavaList.ToLocalJniHandle(items);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-				ptr[0] = new JniArgumentValue(parentPosition);
-				ptr[1] = new JniArgumentValue(subPosition);
-				ptr[2] = new JniArgumentValue(intPtr);
-				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItems.(IILjava/util/List;)Z", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+				__args[0] = new JniArgumentValue(parentPosition);
+				__args[1] = new JniArgumentValue(subPosition);
+				__args[2] = new JniArgumentValue(native_items);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItems.(IILjava/util/List;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_items);
 			}
 			return result;
 		}
@@ -316,21 +316,21 @@ namespace FlexibleAdapter.Xamarin.Adapters
 		[Register("addSubItems", "(IILjava/util/List;ZLjava/lang/Object;)Z", "GetAddSubItems_IILjava_util_List_ZLjava_lang_Object_Handler")]
 		public virtual unsafe bool AddSubItems(int parentPosition, int subPosition, IList items, bool expandParent, global::Java.Lang.Object payload)
 		{
-			IntPtr intPtr = JavaList.ToLocalJniHandle(items);
+			IntPtr native_items = JavaList.ToLocalJniHandle(items);
 			bool result;
 			try
 			{
-				JniArgumentValue* ptr = stackalloc JniArgumentValue[5];
-				ptr[0] = new JniArgumentValue(parentPosition);
-				ptr[1] = new JniArgumentValue(subPosition);
-				ptr[2] = new JniArgumentValue(intPtr);
-				ptr[3] = new JniArgumentValue(expandParent);
-				ptr[4] = new JniArgumentValue((payload == null) ? IntPtr.Zero : payload.Handle);
-				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItems.(IILjava/util/List;ZLjava/lang/Object;)Z", this, ptr);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[5];
+				__args[0] = new JniArgumentValue(parentPosition);
+				__args[1] = new JniArgumentValue(subPosition);
+				__args[2] = new JniArgumentValue(native_items);
+				__args[3] = new JniArgumentValue(expandParent);
+				__args[4] = new JniArgumentValue((payload == null) ? IntPtr.Zero : payload.Handle);
+				result = FlexibleAdapter._members.InstanceMethods.InvokeVirtualBooleanMethod("addSubItems.(IILjava/util/List;ZLjava/lang/Object;)Z", this, __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_items);
 			}
 			return result;
 		}

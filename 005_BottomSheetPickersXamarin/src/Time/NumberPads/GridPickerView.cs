@@ -159,17 +159,17 @@ namespace BottomSheetPickers.Xamarin.Time.NumberPads
             // The text is converted to a local JNI reference that this method owns; the finally
             // block deletes it even when the Java call throws, so repeated calls do not fill the
             // local reference table.
-            IntPtr intPtr = CharSequence.ToLocalJniHandle(text);
+            IntPtr native_text = CharSequence.ToLocalJniHandle(text);
             try
             {
                 JniArgumentValue* parameters = stackalloc JniArgumentValue[2];
                 parameters[0] = new JniArgumentValue(i);
-                parameters[1] = new JniArgumentValue(intPtr);
+                parameters[1] = new JniArgumentValue(native_text);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("setTextForPosition.(ILjava/lang/CharSequence;)V", this, parameters);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_text);
             }
         }
         //
@@ -179,11 +179,11 @@ namespace BottomSheetPickers.Xamarin.Time.NumberPads
         {
             // A null string is passed through as a null CharSequence rather than being turned into
             // an empty one, so the Java side decides what null text means.
-            Java.Lang.String text2 = ((text == null) ? null : new Java.Lang.String(text));
-            SetTextForPosition(i, text2);
+            Java.Lang.String jls_text = ((text == null) ? null : new Java.Lang.String(text));
+            SetTextForPosition(i, jls_text);
             // The temporary Java string is disposed right after the call, since the Java side has
             // already received it through the local reference made above.
-            text2?.Dispose();
+            jls_text?.Dispose();
         }
 
         /// <summary>
