@@ -349,7 +349,7 @@ namespace Bellanex.ChatClient
                 }
                 var buffer = new byte[512];
                 int received = 0;
-                int received2 = 0;
+                int bufferedCount = 0;
                 int total = 0;
                 int nexttotal = 3;
                 while (true)
@@ -396,18 +396,18 @@ namespace Bellanex.ChatClient
                         throw new ChatClientException((int)ErrorCodes.ErrNetworkTimeout, "服务器关闭了连接。请稍后再试，如问题依旧，请升级客户端");
                     }
                     LastReceiveTime = DateTime.UtcNow.ToFileTime();
-                    received2 += received;
-                    total = received2;
-                    if (received2 >= nexttotal)
+                    bufferedCount += received;
+                    total = bufferedCount;
+                    if (bufferedCount >= nexttotal)
                     {
                         nexttotal = BitConverter.ToUInt16(buffer, 1);
                         if (nexttotal > buffer.Length)
                         {
                             byte[] tmpbuffer = new byte[nexttotal];
-                            Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, received2);
+                            Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, bufferedCount);
                             buffer = tmpbuffer;
                         }
-                        else if (received2 >= nexttotal)
+                        else if (bufferedCount >= nexttotal)
                         {
                             int res;
                             do
@@ -418,13 +418,13 @@ namespace Bellanex.ChatClient
                                     this.Status = ClientStatus.Connected;
                                     return res;
                                 }
-                                if (received2 > nexttotal)
+                                if (bufferedCount > nexttotal)
                                 {
-                                    Buffer.BlockCopy(buffer, nexttotal, buffer, 0, received2 - nexttotal);
-                                    received2 -= nexttotal;
+                                    Buffer.BlockCopy(buffer, nexttotal, buffer, 0, bufferedCount - nexttotal);
+                                    bufferedCount -= nexttotal;
                                     nexttotal = 3;
-                                    total = received2;
-                                    if (received2 < nexttotal)
+                                    total = bufferedCount;
+                                    if (bufferedCount < nexttotal)
                                     {
                                         break;
                                     }
@@ -432,7 +432,7 @@ namespace Bellanex.ChatClient
                                     if (nexttotal > buffer.Length)
                                     {
                                         byte[] tmpbuffer = new byte[nexttotal];
-                                        Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, received2);
+                                        Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, bufferedCount);
                                         buffer = tmpbuffer;
                                     }
                                 }
@@ -441,7 +441,7 @@ namespace Bellanex.ChatClient
                                     this.Status = ClientStatus.Connected;
                                     return res;
                                 }
-                            } while (received2 >= nexttotal);
+                            } while (bufferedCount >= nexttotal);
                         }
                     }
                 }

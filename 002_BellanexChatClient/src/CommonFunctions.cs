@@ -25,15 +25,15 @@ namespace Bellanex.ChatClient
             return local.ToString("yyyy/M/d HH:mm");
         }
 
-        public static string CheckReg(ref string displayname, ref string mobilenum, ref string captcha, ref string etpwd, out int i)
+        public static string CheckReg(ref string displayname, ref string mobilenum, ref string captcha, ref string etpwd, out int invalidField)
         {
-            string str = "";
+            string error = "";
             displayname = displayname.Trim();
             if (string.IsNullOrWhiteSpace(displayname))
             {
-                i = 1;
-                str = "请输入昵称";
-                return str;
+                invalidField = 1;
+                error = "请输入昵称";
+                return error;
             }
             if (displayname.Length > 0x10)
             {
@@ -42,35 +42,35 @@ namespace Bellanex.ChatClient
             mobilenum = mobilenum.Trim();
             if (string.IsNullOrWhiteSpace(mobilenum))
             {
-                i = 2;
-                str = "请输入11位手机号";
-                return str;
+                invalidField = 2;
+                error = "请输入11位手机号";
+                return error;
             }
             if (mobilenum.Length != 11)
             {
-                i = 2;
-                str = "手机号不是11位";
-                return str;
+                invalidField = 2;
+                error = "手机号不是11位";
+                return error;
             }
             captcha = captcha.Trim();
             if (string.IsNullOrWhiteSpace(captcha))
             {
-                i = 3;
-                str = "请输入验证码";
-                return str;
+                invalidField = 3;
+                error = "请输入验证码";
+                return error;
             }
             if (etpwd.Length < 4)
             {
-                i = 4;
-                str = "密码最少是4位";
-                return str;
+                invalidField = 4;
+                error = "密码最少是4位";
+                return error;
             }
             if (etpwd.Length > 0x20)
             {
                 etpwd = etpwd.Substring(0, 0x20);
             }
-            i = 0;
-            return str;
+            invalidField = 0;
+            return error;
         }
     }
 }

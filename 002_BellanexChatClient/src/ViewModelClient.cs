@@ -88,7 +88,7 @@ namespace Bellanex.ChatClient
 
         #region OnMessage
 
-        private volatile HttpClient _cache;
+        private volatile HttpClient _httpClient;
 
         private int CumulativeConnectFail;
 
@@ -96,18 +96,18 @@ namespace Bellanex.ChatClient
         {
             get
             {
-                if (_cache == null)
+                if (_httpClient == null)
                 {
                     lock (this)
                     {
-                        if (_cache == null)
+                        if (_httpClient == null)
                         {
-                            _cache = new HttpClient();
+                            _httpClient = new HttpClient();
                         }
                     }
                 }
 
-                return _cache;
+                return _httpClient;
             }
         }
 
@@ -703,11 +703,11 @@ namespace Bellanex.ChatClient
 
         private bool MoveSendingMessage(SQLiteChatMessage sqLiteChatMessage)
         {
-            var what = _sqliteConnection.Find<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
+            var existing = _sqliteConnection.Find<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
 
-            if (what != null)
+            if (existing != null)
             {
-                if (what.SenderID == Uid && what.SenderType == 0 && what.ClientTrackID != 0)
+                if (existing.SenderID == Uid && existing.SenderType == 0 && existing.ClientTrackID != 0)
                 {
                     _sqliteConnection.Delete<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
 
@@ -721,13 +721,13 @@ namespace Bellanex.ChatClient
 
                     while (true)
                     {
-                        what.InstanceReceiveTime++;
+                        existing.InstanceReceiveTime++;
 
-                        if (_sqliteConnection.Find<SQLiteChatMessage>(what.InstanceReceiveTime) != null) continue;
+                        if (_sqliteConnection.Find<SQLiteChatMessage>(existing.InstanceReceiveTime) != null) continue;
 
                         try
                         {
-                            _sqliteConnection.Insert(what);
+                            _sqliteConnection.Insert(existing);
                         }
                         catch (Exception)
                         {
@@ -992,9 +992,9 @@ namespace Bellanex.ChatClient
                     .Take(1).ToArray();
             if (message != null && message.Any())
             {
-                var checkbox = message[0]; 
+                var localCopy = message[0]; 
                   
-                sqLiteChatMessage.TimeStamp = checkbox.TimeStamp;
+                sqLiteChatMessage.TimeStamp = localCopy.TimeStamp;
                 lock (_sqliteConnection)
                     _sqliteConnection.Delete<SQLiteChatMessage>(x => x.ClientTrackID == sqLiteChatMessage.ClientTrackID);
             }
@@ -1422,15 +1422,15 @@ namespace Bellanex.ChatClient
 
                     InsertAddFriendsRequest(req);
 
-                    var rid = GetUserInfoFromLocalCache(sqLiteChatMessage.ReceiverID);
+                    var receiver = GetUserInfoFromLocalCache(sqLiteChatMessage.ReceiverID);
 
-                    if (rid == null)
+                    if (receiver == null)
                     {
                         sysmsg.Prompt = "您已添加好友,现在可以聊天了";
                     }
                     else
                     {
-                        sysmsg.Prompt = $"您已添加{rid.DisplayName}为好友,现在可以聊天了";
+                        sysmsg.Prompt = $"您已添加{receiver.DisplayName}为好友,现在可以聊天了";
                     }
 
                     sqLiteChatMessage.Content = JsonConvert.SerializeObject(sysmsg);
@@ -1443,15 +1443,15 @@ namespace Bellanex.ChatClient
                 }
                 case 2:
                 {
-                    var sid = GetUserInfoFromLocalCache(sqLiteChatMessage.SenderID);
+                    var sender = GetUserInfoFromLocalCache(sqLiteChatMessage.SenderID);
 
-                    if (sid == null)
+                    if (sender == null)
                     {
                         sysmsg.Prompt = "对方已经接受了好友请求,现在可以聊天了";
                     }
                     else
                     {
-                        sysmsg.Prompt = $"{sid.DisplayName}已经接受了好友请求,现在可以聊天了";
+                        sysmsg.Prompt = $"{sender.DisplayName}已经接受了好友请求,现在可以聊天了";
                     }
 
                     sqLiteChatMessage.Content = JsonConvert.SerializeObject(sysmsg);
@@ -1538,8 +1538,8 @@ namespace Bellanex.ChatClient
             _chatClient = null;
             _sqliteConnection?.Dispose();
             _sqliteConnection = null;
-            _cache?.Dispose();
-            _cache = null;
+            _httpClient?.Dispose();
+            _httpClient = null;
             LogManager.Flush();
         }
 
@@ -1995,26 +1995,26 @@ namespace Bellanex.ChatClient
                 }
                 else if (x.IdType == Interfaces.UidType.ChatGroup)
                 {
-                    var user = _sqliteConnection.Find<ChatGroupInfo>(x.Id);
-                    if (user == null)
+                    var group = _sqliteConnection.Find<ChatGroupInfo>(x.Id);
+                    if (group == null)
                     {
-                        user = new ChatGroupInfo();
-                        user.GID = x.Id;
+                        group = new ChatGroupInfo();
+                        group.GID = x.Id;
                     }
 
                     if (!String.IsNullOrWhiteSpace(x.DisplayName))
                     {
-                        user.RemarkName = x.DisplayName;
-                        user.IsthereRemarkName = true;
+                        group.RemarkName = x.DisplayName;
+                        group.IsthereRemarkName = true;
                     }
                     else
                     {
-                        user.IsthereRemarkName = false;
+                        group.IsthereRemarkName = false;
                     }
-                    user.Mute = x.Muted; 
-                    user.ShowName = x.ShowName;
+                    group.Mute = x.Muted; 
+                    group.ShowName = x.ShowName;
 
-                    _sqliteConnection.InsertOrReplace(user);
+                    _sqliteConnection.InsertOrReplace(group);
                 }
             }
         }
@@ -2088,14 +2088,14 @@ namespace Bellanex.ChatClient
 
         public void LoadLogin(out string username, out string pwd, out string displayname, out long uid)
         {
-            var i = JsonConvert.DeserializeObject<LoginInfo>(File.ReadAllText(Path.Combine(
+            var login = JsonConvert.DeserializeObject<LoginInfo>(File.ReadAllText(Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "UD", CurrentUserDataDirectory,
                 "login.data")));
 
-            username = i.UserName;
-            pwd = i.Password;
-            displayname = i.DisplayName;
-            uid = i.Uid;
+            username = login.UserName;
+            pwd = login.Password;
+            displayname = login.DisplayName;
+            uid = login.Uid;
         }
 
         public bool IsLoginExist()
@@ -2167,9 +2167,9 @@ namespace Bellanex.ChatClient
             _sqliteConnection.InsertOrReplace(ui);
         }
 
-        public void SetHighlight(long uiUid, int user, bool highlight)
+        public void SetHighlight(long sessionId, int sessionType, bool highlight)
         {
-            var ret = MyHomePage.SetHighlight(uiUid, user, highlight);
+            var ret = MyHomePage.SetHighlight(sessionId, sessionType, highlight);
 
             FireEvent(this, ViewModelEventType.HomePageItem, ret);
         }
@@ -2495,9 +2495,9 @@ namespace Bellanex.ChatClient
         {
             try
             {
-                var list = GetAnnouncementById(announcementId);
-                list.Expand = isVisible ? 1 : 0;
-                _sqliteConnection.InsertOrReplace(list);
+                var announcement = GetAnnouncementById(announcementId);
+                announcement.Expand = isVisible ? 1 : 0;
+                _sqliteConnection.InsertOrReplace(announcement);
             }
             catch
             {
@@ -2773,9 +2773,9 @@ namespace Bellanex.ChatClient
         {
             lock (_sqliteConnection)
             {
-                foreach (var boom in users)
+                foreach (var memberId in users)
                 {
-                    _sqliteConnection.Delete<GroupMember>(x => x.Gid == groupId && x.Uid == boom);
+                    _sqliteConnection.Delete<GroupMember>(x => x.Gid == groupId && x.Uid == memberId);
                 }
             }
         }
@@ -2793,10 +2793,10 @@ namespace Bellanex.ChatClient
             }
             else if (sessionType == UidType.ChatGroup)
             {
-                var user = GetChatGroupInfoFromLocalCache(sessionId);
-                user.Mute = (byte)(mute ? 1 : 0);
+                var group = GetChatGroupInfoFromLocalCache(sessionId);
+                group.Mute = (byte)(mute ? 1 : 0);
 
-                _sqliteConnection.InsertOrReplace(user);
+                _sqliteConnection.InsertOrReplace(group);
             }
 
             SetHighlight(sessionId, (int)sessionType, !mute);
@@ -2821,11 +2821,11 @@ namespace Bellanex.ChatClient
             }
             else if (sessionType == UidType.ChatGroup)
             {
-                var user = GetChatGroupInfoFromLocalCache(sessionId);
-                user.RemarkName = name;
-                user.IsthereRemarkName = !String.IsNullOrWhiteSpace(name);
+                var group = GetChatGroupInfoFromLocalCache(sessionId);
+                group.RemarkName = name;
+                group.IsthereRemarkName = !String.IsNullOrWhiteSpace(name);
 
-                _sqliteConnection.InsertOrReplace(user);
+                _sqliteConnection.InsertOrReplace(group);
             }
 
             RemarkNameChangedForHomePage(sessionId, (byte) sessionType);
@@ -2885,9 +2885,9 @@ namespace Bellanex.ChatClient
 
         public async Task<APIRespClassInfo> CreateClass(long schoolId, string className)
         {
-            var request = await WebApis.CreateClass(className, schoolId, Uid, SessionKey);
-            await FetchGroup(request.GroupChatID);
-            return request;
+            var createdClass = await WebApis.CreateClass(className, schoolId, Uid, SessionKey);
+            await FetchGroup(createdClass.GroupChatID);
+            return createdClass;
         }
 
         public async Task<bool> EnrollClass(long groupId, bool enrollAsAdmin = false)

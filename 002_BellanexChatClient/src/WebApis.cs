@@ -167,7 +167,7 @@ namespace Bellanex.ChatClient
             streamContent.Headers.Add("Content-Type", "application/octet-stream");
             // Both upload overloads use the same fixed multipart boundary. The file name is used
             // both as the form field name and as the file name.
-            var multiPartClient = new MultipartFormDataContent("----Boundary-9FF33ED9-0DFD-4B0F-80EF-788974C4738F")
+            var multipartContent = new MultipartFormDataContent("----Boundary-9FF33ED9-0DFD-4B0F-80EF-788974C4738F")
             {
                 { streamContent, filename, filename }
             };
@@ -175,7 +175,7 @@ namespace Bellanex.ChatClient
             {
                 RequestUri = new Uri(HostName + "/" + api),
                 Method = HttpMethod.Post,
-                Content = multiPartClient
+                Content = multipartContent
             };
           
             httpReq.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -238,7 +238,7 @@ namespace Bellanex.ChatClient
             // until this method completes.
             var streamContent = new StreamContent(fielstream);
             streamContent.Headers.Add("Content-Type", "application/octet-stream");
-            var multiPartClient = new MultipartFormDataContent("----Boundary-9FF33ED9-0DFD-4B0F-80EF-788974C4738F")
+            var multipartContent = new MultipartFormDataContent("----Boundary-9FF33ED9-0DFD-4B0F-80EF-788974C4738F")
             {
                 {streamContent, filename, filename}
             };
@@ -246,7 +246,7 @@ namespace Bellanex.ChatClient
             {
                 RequestUri = new Uri(HostName + "/" + api),
                 Method = HttpMethod.Post,
-                Content = multiPartClient
+                Content = multipartContent
             };
 
             httpReq.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -671,10 +671,10 @@ namespace Bellanex.ChatClient
             _uploadHc = null;
         }
 
-        public static async Task<long> CreateSchool(string s, long myuid, byte[] sesskey)
+        public static async Task<long> CreateSchool(string schoolName, long myuid, byte[] sesskey)
 		{
 			// The name string is serialized as a bare JSON string: "abc" is sent as "\"abc\"".
-			var resp = await SendJson(s, "api/School/CreateSchool", myuid, sesskey, retrycnt: 3);
+			var resp = await SendJson(schoolName, "api/School/CreateSchool", myuid, sesskey, retrycnt: 3);
 			if (resp.ErrorCode != 0)
 			{
 				throw new ChatClientException(resp.ErrorCode, resp.ErrorMessage);
