@@ -774,9 +774,9 @@ namespace Bellanex.ChatClient
             int size = System.Runtime.InteropServices.Marshal.SizeOf(size2);
             // marshal the equivalent of the native structure into a byte array
             byte[] inOptionValues = new byte[size * 3];
-            BitConverter.GetBytes((uint)keepaliveTime).CopyTo(inOptionValues, 0);
-            BitConverter.GetBytes((uint)keepaliveTime).CopyTo(inOptionValues, size);
-            BitConverter.GetBytes((uint)keepaliveInterval).CopyTo(inOptionValues, size * 2);
+            BitConverter.GetBytes(keepaliveTime).CopyTo(inOptionValues, 0);
+            BitConverter.GetBytes(keepaliveTime).CopyTo(inOptionValues, size);
+            BitConverter.GetBytes(keepaliveInterval).CopyTo(inOptionValues, size * 2);
             // set the same values through the socket options
             socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
             socket.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.TcpKeepAliveTime, (int)keepaliveTime / 1000);

@@ -2183,15 +2183,13 @@ namespace Bellanex.ChatClient
             }
             try
             {
-                var rowchanged = _sqliteConnection.InsertOrReplace(KeepFigure(new UserInfo
+                return _sqliteConnection.InsertOrReplace(KeepFigure(new UserInfo
                 {
                     AvatarUri = user.AvatarUri,
                     OriginalDisplayName = user.DisplayName,
                     Name = user.Name,
                     Uid = user.Uid
                 })) == 1;
-
-                return rowchanged;
             }
             catch (Exception ex)
             {
@@ -2658,9 +2656,7 @@ namespace Bellanex.ChatClient
         {
             var gid = await WebApis.GroupChatCreate(name, members, ChatGroupType.Normal, 0, Uid, SessionKey);
 
-            var group = await FetchGroup(gid);
-
-            return group;
+            return await FetchGroup(gid);
         }
 
         private async Task UpdateChatMemberList(long id)
