@@ -171,7 +171,7 @@ namespace Bellanex.ChatClient
                         catch (ChatClientException bxe)
                         {
                             CleanSocket();
-                            if (bxe.HResult == 6)
+                            if (bxe.HResult == (int)ErrorCodes.InvalidUserNameOrPwd)
                             {
                                 throw bxe;
                             }
@@ -670,7 +670,7 @@ namespace Bellanex.ChatClient
         {
             //content should be well formed JSON
             var cont = Encoding.UTF8.GetBytes(content);
-            var sm = new SendMessage { ClientTrackID = clientrackid, Content = cont, CompositedContent = compositedMessageType, ReceiverID = receiveruid, RouteBy = routeby, Type = 1, ReceiverType = ridtype };
+            var sm = new SendMessage { ClientTrackID = clientrackid, Content = cont, CompositedContent = compositedMessageType, ReceiverID = receiveruid, RouteBy = routeby, Type = (int)MessageType.Text, ReceiverType = ridtype };
 
             return PostMessage(sm);
         }

@@ -237,7 +237,7 @@ namespace Bellanex.ChatClient
                         break;
                     case ClientEventType.Error:
                         var errormsg = (ErrorProtocolMessage) arg;
-                        if (errormsg.ErrCode == 7 && CumulativeConnectFail < 3)
+                        if (errormsg.ErrCode == (int)ErrorCodes.InvalidSession && CumulativeConnectFail < 3)
                         {
                             Task.Run(() => { ReConnect(_clientConfig, true); });
                             return;
@@ -341,8 +341,8 @@ namespace Bellanex.ChatClient
         {
             try
             {
-                if ((msg.SenderType == 0 && GetUserInfoFromLocalCache(msg.SenderID) == null) ||
-                    (msg.ReceiverType == 0 && GetUserInfoFromLocalCache(msg.ReceiverID) == null))
+                if ((msg.SenderType == (byte)UidType.User && GetUserInfoFromLocalCache(msg.SenderID) == null) ||
+                    (msg.ReceiverType == (byte)UidType.User && GetUserInfoFromLocalCache(msg.ReceiverID) == null))
                 {
                     foreach (var u in await WebApis.GetUsersInfoByMsgID(msg.InstanceReceiveTime, Uid,
                         _chatClient.SessionKey))
@@ -361,7 +361,7 @@ namespace Bellanex.ChatClient
                     }
                 }
 
-                if (msg.ReceiverType == 1 && GetChatGroupInfoFromLocalCache(msg.ReceiverID) == null)
+                if (msg.ReceiverType == (byte)UidType.GroupChat && GetChatGroupInfoFromLocalCache(msg.ReceiverID) == null)
                 {
                     await FetchGroup(msg.ReceiverID);
                 }
@@ -431,7 +431,7 @@ namespace Bellanex.ChatClient
             {
                 var item = newmsg[i];
 
-                if (item.SenderID == Uid && item.SenderType == 0 && item.ClientTrackID != 0)
+                if (item.SenderID == Uid && item.SenderType == (byte)UidType.User && item.ClientTrackID != 0)
                 {
                     int old_index = old.FindIndex(x => x.ClientTrackID == item.ClientTrackID);
                     if (old_index != -1)
@@ -547,7 +547,7 @@ namespace Bellanex.ChatClient
                     if (inserted)
                     {
                         var content = MyHomePage.GetContentFromMessage(message,
-                            message.SenderType == 0 && message.SenderID == Uid);
+                            message.SenderType == (byte)UidType.User && message.SenderID == Uid);
 
                         if (IsMessageSentByMe(message))
                         {
@@ -590,7 +590,7 @@ namespace Bellanex.ChatClient
 
         private bool IsMessageSentByMe(SQLiteChatMessage sqLiteChatMessage)
         {
-            return sqLiteChatMessage.SenderType == 0 && sqLiteChatMessage.SenderID == Uid;
+            return sqLiteChatMessage.SenderType == (byte)UidType.User && sqLiteChatMessage.SenderID == Uid;
         }
 
         private async Task DoJobForCompositedMessage(SQLiteChatMessage sqLiteChatMessage)
@@ -707,7 +707,7 @@ namespace Bellanex.ChatClient
 
             if (existing != null)
             {
-                if (existing.SenderID == Uid && existing.SenderType == 0 && existing.ClientTrackID != 0)
+                if (existing.SenderID == Uid && existing.SenderType == (byte)UidType.User && existing.ClientTrackID != 0)
                 {
                     _sqliteConnection.Delete<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
 
@@ -816,13 +816,13 @@ namespace Bellanex.ChatClient
 
             switch (prompt.SubType)
             {
-                case 1:
+                case SystemNotificationSubTypes.Prompt.Chat_Group_Created:
                     await FetchGroup(groupId);
                     return false;
-                case 2:
+                case SystemNotificationSubTypes.Prompt.Chat_Group_Name_Change:
                     await FetchGroup(groupId, true);
                     return true;
-                case 3:
+                case SystemNotificationSubTypes.Prompt.Chat_Group_Member_Changed:
                 {
                     var change = JsonConvert.DeserializeObject<APIChatGroupMemberChangeInfo>(prompt.Prompt);
                     if (change == null) return false;
@@ -914,7 +914,7 @@ namespace Bellanex.ChatClient
                 if (msg == null) return false;
             }
 
-            msg.Status = 2;
+            msg.Status = (int)SQLiteChatMessage.MessageStatus.Failed;
             _sqliteConnection.Update(msg);
             _sqliteConnection.Delete<SendingQueue>(msg.ClientTrackID);
             switch ((SystemNotificationSubTypes.ReceiverReject)sysmsg.SubType)
@@ -954,7 +954,7 @@ namespace Bellanex.ChatClient
 
             message.Type = (byte) MessageType.SystemPrompt;
 
-            if (sqLiteChatMessage.SenderType == 0 && sqLiteChatMessage.SenderID == Uid)
+            if (sqLiteChatMessage.SenderType == (byte)UidType.User && sqLiteChatMessage.SenderID == Uid)
             {
                 sysmsg.Prompt = $"你撤回了一条消息";
             }
@@ -1136,7 +1136,7 @@ namespace Bellanex.ChatClient
                 SenderType = (byte) UidType.User,
                 TimeStamp = now,
                 Status = (byte) SQLiteChatMessage.MessageStatus.New,
-                Type = 1,
+                Type = (byte) MessageType.Text,
                 ClientTrackID = now,
                 SessionID = receiveruid,
                 SessionType = (byte) ridtype
@@ -1200,7 +1200,7 @@ namespace Bellanex.ChatClient
         {
             switch (sysmsg.SubType)
             {
-                case 1:
+                case SystemNotificationSubTypes.StatusUpdated.ContactUpdated:
                 {
                     var id = sqLiteChatMessage.SenderID;
                     var oldpic = GetUserInfoFromLocalCache(id)?.AvatarUri;
@@ -1217,13 +1217,13 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 2:
+                case SystemNotificationSubTypes.StatusUpdated.SchoolUpdated:
                     await UpdateSchoolListStatus();
                     break;
-                case 3:
+                case SystemNotificationSubTypes.StatusUpdated.UserFigureUpdated:
                     await UpdateUserFigureList();
                     break;
-                case 4:
+                case SystemNotificationSubTypes.StatusUpdated.ChatGroup_Setting_Updated:
                 {
                     if (long.TryParse(sysmsg.Prompt, out var groupId))
                     {
@@ -1232,7 +1232,7 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 5:
+                case SystemNotificationSubTypes.StatusUpdated.ChatGroup_Member_Updated:
                 {
                     if (long.TryParse(sysmsg.Prompt, out var memberGroupId))
                     {
@@ -1241,7 +1241,7 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 6:
+                case SystemNotificationSubTypes.StatusUpdated.ChatGroup_Avatar_Updated:
                 {
                     if (long.TryParse(sysmsg.Prompt, out var modifiedGroupId))
                     {
@@ -1250,7 +1250,7 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 8:
+                case SystemNotificationSubTypes.StatusUpdated.DeleteFromGroup:
                 {
                     var snapshot = JsonConvert.DeserializeObject<APIGroupInfoSnapshot>(sysmsg.Prompt);
                     if (snapshot.Version != 1) break;
@@ -1266,7 +1266,7 @@ namespace Bellanex.ChatClient
                     });
                     break;
                 }
-                case 9:
+                case SystemNotificationSubTypes.StatusUpdated.SchoolCreated:
                     await UpdateSchoolListStatus();
                     break;
             }
@@ -1355,16 +1355,16 @@ namespace Bellanex.ChatClient
             if (type == 0 || type == 1)
             {
                 var s = new SystemNotificationMessage
-                    {Prompt = $"{typedID} {type}", Type = 4, SubType = 2};
+                    {Prompt = $"{typedID} {type}", Type = SystemNotificationType.MessageReadStatusUpdate, SubType = 2};
                 var sm = new SendMessage
                 {
                     ClientTrackID = DateTime.UtcNow.ToFileTime(),
                     Content = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(s)),
-                    CompositedContent = 0,
+                    CompositedContent = (byte)CompositedMessageType.PlainText,
                     ReceiverID = Uid,
                     RouteBy = 0,
-                    Type = 2,
-                    ReceiverType = 0
+                    Type = (int)MessageType.SystemNotification,
+                    ReceiverType = (byte)UidType.User
                 };
                 _chatClient.PostMessage(sm);
             }
@@ -1380,13 +1380,13 @@ namespace Bellanex.ChatClient
         {
             switch (sysmsg.SubType)
             {
-                case 1 when sqLiteChatMessage.SenderType == 0:
+                case 1 when sqLiteChatMessage.SenderType == (byte)UidType.User:
                 {
                     var afr = new AddFriendsRequest
                     {
                         Introduce = sysmsg.Prompt,
                         RequestTime = sqLiteChatMessage.TimeStamp,
-                        Status = 1,
+                        Status = (int)AddFriendsRequestStatus.Ongoing,
                         Uid = sqLiteChatMessage.SenderID,
                         InstanceReceiveTime = sqLiteChatMessage.InstanceReceiveTime,
                         PreviousInstanceTime = sqLiteChatMessage.PreviousMessage
@@ -1405,7 +1405,7 @@ namespace Bellanex.ChatClient
                     var req = _sqliteConnection.Find<AddFriendsRequest>(sqLiteChatMessage.ReceiverID);
                     if (req != null)
                     {
-                        req.Status = 2;
+                        req.Status = (int)AddFriendsRequestStatus.Accept;
 
                         AddPrompToSession(req);
                     }
@@ -1414,7 +1414,7 @@ namespace Bellanex.ChatClient
                         req =  new AddFriendsRequest()
                         {
                             InstanceReceiveTime = long.Parse(sysmsg.Prompt),
-                            Status = 2,
+                            Status = (int)AddFriendsRequestStatus.Accept,
                             Uid = sqLiteChatMessage.ReceiverID
                         };
                         req.RequestTime = req.InstanceReceiveTime;
@@ -1471,7 +1471,7 @@ namespace Bellanex.ChatClient
                 {
                     Content = u.Introduce,
                     InstanceReceiveTime = u.InstanceReceiveTime,
-                    CompositedContent = 0,
+                    CompositedContent = (byte)CompositedMessageType.PlainText,
                     PreviousMessage = u.PreviousInstanceTime,
                     ReceiverID = _chatClient.Uid,
                     ReceiverType = (byte)Interfaces.UidType.User,
@@ -1480,7 +1480,7 @@ namespace Bellanex.ChatClient
                     SessionID = u.Uid,
                     SessionType = (byte)Interfaces.UidType.User,
                     TimeStamp = u.RequestTime,
-                    Type = 1,
+                    Type = (byte)MessageType.Text,
                     Status = (byte)SQLiteChatMessage.MessageStatus.Unread
                 };
                 if (String.IsNullOrWhiteSpace(m.Content))
@@ -1619,10 +1619,10 @@ namespace Bellanex.ChatClient
         public void CleanupAddFriendsRequestList()
         {
             lock (_sqliteConnection)
-                foreach (var x in _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == 1))
+                foreach (var x in _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == (int)AddFriendsRequestStatus.Ongoing))
                 {
                     if ((DateTime.UtcNow - DateTime.FromFileTimeUtc(x.RequestTime)).TotalDays <= 30) continue;
-                    x.Status = 3;
+                    x.Status = (int)AddFriendsRequestStatus.Expired;
                     _sqliteConnection.Update(x);
                 }
         }
@@ -1903,7 +1903,7 @@ namespace Bellanex.ChatClient
             catch (ChatClientException ex)
             {
                 CumulativeConnectFail++;
-                if (ex.HResult == 6)
+                if (ex.HResult == (int)ErrorCodes.InvalidUserNameOrPwd)
                 {
                     Status = ViewModelClientStatus.LoginFailed;
                     DeleteLogin();
@@ -2205,7 +2205,7 @@ namespace Bellanex.ChatClient
 
             return new SQLiteChatMessage
             {
-                Type = 2,
+                Type = (byte)MessageType.SystemNotification,
                 Content = JsonConvert.SerializeObject(new SystemNotificationMessage {Prompt = time}),
                 TimeStamp = fileTimeUtc,
                 InstanceReceiveTime = fileTimeUtc - 1
@@ -2847,19 +2847,19 @@ namespace Bellanex.ChatClient
         public int GetPendingFriendRequestsCount()
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Table<AddFriendsRequest>().Count(x => x.Status == 1);
+                return _sqliteConnection.Table<AddFriendsRequest>().Count(x => x.Status == (int)AddFriendsRequestStatus.Ongoing);
         }
         
         public List<AddFriendsRequest> GetPendingFriendRequestsList()
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == 1).ToList();
+                return _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == (int)AddFriendsRequestStatus.Ongoing).ToList();
         }
 
         public List<ContactItem> GetAvailableContactsList()
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Table<ContactItem>().Where(x => x.Uid != Uid && x.Uid > 99999).ToList();
+                return _sqliteConnection.Table<ContactItem>().Where(x => x.Uid != Uid && x.Uid > MobileConst.ReservedUidRange).ToList();
         }
 
         public async Task<UserInfo> ChangeAccountNickname(string name)
