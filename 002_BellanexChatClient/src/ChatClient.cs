@@ -171,7 +171,7 @@ namespace Bellanex.ChatClient
                         catch (ChatClientException bxe)
                         {
                             CleanSocket();
-                            if (bxe.HResult == 6)
+                            if (bxe.HResult == (int)ErrorCodes.InvalidUserNameOrPwd)
                             {
                                 throw bxe;
                             }
@@ -349,7 +349,7 @@ namespace Bellanex.ChatClient
                 }
                 var buffer = new byte[512];
                 int received = 0;
-                int received2 = 0;
+                int bufferedCount = 0;
                 int total = 0;
                 int nexttotal = 3;
                 while (true)
@@ -396,18 +396,18 @@ namespace Bellanex.ChatClient
                         throw new ChatClientException((int)ErrorCodes.ErrNetworkTimeout, "服务器关闭了连接。请稍后再试，如问题依旧，请升级客户端");
                     }
                     LastReceiveTime = DateTime.UtcNow.ToFileTime();
-                    received2 += received;
-                    total = received2;
-                    if (received2 >= nexttotal)
+                    bufferedCount += received;
+                    total = bufferedCount;
+                    if (bufferedCount >= nexttotal)
                     {
                         nexttotal = BitConverter.ToUInt16(buffer, 1);
                         if (nexttotal > buffer.Length)
                         {
                             byte[] tmpbuffer = new byte[nexttotal];
-                            Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, received2);
+                            Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, bufferedCount);
                             buffer = tmpbuffer;
                         }
-                        else if (received2 >= nexttotal)
+                        else if (bufferedCount >= nexttotal)
                         {
                             int res;
                             do
@@ -418,13 +418,13 @@ namespace Bellanex.ChatClient
                                     this.Status = ClientStatus.Connected;
                                     return res;
                                 }
-                                if (received2 > nexttotal)
+                                if (bufferedCount > nexttotal)
                                 {
-                                    Buffer.BlockCopy(buffer, nexttotal, buffer, 0, received2 - nexttotal);
-                                    received2 -= nexttotal;
+                                    Buffer.BlockCopy(buffer, nexttotal, buffer, 0, bufferedCount - nexttotal);
+                                    bufferedCount -= nexttotal;
                                     nexttotal = 3;
-                                    total = received2;
-                                    if (received2 < nexttotal)
+                                    total = bufferedCount;
+                                    if (bufferedCount < nexttotal)
                                     {
                                         break;
                                     }
@@ -432,7 +432,7 @@ namespace Bellanex.ChatClient
                                     if (nexttotal > buffer.Length)
                                     {
                                         byte[] tmpbuffer = new byte[nexttotal];
-                                        Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, received2);
+                                        Buffer.BlockCopy(buffer, 0, tmpbuffer, 0, bufferedCount);
                                         buffer = tmpbuffer;
                                     }
                                 }
@@ -441,7 +441,7 @@ namespace Bellanex.ChatClient
                                     this.Status = ClientStatus.Connected;
                                     return res;
                                 }
-                            } while (received2 >= nexttotal);
+                            } while (bufferedCount >= nexttotal);
                         }
                     }
                 }
@@ -670,7 +670,7 @@ namespace Bellanex.ChatClient
         {
             //content should be well formed JSON
             var cont = Encoding.UTF8.GetBytes(content);
-            var sm = new SendMessage { ClientTrackID = clientrackid, Content = cont, CompositedContent = compositedMessageType, ReceiverID = receiveruid, RouteBy = routeby, Type = 1, ReceiverType = ridtype };
+            var sm = new SendMessage { ClientTrackID = clientrackid, Content = cont, CompositedContent = compositedMessageType, ReceiverID = receiveruid, RouteBy = routeby, Type = (int)MessageType.Text, ReceiverType = ridtype };
 
             return PostMessage(sm);
         }
@@ -774,9 +774,9 @@ namespace Bellanex.ChatClient
             int size = System.Runtime.InteropServices.Marshal.SizeOf(size2);
             // marshal the equivalent of the native structure into a byte array
             byte[] inOptionValues = new byte[size * 3];
-            BitConverter.GetBytes((uint)keepaliveTime).CopyTo(inOptionValues, 0);
-            BitConverter.GetBytes((uint)keepaliveTime).CopyTo(inOptionValues, size);
-            BitConverter.GetBytes((uint)keepaliveInterval).CopyTo(inOptionValues, size * 2);
+            BitConverter.GetBytes(keepaliveTime).CopyTo(inOptionValues, 0);
+            BitConverter.GetBytes(keepaliveTime).CopyTo(inOptionValues, size);
+            BitConverter.GetBytes(keepaliveInterval).CopyTo(inOptionValues, size * 2);
             // set the same values through the socket options
             socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
             socket.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.TcpKeepAliveTime, (int)keepaliveTime / 1000);

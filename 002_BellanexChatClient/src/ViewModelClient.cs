@@ -88,7 +88,7 @@ namespace Bellanex.ChatClient
 
         #region OnMessage
 
-        private volatile HttpClient _cache;
+        private volatile HttpClient _httpClient;
 
         private int CumulativeConnectFail;
 
@@ -96,18 +96,18 @@ namespace Bellanex.ChatClient
         {
             get
             {
-                if (_cache == null)
+                if (_httpClient == null)
                 {
                     lock (this)
                     {
-                        if (_cache == null)
+                        if (_httpClient == null)
                         {
-                            _cache = new HttpClient();
+                            _httpClient = new HttpClient();
                         }
                     }
                 }
 
-                return _cache;
+                return _httpClient;
             }
         }
 
@@ -237,7 +237,7 @@ namespace Bellanex.ChatClient
                         break;
                     case ClientEventType.Error:
                         var errormsg = (ErrorProtocolMessage) arg;
-                        if (errormsg.ErrCode == 7 && CumulativeConnectFail < 3)
+                        if (errormsg.ErrCode == (int)ErrorCodes.InvalidSession && CumulativeConnectFail < 3)
                         {
                             Task.Run(() => { ReConnect(_clientConfig, true); });
                             return;
@@ -341,8 +341,8 @@ namespace Bellanex.ChatClient
         {
             try
             {
-                if ((msg.SenderType == 0 && GetUserInfoFromLocalCache(msg.SenderID) == null) ||
-                    (msg.ReceiverType == 0 && GetUserInfoFromLocalCache(msg.ReceiverID) == null))
+                if ((msg.SenderType == (byte)UidType.User && GetUserInfoFromLocalCache(msg.SenderID) == null) ||
+                    (msg.ReceiverType == (byte)UidType.User && GetUserInfoFromLocalCache(msg.ReceiverID) == null))
                 {
                     foreach (var u in await WebApis.GetUsersInfoByMsgID(msg.InstanceReceiveTime, Uid,
                         _chatClient.SessionKey))
@@ -361,7 +361,7 @@ namespace Bellanex.ChatClient
                     }
                 }
 
-                if (msg.ReceiverType == 1 && GetChatGroupInfoFromLocalCache(msg.ReceiverID) == null)
+                if (msg.ReceiverType == (byte)UidType.GroupChat && GetChatGroupInfoFromLocalCache(msg.ReceiverID) == null)
                 {
                     await FetchGroup(msg.ReceiverID);
                 }
@@ -431,7 +431,7 @@ namespace Bellanex.ChatClient
             {
                 var item = newmsg[i];
 
-                if (item.SenderID == Uid && item.SenderType == 0 && item.ClientTrackID != 0)
+                if (item.SenderID == Uid && item.SenderType == (byte)UidType.User && item.ClientTrackID != 0)
                 {
                     int old_index = old.FindIndex(x => x.ClientTrackID == item.ClientTrackID);
                     if (old_index != -1)
@@ -547,7 +547,7 @@ namespace Bellanex.ChatClient
                     if (inserted)
                     {
                         var content = MyHomePage.GetContentFromMessage(message,
-                            message.SenderType == 0 && message.SenderID == Uid);
+                            message.SenderType == (byte)UidType.User && message.SenderID == Uid);
 
                         if (IsMessageSentByMe(message))
                         {
@@ -590,7 +590,7 @@ namespace Bellanex.ChatClient
 
         private bool IsMessageSentByMe(SQLiteChatMessage sqLiteChatMessage)
         {
-            return sqLiteChatMessage.SenderType == 0 && sqLiteChatMessage.SenderID == Uid;
+            return sqLiteChatMessage.SenderType == (byte)UidType.User && sqLiteChatMessage.SenderID == Uid;
         }
 
         private async Task DoJobForCompositedMessage(SQLiteChatMessage sqLiteChatMessage)
@@ -703,11 +703,11 @@ namespace Bellanex.ChatClient
 
         private bool MoveSendingMessage(SQLiteChatMessage sqLiteChatMessage)
         {
-            var what = _sqliteConnection.Find<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
+            var existing = _sqliteConnection.Find<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
 
-            if (what != null)
+            if (existing != null)
             {
-                if (what.SenderID == Uid && what.SenderType == 0 && what.ClientTrackID != 0)
+                if (existing.SenderID == Uid && existing.SenderType == (byte)UidType.User && existing.ClientTrackID != 0)
                 {
                     _sqliteConnection.Delete<SQLiteChatMessage>(sqLiteChatMessage.InstanceReceiveTime);
 
@@ -721,13 +721,13 @@ namespace Bellanex.ChatClient
 
                     while (true)
                     {
-                        what.InstanceReceiveTime++;
+                        existing.InstanceReceiveTime++;
 
-                        if (_sqliteConnection.Find<SQLiteChatMessage>(what.InstanceReceiveTime) != null) continue;
+                        if (_sqliteConnection.Find<SQLiteChatMessage>(existing.InstanceReceiveTime) != null) continue;
 
                         try
                         {
-                            _sqliteConnection.Insert(what);
+                            _sqliteConnection.Insert(existing);
                         }
                         catch (Exception)
                         {
@@ -816,13 +816,13 @@ namespace Bellanex.ChatClient
 
             switch (prompt.SubType)
             {
-                case 1:
+                case SystemNotificationSubTypes.Prompt.Chat_Group_Created:
                     await FetchGroup(groupId);
                     return false;
-                case 2:
+                case SystemNotificationSubTypes.Prompt.Chat_Group_Name_Change:
                     await FetchGroup(groupId, true);
                     return true;
-                case 3:
+                case SystemNotificationSubTypes.Prompt.Chat_Group_Member_Changed:
                 {
                     var change = JsonConvert.DeserializeObject<APIChatGroupMemberChangeInfo>(prompt.Prompt);
                     if (change == null) return false;
@@ -914,7 +914,7 @@ namespace Bellanex.ChatClient
                 if (msg == null) return false;
             }
 
-            msg.Status = 2;
+            msg.Status = (int)SQLiteChatMessage.MessageStatus.Failed;
             _sqliteConnection.Update(msg);
             _sqliteConnection.Delete<SendingQueue>(msg.ClientTrackID);
             switch ((SystemNotificationSubTypes.ReceiverReject)sysmsg.SubType)
@@ -954,7 +954,7 @@ namespace Bellanex.ChatClient
 
             message.Type = (byte) MessageType.SystemPrompt;
 
-            if (sqLiteChatMessage.SenderType == 0 && sqLiteChatMessage.SenderID == Uid)
+            if (sqLiteChatMessage.SenderType == (byte)UidType.User && sqLiteChatMessage.SenderID == Uid)
             {
                 sysmsg.Prompt = $"你撤回了一条消息";
             }
@@ -992,9 +992,9 @@ namespace Bellanex.ChatClient
                     .Take(1).ToArray();
             if (message != null && message.Any())
             {
-                var checkbox = message[0]; 
+                var localCopy = message[0]; 
                   
-                sqLiteChatMessage.TimeStamp = checkbox.TimeStamp;
+                sqLiteChatMessage.TimeStamp = localCopy.TimeStamp;
                 lock (_sqliteConnection)
                     _sqliteConnection.Delete<SQLiteChatMessage>(x => x.ClientTrackID == sqLiteChatMessage.ClientTrackID);
             }
@@ -1136,7 +1136,7 @@ namespace Bellanex.ChatClient
                 SenderType = (byte) UidType.User,
                 TimeStamp = now,
                 Status = (byte) SQLiteChatMessage.MessageStatus.New,
-                Type = 1,
+                Type = (byte) MessageType.Text,
                 ClientTrackID = now,
                 SessionID = receiveruid,
                 SessionType = (byte) ridtype
@@ -1200,7 +1200,7 @@ namespace Bellanex.ChatClient
         {
             switch (sysmsg.SubType)
             {
-                case 1:
+                case SystemNotificationSubTypes.StatusUpdated.ContactUpdated:
                 {
                     var id = sqLiteChatMessage.SenderID;
                     var oldpic = GetUserInfoFromLocalCache(id)?.AvatarUri;
@@ -1217,13 +1217,13 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 2:
+                case SystemNotificationSubTypes.StatusUpdated.SchoolUpdated:
                     await UpdateSchoolListStatus();
                     break;
-                case 3:
+                case SystemNotificationSubTypes.StatusUpdated.UserFigureUpdated:
                     await UpdateUserFigureList();
                     break;
-                case 4:
+                case SystemNotificationSubTypes.StatusUpdated.ChatGroup_Setting_Updated:
                 {
                     if (long.TryParse(sysmsg.Prompt, out var groupId))
                     {
@@ -1232,7 +1232,7 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 5:
+                case SystemNotificationSubTypes.StatusUpdated.ChatGroup_Member_Updated:
                 {
                     if (long.TryParse(sysmsg.Prompt, out var memberGroupId))
                     {
@@ -1241,7 +1241,7 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 6:
+                case SystemNotificationSubTypes.StatusUpdated.ChatGroup_Avatar_Updated:
                 {
                     if (long.TryParse(sysmsg.Prompt, out var modifiedGroupId))
                     {
@@ -1250,7 +1250,7 @@ namespace Bellanex.ChatClient
 
                     break;
                 }
-                case 8:
+                case SystemNotificationSubTypes.StatusUpdated.DeleteFromGroup:
                 {
                     var snapshot = JsonConvert.DeserializeObject<APIGroupInfoSnapshot>(sysmsg.Prompt);
                     if (snapshot.Version != 1) break;
@@ -1266,7 +1266,7 @@ namespace Bellanex.ChatClient
                     });
                     break;
                 }
-                case 9:
+                case SystemNotificationSubTypes.StatusUpdated.SchoolCreated:
                     await UpdateSchoolListStatus();
                     break;
             }
@@ -1355,16 +1355,16 @@ namespace Bellanex.ChatClient
             if (type == 0 || type == 1)
             {
                 var s = new SystemNotificationMessage
-                    {Prompt = $"{typedID} {type}", Type = 4, SubType = 2};
+                    {Prompt = $"{typedID} {type}", Type = SystemNotificationType.MessageReadStatusUpdate, SubType = 2};
                 var sm = new SendMessage
                 {
                     ClientTrackID = DateTime.UtcNow.ToFileTime(),
                     Content = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(s)),
-                    CompositedContent = 0,
+                    CompositedContent = (byte)CompositedMessageType.PlainText,
                     ReceiverID = Uid,
                     RouteBy = 0,
-                    Type = 2,
-                    ReceiverType = 0
+                    Type = (int)MessageType.SystemNotification,
+                    ReceiverType = (byte)UidType.User
                 };
                 _chatClient.PostMessage(sm);
             }
@@ -1380,13 +1380,13 @@ namespace Bellanex.ChatClient
         {
             switch (sysmsg.SubType)
             {
-                case 1 when sqLiteChatMessage.SenderType == 0:
+                case 1 when sqLiteChatMessage.SenderType == (byte)UidType.User:
                 {
                     var afr = new AddFriendsRequest
                     {
                         Introduce = sysmsg.Prompt,
                         RequestTime = sqLiteChatMessage.TimeStamp,
-                        Status = 1,
+                        Status = (int)AddFriendsRequestStatus.Ongoing,
                         Uid = sqLiteChatMessage.SenderID,
                         InstanceReceiveTime = sqLiteChatMessage.InstanceReceiveTime,
                         PreviousInstanceTime = sqLiteChatMessage.PreviousMessage
@@ -1405,7 +1405,7 @@ namespace Bellanex.ChatClient
                     var req = _sqliteConnection.Find<AddFriendsRequest>(sqLiteChatMessage.ReceiverID);
                     if (req != null)
                     {
-                        req.Status = 2;
+                        req.Status = (int)AddFriendsRequestStatus.Accept;
 
                         AddPrompToSession(req);
                     }
@@ -1414,7 +1414,7 @@ namespace Bellanex.ChatClient
                         req =  new AddFriendsRequest()
                         {
                             InstanceReceiveTime = long.Parse(sysmsg.Prompt),
-                            Status = 2,
+                            Status = (int)AddFriendsRequestStatus.Accept,
                             Uid = sqLiteChatMessage.ReceiverID
                         };
                         req.RequestTime = req.InstanceReceiveTime;
@@ -1422,15 +1422,15 @@ namespace Bellanex.ChatClient
 
                     InsertAddFriendsRequest(req);
 
-                    var rid = GetUserInfoFromLocalCache(sqLiteChatMessage.ReceiverID);
+                    var receiver = GetUserInfoFromLocalCache(sqLiteChatMessage.ReceiverID);
 
-                    if (rid == null)
+                    if (receiver == null)
                     {
                         sysmsg.Prompt = "您已添加好友,现在可以聊天了";
                     }
                     else
                     {
-                        sysmsg.Prompt = $"您已添加{rid.DisplayName}为好友,现在可以聊天了";
+                        sysmsg.Prompt = $"您已添加{receiver.DisplayName}为好友,现在可以聊天了";
                     }
 
                     sqLiteChatMessage.Content = JsonConvert.SerializeObject(sysmsg);
@@ -1443,15 +1443,15 @@ namespace Bellanex.ChatClient
                 }
                 case 2:
                 {
-                    var sid = GetUserInfoFromLocalCache(sqLiteChatMessage.SenderID);
+                    var sender = GetUserInfoFromLocalCache(sqLiteChatMessage.SenderID);
 
-                    if (sid == null)
+                    if (sender == null)
                     {
                         sysmsg.Prompt = "对方已经接受了好友请求,现在可以聊天了";
                     }
                     else
                     {
-                        sysmsg.Prompt = $"{sid.DisplayName}已经接受了好友请求,现在可以聊天了";
+                        sysmsg.Prompt = $"{sender.DisplayName}已经接受了好友请求,现在可以聊天了";
                     }
 
                     sqLiteChatMessage.Content = JsonConvert.SerializeObject(sysmsg);
@@ -1471,7 +1471,7 @@ namespace Bellanex.ChatClient
                 {
                     Content = u.Introduce,
                     InstanceReceiveTime = u.InstanceReceiveTime,
-                    CompositedContent = 0,
+                    CompositedContent = (byte)CompositedMessageType.PlainText,
                     PreviousMessage = u.PreviousInstanceTime,
                     ReceiverID = _chatClient.Uid,
                     ReceiverType = (byte)Interfaces.UidType.User,
@@ -1480,7 +1480,7 @@ namespace Bellanex.ChatClient
                     SessionID = u.Uid,
                     SessionType = (byte)Interfaces.UidType.User,
                     TimeStamp = u.RequestTime,
-                    Type = 1,
+                    Type = (byte)MessageType.Text,
                     Status = (byte)SQLiteChatMessage.MessageStatus.Unread
                 };
                 if (String.IsNullOrWhiteSpace(m.Content))
@@ -1538,8 +1538,8 @@ namespace Bellanex.ChatClient
             _chatClient = null;
             _sqliteConnection?.Dispose();
             _sqliteConnection = null;
-            _cache?.Dispose();
-            _cache = null;
+            _httpClient?.Dispose();
+            _httpClient = null;
             LogManager.Flush();
         }
 
@@ -1619,10 +1619,10 @@ namespace Bellanex.ChatClient
         public void CleanupAddFriendsRequestList()
         {
             lock (_sqliteConnection)
-                foreach (var x in _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == 1))
+                foreach (var x in _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == (int)AddFriendsRequestStatus.Ongoing))
                 {
                     if ((DateTime.UtcNow - DateTime.FromFileTimeUtc(x.RequestTime)).TotalDays <= 30) continue;
-                    x.Status = 3;
+                    x.Status = (int)AddFriendsRequestStatus.Expired;
                     _sqliteConnection.Update(x);
                 }
         }
@@ -1903,7 +1903,7 @@ namespace Bellanex.ChatClient
             catch (ChatClientException ex)
             {
                 CumulativeConnectFail++;
-                if (ex.HResult == 6)
+                if (ex.HResult == (int)ErrorCodes.InvalidUserNameOrPwd)
                 {
                     Status = ViewModelClientStatus.LoginFailed;
                     DeleteLogin();
@@ -1995,26 +1995,26 @@ namespace Bellanex.ChatClient
                 }
                 else if (x.IdType == Interfaces.UidType.ChatGroup)
                 {
-                    var user = _sqliteConnection.Find<ChatGroupInfo>(x.Id);
-                    if (user == null)
+                    var group = _sqliteConnection.Find<ChatGroupInfo>(x.Id);
+                    if (group == null)
                     {
-                        user = new ChatGroupInfo();
-                        user.GID = x.Id;
+                        group = new ChatGroupInfo();
+                        group.GID = x.Id;
                     }
 
                     if (!String.IsNullOrWhiteSpace(x.DisplayName))
                     {
-                        user.RemarkName = x.DisplayName;
-                        user.IsthereRemarkName = true;
+                        group.RemarkName = x.DisplayName;
+                        group.IsthereRemarkName = true;
                     }
                     else
                     {
-                        user.IsthereRemarkName = false;
+                        group.IsthereRemarkName = false;
                     }
-                    user.Mute = x.Muted; 
-                    user.ShowName = x.ShowName;
+                    group.Mute = x.Muted; 
+                    group.ShowName = x.ShowName;
 
-                    _sqliteConnection.InsertOrReplace(user);
+                    _sqliteConnection.InsertOrReplace(group);
                 }
             }
         }
@@ -2088,14 +2088,14 @@ namespace Bellanex.ChatClient
 
         public void LoadLogin(out string username, out string pwd, out string displayname, out long uid)
         {
-            var i = JsonConvert.DeserializeObject<LoginInfo>(File.ReadAllText(Path.Combine(
+            var login = JsonConvert.DeserializeObject<LoginInfo>(File.ReadAllText(Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "UD", CurrentUserDataDirectory,
                 "login.data")));
 
-            username = i.UserName;
-            pwd = i.Password;
-            displayname = i.DisplayName;
-            uid = i.Uid;
+            username = login.UserName;
+            pwd = login.Password;
+            displayname = login.DisplayName;
+            uid = login.Uid;
         }
 
         public bool IsLoginExist()
@@ -2167,9 +2167,9 @@ namespace Bellanex.ChatClient
             _sqliteConnection.InsertOrReplace(ui);
         }
 
-        public void SetHighlight(long uiUid, int user, bool highlight)
+        public void SetHighlight(long sessionId, int sessionType, bool highlight)
         {
-            var ret = MyHomePage.SetHighlight(uiUid, user, highlight);
+            var ret = MyHomePage.SetHighlight(sessionId, sessionType, highlight);
 
             FireEvent(this, ViewModelEventType.HomePageItem, ret);
         }
@@ -2183,15 +2183,13 @@ namespace Bellanex.ChatClient
             }
             try
             {
-                var rowchanged = _sqliteConnection.InsertOrReplace(KeepFigure(new UserInfo
+                return _sqliteConnection.InsertOrReplace(KeepFigure(new UserInfo
                 {
                     AvatarUri = user.AvatarUri,
                     OriginalDisplayName = user.DisplayName,
                     Name = user.Name,
                     Uid = user.Uid
                 })) == 1;
-
-                return rowchanged;
             }
             catch (Exception ex)
             {
@@ -2207,7 +2205,7 @@ namespace Bellanex.ChatClient
 
             return new SQLiteChatMessage
             {
-                Type = 2,
+                Type = (byte)MessageType.SystemNotification,
                 Content = JsonConvert.SerializeObject(new SystemNotificationMessage {Prompt = time}),
                 TimeStamp = fileTimeUtc,
                 InstanceReceiveTime = fileTimeUtc - 1
@@ -2495,9 +2493,9 @@ namespace Bellanex.ChatClient
         {
             try
             {
-                var list = GetAnnouncementById(announcementId);
-                list.Expand = isVisible ? 1 : 0;
-                _sqliteConnection.InsertOrReplace(list);
+                var announcement = GetAnnouncementById(announcementId);
+                announcement.Expand = isVisible ? 1 : 0;
+                _sqliteConnection.InsertOrReplace(announcement);
             }
             catch
             {
@@ -2658,9 +2656,7 @@ namespace Bellanex.ChatClient
         {
             var gid = await WebApis.GroupChatCreate(name, members, ChatGroupType.Normal, 0, Uid, SessionKey);
 
-            var group = await FetchGroup(gid);
-
-            return group;
+            return await FetchGroup(gid);
         }
 
         private async Task UpdateChatMemberList(long id)
@@ -2773,9 +2769,9 @@ namespace Bellanex.ChatClient
         {
             lock (_sqliteConnection)
             {
-                foreach (var boom in users)
+                foreach (var memberId in users)
                 {
-                    _sqliteConnection.Delete<GroupMember>(x => x.Gid == groupId && x.Uid == boom);
+                    _sqliteConnection.Delete<GroupMember>(x => x.Gid == groupId && x.Uid == memberId);
                 }
             }
         }
@@ -2793,10 +2789,10 @@ namespace Bellanex.ChatClient
             }
             else if (sessionType == UidType.ChatGroup)
             {
-                var user = GetChatGroupInfoFromLocalCache(sessionId);
-                user.Mute = (byte)(mute ? 1 : 0);
+                var group = GetChatGroupInfoFromLocalCache(sessionId);
+                group.Mute = (byte)(mute ? 1 : 0);
 
-                _sqliteConnection.InsertOrReplace(user);
+                _sqliteConnection.InsertOrReplace(group);
             }
 
             SetHighlight(sessionId, (int)sessionType, !mute);
@@ -2821,11 +2817,11 @@ namespace Bellanex.ChatClient
             }
             else if (sessionType == UidType.ChatGroup)
             {
-                var user = GetChatGroupInfoFromLocalCache(sessionId);
-                user.RemarkName = name;
-                user.IsthereRemarkName = !String.IsNullOrWhiteSpace(name);
+                var group = GetChatGroupInfoFromLocalCache(sessionId);
+                group.RemarkName = name;
+                group.IsthereRemarkName = !String.IsNullOrWhiteSpace(name);
 
-                _sqliteConnection.InsertOrReplace(user);
+                _sqliteConnection.InsertOrReplace(group);
             }
 
             RemarkNameChangedForHomePage(sessionId, (byte) sessionType);
@@ -2851,19 +2847,19 @@ namespace Bellanex.ChatClient
         public int GetPendingFriendRequestsCount()
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Table<AddFriendsRequest>().Count(x => x.Status == 1);
+                return _sqliteConnection.Table<AddFriendsRequest>().Count(x => x.Status == (int)AddFriendsRequestStatus.Ongoing);
         }
         
         public List<AddFriendsRequest> GetPendingFriendRequestsList()
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == 1).ToList();
+                return _sqliteConnection.Table<AddFriendsRequest>().Where(x => x.Status == (int)AddFriendsRequestStatus.Ongoing).ToList();
         }
 
         public List<ContactItem> GetAvailableContactsList()
         {
             lock (_sqliteConnection)
-                return _sqliteConnection.Table<ContactItem>().Where(x => x.Uid != Uid && x.Uid > 99999).ToList();
+                return _sqliteConnection.Table<ContactItem>().Where(x => x.Uid != Uid && x.Uid > MobileConst.ReservedUidRange).ToList();
         }
 
         public async Task<UserInfo> ChangeAccountNickname(string name)
@@ -2885,9 +2881,9 @@ namespace Bellanex.ChatClient
 
         public async Task<APIRespClassInfo> CreateClass(long schoolId, string className)
         {
-            var request = await WebApis.CreateClass(className, schoolId, Uid, SessionKey);
-            await FetchGroup(request.GroupChatID);
-            return request;
+            var createdClass = await WebApis.CreateClass(className, schoolId, Uid, SessionKey);
+            await FetchGroup(createdClass.GroupChatID);
+            return createdClass;
         }
 
         public async Task<bool> EnrollClass(long groupId, bool enrollAsAdmin = false)
