@@ -141,13 +141,13 @@ namespace Bellanex.Client.AndroidClient.Activities
         /// </summary>
         public void OnItemLongClick(int position)
         {
-            if (_adapter.GetItem(position) is HomeItem i)
+            if (_adapter.GetItem(position) is HomeItem item)
             {
                 // show a menu
                 var v = _layoutManager.FindViewByPosition(position);
                 var popup = new PopupMenu(this, v);
 
-                if (i.Score > 0)
+                if (item.Score > 0)
                     Bitmaps.SpanMenuItemIcon(this,
                         popup.Menu.Add(0, MenuClearBadge, 0, Resource.String.clear_badge)
                             .SetIcon(Resource.Drawable.message_badge_disabled_48px));
@@ -162,12 +162,12 @@ namespace Bellanex.Client.AndroidClient.Activities
                     {
                         case MenuClearBadge:
                             // Clears the stored score, then reloads so the badge disappears.
-                            Client.MyHomePage.ClearHomePageItemScore(i.Id, i.Type);
+                            Client.MyHomePage.ClearHomePageItemScore(item.Id, item.Type);
                             Task.Run(() => Refresh());
                             break;
 
                         case MenuDeleteItem:
-                            Client.MyHomePage.DeleteHomePageItem(i.Id, (int) i.Type);
+                            Client.MyHomePage.DeleteHomePageItem(item.Id, (int) item.Type);
                             Refresh();
                             break;
                     }

@@ -85,9 +85,9 @@ namespace Bellanex.Client.AndroidClient.Activities
             switch (_sessionType = Intent.GetIntExtra(ExtraSessionType, -1))
             {
                 case 0:
-                    var ul = Client.GetUserInfoFromLocalCache(Intent.GetLongExtra(ExtraSessionId, -1));
+                    var user = Client.GetUserInfoFromLocalCache(Intent.GetLongExtra(ExtraSessionId, -1));
                     // A failed lookup ends creation early, before the editor fragment is attached.
-                    if (ul == null)
+                    if (user == null)
                     {
                         UI.ReportUnrecoverableError(this, "Session is null.");
                         return;
@@ -99,10 +99,10 @@ namespace Bellanex.Client.AndroidClient.Activities
                     {
                         (Recipient)new ContactItem
                         {
-                            Uid = ul.Uid,
-                            UserName = ul.Name,
-                            OriginalDisplayName = ul.DisplayName,
-                            AvatarUri = ul.AvatarUri
+                            Uid = user.Uid,
+                            UserName = user.Name,
+                            OriginalDisplayName = user.DisplayName,
+                            AvatarUri = user.AvatarUri
                         }
                     }));
                     break;
@@ -164,7 +164,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                     dialog.Show();
                     // Shared handler for unexpected failures, posted to the UI thread from the
                     // catch-all below.
-                    var dispatcher = new Action(() =>
+                    var showConnectionError = new Action(() =>
                     {
                         dialog.Dismiss();
                         Snackbar.Make(FindViewById(Android.Resource.Id.Content), Resource.String.status_cannot_connect, Snackbar.LengthLong).Show();
@@ -247,7 +247,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                             // Any other failure is sent to App Center and shown as a generic
                             // cannot-connect message.
                             Microsoft.AppCenter.Crashes.Crashes.TrackError(ex);
-                            RunOnUiThread(dispatcher);
+                            RunOnUiThread(showConnectionError);
                         }
                     });
                     break;

@@ -103,14 +103,14 @@ namespace Bellanex.Client.AndroidClient.Activities
 
             // The order of these headers must match the positions handled in OnItemClick: 0 is
             // account contacts, 1 is school search, 2 is phone contacts, 3 is typed numbers.
-            FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter e = new FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter(new List<IFlexible>
+            FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter optionsAdapter = new FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter(new List<IFlexible>
             {
                 new Header (Resource.Drawable.user, Resource.String.account_contacts),
                 new Header (Resource.Drawable.school, Resource.String.search_school),
                 new Header (Resource.Drawable.book, Resource.String.system_contacts),
                 new Header (Resource.Drawable.at, Resource.String.enter_mobile_number),
             }, this);
-            CreateGroupOptionsList.SetAdapter(e);
+            CreateGroupOptionsList.SetAdapter(optionsAdapter);
 
             CreateGroupOptionsList.AddItemDecoration(new FlexibleItemDecoration(this).AddItemViewType(Resource.Layout.flexible_header).WithDefaultDivider());
 
@@ -364,31 +364,31 @@ namespace Bellanex.Client.AndroidClient.Activities
                                 {
                                     try
                                     {
-                                        List<Recipient> contacts, users;
+                                        List<Recipient> contacts, pickedNumbers;
                                         // Every picked contact becomes a mobile-number recipient
                                         // built from the phone at index 2. Only numbers exactly 11
                                         // characters long after sanitizing are kept; others are
                                         // dropped silently. For example "123-4567-8901" sanitizes
                                         // to "12345678901" (11 characters) and is kept, while a
                                         // 7-digit landline is discarded.
-                                        if ((contacts = (users = data.GetSerializableExtra("RESULT_CONTACT_DATA").JavaCast<Java.Util.IList>().ToEnumerable<IContact>().Select(x => new Recipient
+                                        if ((contacts = (pickedNumbers = data.GetSerializableExtra("RESULT_CONTACT_DATA").JavaCast<Java.Util.IList>().ToEnumerable<IContact>().Select(x => new Recipient
                                         {
                                             VoucherType = APIRelationshipVia.CanNotBe,
                                             Name = SanitizeNumber(x.GetPhone(2)),
                                             IsAdmin = false
                                         }).Where(x => x.Name.Length == 11).ToList())) != null)
                                         {
-                                            foreach (Recipient item in users)
+                                            foreach (Recipient item in pickedNumbers)
                                             {
                                                 if (!_recipients.Contains(item))
                                                 {
                                                     _recipients.Add(item);
                                                 }
                                             }
-                                            // The dialog reports users.Count, the number of valid
+                                            // The dialog reports pickedNumbers.Count, the number of valid
                                             // numbers picked, including any that were skipped as
                                             // already invited.
-                                            RunOnUiThread(() => new AlertDialog.Builder(this).SetIcon(Resource.Mipmap.about).SetTitle(GetString(Resource.String.add_mobile_numbers, users.Count)).SetMessage(Resource.String.add_mobile_numbers_hint).SetPositiveButton(Resource.String.ok, (e, i) => { }).Show());
+                                            RunOnUiThread(() => new AlertDialog.Builder(this).SetIcon(Resource.Mipmap.about).SetTitle(GetString(Resource.String.add_mobile_numbers, pickedNumbers.Count)).SetMessage(Resource.String.add_mobile_numbers_hint).SetPositiveButton(Resource.String.ok, (e, i) => { }).Show());
 
                                             Refresh();
                                         }

@@ -139,9 +139,9 @@ namespace Bellanex.Client.AndroidClient.Activities
 							if (this.CreateInstitutionNewClassChoice.Checked) {
 								// With "my school" chosen, _schoolId holds the existing id;
 								// GroupChatID is kept so the chat can be opened afterwards.
-								var classTuple = await this.Client.CreateClass (this._schoolId, this.CreateInstitutionClassName.EditText.Text.Trim ());
-								this._classId = classTuple.ClassID;
-								this._groupId = classTuple.GroupChatID;
+								var createdClass = await this.Client.CreateClass (this._schoolId, this.CreateInstitutionClassName.EditText.Text.Trim ());
+								this._classId = createdClass.ClassID;
+								this._groupId = createdClass.GroupChatID;
 							}
 							this.RunOnUiThread (() => {
 								// The Snackbar stays until the user taps Open, which calls

@@ -108,12 +108,12 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is HomeItem item2)
+            if (obj is HomeItem other)
             {
-                return Title == item2.Title
-                    && Preview == item2.Preview
-                    && Score == item2.Score
-                    && Time == item2.Time;
+                return Title == other.Title
+                    && Preview == other.Preview
+                    && Score == other.Score
+                    && Time == other.Time;
             }
             else
             {

@@ -45,9 +45,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is ImportedUser item2)
+            if (obj is ImportedUser other)
             {
-                return Name == item2.Name;
+                return Name == other.Name;
             }
             else
             {

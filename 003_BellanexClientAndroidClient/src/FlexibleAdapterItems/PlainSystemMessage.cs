@@ -57,11 +57,11 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is PlainSystemMessage item2)
+            if (obj is PlainSystemMessage other)
             {
-                return Body == item2.Body
-                    && ClientId == item2.ClientId
-                    && ServerId == item2.ServerId;
+                return Body == other.Body
+                    && ClientId == other.ClientId
+                    && ServerId == other.ServerId;
             }
             else
             {

@@ -118,9 +118,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is Recipient item2)
+            if (obj is Recipient other)
             {
-                return Id == item2.Id && Name == item2.Name && Type == item2.Type;
+                return Id == other.Id && Name == other.Name && Type == other.Type;
             }
             else
             {

@@ -57,9 +57,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is School item2)
+            if (obj is School other)
             {
-                return Id == item2.Id;
+                return Id == other.Id;
             }
             else
             {

@@ -58,9 +58,9 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
         /// </summary>
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is SchoolClass item2)
+            if (obj is SchoolClass other)
             {
-                return Id == item2.Id && SchoolId == item2.SchoolId;
+                return Id == other.Id && SchoolId == other.SchoolId;
             }
             else
             {

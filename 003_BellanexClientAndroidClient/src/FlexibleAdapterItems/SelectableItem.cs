@@ -48,10 +48,10 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
 
         public override bool Equals(Java.Lang.Object obj)
         {
-            if (obj is SelectableItem item2)
+            if (obj is SelectableItem other)
             {
-                return IconResource == item2.IconResource
-                    && Name == item2.Name;
+                return IconResource == other.IconResource
+                    && Name == other.Name;
             }
             else
             {

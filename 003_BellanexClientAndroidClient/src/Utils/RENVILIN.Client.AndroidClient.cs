@@ -160,9 +160,9 @@ static class Bitmaps {
     /// Sets the drawable's bounds to size x size and returns the same drawable instance.
     /// </summary>
     public static Drawable ScaledDrawableFromVector(Drawable image, int size) {
-        var bitmap = new Canvas(Bitmap.CreateBitmap(image.IntrinsicWidth, image.IntrinsicHeight, Bitmap.Config.Argb8888));
+        var canvas = new Canvas(Bitmap.CreateBitmap(image.IntrinsicWidth, image.IntrinsicHeight, Bitmap.Config.Argb8888));
         image.SetBounds(0, 0, size, size);
-        image.Draw(bitmap);
+        image.Draw(canvas);
         return image;
     }
 

@@ -31,28 +31,28 @@ namespace Bellanex.Client.AndroidClient.Utils
         /// </summary>
         public static void OpenMessagesApp(AppCompatActivity activity)
         {
-            var activityProvider = new Intent(Intent.ActionMain);
+            var smsIntent = new Intent(Intent.ActionMain);
             if (Build.VERSION.SdkInt >= BuildVersionCodes.Kitkat)
             {
                 // From KitKat on, the user's default SMS app is asked for by package; older
                 // releases and a missing default fall back to the MMS/SMS MIME type.
-                var playStorePackageName = Android.Provider.Telephony.Sms.GetDefaultSmsPackage(activity);
-                if (playStorePackageName != null)
+                var defaultSmsPackage = Android.Provider.Telephony.Sms.GetDefaultSmsPackage(activity);
+                if (defaultSmsPackage != null)
                 {
-                    activityProvider.SetPackage(playStorePackageName);
+                    smsIntent.SetPackage(defaultSmsPackage);
                 }
                 else
                 {
-                    activityProvider.AddCategory(Intent.CategoryDefault).SetType("vnd.android-dir/mms-sms");
+                    smsIntent.AddCategory(Intent.CategoryDefault).SetType("vnd.android-dir/mms-sms");
                 }
             }
             else
             {
-                activityProvider.AddCategory(Intent.CategoryDefault).SetType("vnd.android-dir/mms-sms");
+                smsIntent.AddCategory(Intent.CategoryDefault).SetType("vnd.android-dir/mms-sms");
             }
-            if (activityProvider != null && activity.PackageManager.QueryIntentActivities(activityProvider, PackageInfoFlags.MatchDefaultOnly).Count > 0)
+            if (smsIntent != null && activity.PackageManager.QueryIntentActivities(smsIntent, PackageInfoFlags.MatchDefaultOnly).Count > 0)
             {
-                activity.StartActivity(activityProvider);
+                activity.StartActivity(smsIntent);
             }
         }
 
