@@ -145,7 +145,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
 
                     // Runs off the UI thread. Any UI work inside must go through RunOnUiThread,
                     // which is why the helper methods wrap their changes.
-                    var task = Task.Run(async () => {
+                    Task.Run(async () => {
                         try {
                             await Client.RemarkSession(_user.Uid, UidType.User, name);
                         } catch (ChatClientException exception) {
@@ -185,7 +185,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
         // requested.
         private void OnToggleNotifications(object sender, EventArgs e) {
             DoNotDisturbHelper(true);
-            var task = Task.Run(async () => {
+            Task.Run(async () => {
                 try {
                     await Client.MuteSession(_user.Uid, UidType.User, SessionDoNotDisturbSwitch.Checked);
                 } catch (ChatClientException exception) {
@@ -244,7 +244,7 @@ namespace Bellanex.Client.AndroidClient.Activities {
                 .SetView(localDialogView)
                 .SetPositiveButton(Resource.String.dialog_yes, (_, i) => {
                     string message = editor.Text;
-                    var task = Task.Run(async () => {
+                    Task.Run(async () => {
                         try {
                             // The request is keyed by the target's Name, not Uid, and
                             // authenticated with the current session key.

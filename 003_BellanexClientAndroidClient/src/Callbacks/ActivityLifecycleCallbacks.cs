@@ -81,7 +81,7 @@ namespace Bellanex.Client.AndroidClient.Callbacks
                 {
                     // Only Unread messages are reported, so messages already marked are not
                     // sent again.
-                    if (adapter.GetItem(i) is AbstractMessageItem item && item.Status == Interfaces.MessageStatus.Unread && item is AbstractMessageItem)
+                    if (adapter.GetItem(i) is AbstractMessageItem item && item.Status == Interfaces.MessageStatus.Unread)
                     {
                         Client.MessageRead(item.ServerId);
 
