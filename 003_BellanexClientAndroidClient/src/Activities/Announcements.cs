@@ -116,7 +116,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                 // receives for announcements from this list.
                 StartActivity(new Intent(this, typeof(Chat))
                     .PutExtra("ID", announcement.Id)
-                    .PutExtra("Type", 1));
+                    .PutExtra("Type", (int) Interfaces.UidType.GroupChat));
             }
 
             // The click is always reported as handled, even when the item is not an announcement.

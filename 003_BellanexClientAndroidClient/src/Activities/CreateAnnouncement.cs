@@ -84,7 +84,7 @@ namespace Bellanex.Client.AndroidClient.Activities
             // serialized recipient list.
             switch (_sessionType = Intent.GetIntExtra(ExtraSessionType, -1))
             {
-                case 0:
+                case (int)Interfaces.UidType.User:
                     var user = Client.GetUserInfoFromLocalCache(Intent.GetLongExtra(ExtraSessionId, -1));
                     // A failed lookup ends creation early, before the editor fragment is attached.
                     if (user == null)
@@ -107,7 +107,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                     }));
                     break;
 
-                case 1:
+                case (int)Interfaces.UidType.GroupChat:
                     _sessionId = Intent.GetLongExtra(ExtraSessionId, -1);
                     var gm = Client.GetGroupMembers(_sessionId);
                     if (gm == null)
@@ -187,8 +187,8 @@ namespace Bellanex.Client.AndroidClient.Activities
                             Uid = x.Id,
                             UidType = (byte)x.Type,
                             IsAdmin = false,
-                            Relationship = _sessionType == 0 ? APIRelationshipVia.None : APIRelationshipVia.ChatGroupID,
-                            RelationshipVia = _sessionType == 0 ? 0 : _sessionId
+                            Relationship = _sessionType == (int)Interfaces.UidType.User ? APIRelationshipVia.None : APIRelationshipVia.ChatGroupID,
+                            RelationshipVia = _sessionType == (int)Interfaces.UidType.User ? 0 : _sessionId
                         });
 
                         // ChatGroup_ID stays 0 for anything that is not a group session.
@@ -202,7 +202,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                             ExpectingInAppPromtTime = startDate,
                             ExpectingSMSPromtTime = smsDate,
                             ExpectingPhoneCallTime = callDate,
-                            ChatGroup_ID = _sessionType == 1 ? _sessionId : 0
+                            ChatGroup_ID = _sessionType == (int)Interfaces.UidType.GroupChat ? _sessionId : 0
                         };
 
                         try

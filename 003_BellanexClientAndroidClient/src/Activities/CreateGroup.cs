@@ -183,7 +183,7 @@ namespace Bellanex.Client.AndroidClient.Activities
 
                                     // Opens the new chat with type 1 and closes this screen, so
                                     // Back does not return to the creation form.
-                                    StartActivity(new Intent(this, typeof(Chat)).PutExtra(ExtraGroupId, group.GID).PutExtra("Type", 1));
+                                    StartActivity(new Intent(this, typeof(Chat)).PutExtra(ExtraGroupId, group.GID).PutExtra("Type", (int)UidType.GroupChat));
                                     Finish();
                                 });
 
@@ -515,13 +515,13 @@ namespace Bellanex.Client.AndroidClient.Activities
         {
             switch (position)
             {
-                case 0:
+                case ChooseAccountContacts:
                     StartActivityForResult(new Intent(this, typeof(SelectRecipients)).PutExtra("ContactsOnly", true), ChooseAccountContactsCallback);
                     return true;
-                case 1:
+                case ChooseTeachers:
                     StartActivityForResult(new Intent(this, typeof(Schools)).PutExtra("AsChooser", true), ChooseSchoolCallback);
                     return true;
-                case 2:
+                case ChoosePhoneContacts:
                     // Reading phone contacts needs the ReadContacts runtime permission. Without
                     // it, a request is made and the picker opens later from
                     // OnRequestPermissionsResult.
@@ -532,7 +532,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                     }
                     GoToContactsPicker();
                     return true;
-                case 3:
+                case EnterMobileNumber:
                     StartActivityForResult(new Intent(this, typeof(Dialer)), EnterMobileNumberCallback);
                     return true;
             }

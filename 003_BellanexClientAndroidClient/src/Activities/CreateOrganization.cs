@@ -178,7 +178,7 @@ namespace Bellanex.Client.AndroidClient.Activities
 		void GoToSchoolClass (global::Android.Views.View obj)
 		{
 			if (this.CreateInstitutionNewClassChoice.Checked)
-				this.StartActivity (new global::Android.Content.Intent (this, typeof (Chat)).PutExtra (ExtraSchoolId, this._groupId).PutExtra ("Type", 1).PutExtra ("Voucher", this._classId).PutExtra ("VoucherType", 3));
+				this.StartActivity (new global::Android.Content.Intent (this, typeof (Chat)).PutExtra (ExtraSchoolId, this._groupId).PutExtra ("Type", (int)global::Bellanex.Interfaces.UidType.GroupChat).PutExtra ("Voucher", this._classId).PutExtra ("VoucherType", 3));
 			else
 				this.StartActivity (new global::Android.Content.Intent (this, typeof (SchoolHierarchy)).PutExtra (ExtraSchoolId, this._schoolId));
 			this.Finish ();

@@ -172,7 +172,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
 					{
 						case PopupSendMessage:
 							// Type 0 is passed through to Chat unchanged.
-							this.StartActivity(new Intent(this.Activity, typeof(Activities.Chat)).PutExtra("ID", user.Id).PutExtra("Type", 0));
+							this.StartActivity(new Intent(this.Activity, typeof(Activities.Chat)).PutExtra("ID", user.Id).PutExtra("Type", (int)Interfaces.UidType.User));
 							break;
 					}
 				}

@@ -297,7 +297,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
                 Activity.StartActivity(
                     new Android.Content.Intent(Activity, typeof(Activities.Chat))
                     .PutExtra("ID", groupId)
-                    .PutExtra("Type", 1)
+                    .PutExtra("Type", (int)Interfaces.UidType.GroupChat)
                     .PutExtra("Voucher", classId)
                     .PutExtra("VoucherType", 3)
                     );

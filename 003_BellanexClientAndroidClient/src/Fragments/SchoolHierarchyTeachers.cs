@@ -185,7 +185,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
                 StartActivity(
                     new Android.Content.Intent(Activity, typeof(UserInfo))
                     .PutExtra("ID", item.Id)
-                    .PutExtra("VoucherType", 2)
+                    .PutExtra("VoucherType", (int)Utils.ContactOrigin.SchoolClass)
                     .PutExtra("Voucher", _schoolId)
                     );
             }

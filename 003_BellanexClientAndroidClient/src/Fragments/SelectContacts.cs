@@ -40,7 +40,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
         /// The list of recipients selected
         /// </returns>
         public IEnumerable<Recipient> Recipients =>
-            _adapter.CurrentItems.Cast<User>().Where((x, i) => _adapter.IsSelected(i)).Select(x => new Recipient { Id = x.Id, Name = x.Name, Type = 0, VoucherType = APIRelationshipVia.ChatGroupID, IsAdmin = false });
+            _adapter.CurrentItems.Cast<User>().Where((x, i) => _adapter.IsSelected(i)).Select(x => new Recipient { Id = x.Id, Name = x.Name, Type = UidType.User, VoucherType = APIRelationshipVia.ChatGroupID, IsAdmin = false });
 
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace Bellanex.Client.AndroidClient.Fragments
             base.OnCreate(savedInstanceState);
 
             //Personal and group conversations
-            _data = Client.MyHomePage.GetHomePageItems().Where(x => x.Type == 0 || x.Type == 1).Select(x => new Conversation(x, true)).ToList();
+            _data = Client.MyHomePage.GetHomePageItems().Where(x => x.Type == (int)UidType.User || x.Type == (int)UidType.GroupChat).Select(x => new Conversation(x, true)).ToList();
 
             _adapter = new FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter(null, this) { Mode = SelectableAdapter.ModeMultiple };
         }
