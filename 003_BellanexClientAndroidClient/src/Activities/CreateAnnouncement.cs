@@ -84,10 +84,10 @@ namespace Bellanex.Client.AndroidClient.Activities
             // serialized recipient list.
             switch (_sessionType = Intent.GetIntExtra(ExtraSessionType, -1))
             {
-                case 0:
-                    var ul = Client.GetUserInfoFromLocalCache(Intent.GetLongExtra(ExtraSessionId, -1));
+                case (int)Interfaces.UidType.User:
+                    var user = Client.GetUserInfoFromLocalCache(Intent.GetLongExtra(ExtraSessionId, -1));
                     // A failed lookup ends creation early, before the editor fragment is attached.
-                    if (ul == null)
+                    if (user == null)
                     {
                         UI.ReportUnrecoverableError(this, "Session is null.");
                         return;
@@ -99,15 +99,15 @@ namespace Bellanex.Client.AndroidClient.Activities
                     {
                         (Recipient)new ContactItem
                         {
-                            Uid = ul.Uid,
-                            UserName = ul.Name,
-                            OriginalDisplayName = ul.DisplayName,
-                            AvatarUri = ul.AvatarUri
+                            Uid = user.Uid,
+                            UserName = user.Name,
+                            OriginalDisplayName = user.DisplayName,
+                            AvatarUri = user.AvatarUri
                         }
                     }));
                     break;
 
-                case 1:
+                case (int)Interfaces.UidType.GroupChat:
                     _sessionId = Intent.GetLongExtra(ExtraSessionId, -1);
                     var gm = Client.GetGroupMembers(_sessionId);
                     if (gm == null)
@@ -164,7 +164,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                     dialog.Show();
                     // Shared handler for unexpected failures, posted to the UI thread from the
                     // catch-all below.
-                    var dispatcher = new Action(() =>
+                    var showConnectionError = new Action(() =>
                     {
                         dialog.Dismiss();
                         Snackbar.Make(FindViewById(Android.Resource.Id.Content), Resource.String.status_cannot_connect, Snackbar.LengthLong).Show();
@@ -187,8 +187,8 @@ namespace Bellanex.Client.AndroidClient.Activities
                             Uid = x.Id,
                             UidType = (byte)x.Type,
                             IsAdmin = false,
-                            Relationship = _sessionType == 0 ? APIRelationshipVia.None : APIRelationshipVia.ChatGroupID,
-                            RelationshipVia = _sessionType == 0 ? 0 : _sessionId
+                            Relationship = _sessionType == (int)Interfaces.UidType.User ? APIRelationshipVia.None : APIRelationshipVia.ChatGroupID,
+                            RelationshipVia = _sessionType == (int)Interfaces.UidType.User ? 0 : _sessionId
                         });
 
                         // ChatGroup_ID stays 0 for anything that is not a group session.
@@ -202,7 +202,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                             ExpectingInAppPromtTime = startDate,
                             ExpectingSMSPromtTime = smsDate,
                             ExpectingPhoneCallTime = callDate,
-                            ChatGroup_ID = _sessionType == 1 ? _sessionId : 0
+                            ChatGroup_ID = _sessionType == (int)Interfaces.UidType.GroupChat ? _sessionId : 0
                         };
 
                         try
@@ -247,7 +247,7 @@ namespace Bellanex.Client.AndroidClient.Activities
                             // Any other failure is sent to App Center and shown as a generic
                             // cannot-connect message.
                             Microsoft.AppCenter.Crashes.Crashes.TrackError(ex);
-                            RunOnUiThread(dispatcher);
+                            RunOnUiThread(showConnectionError);
                         }
                     });
                     break;
