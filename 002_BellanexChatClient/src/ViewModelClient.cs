@@ -2643,7 +2643,7 @@ namespace Bellanex.ChatClient
 
             try
             {
-                Parallel.ForEach(l, id => { FetchGroup(id).Wait(); });
+                Parallel.ForEach(l, id => { var group = FetchGroup(id).Result; lock (groups) groups.Add(group); });
             }
             catch (AggregateException)
             {

@@ -325,22 +325,37 @@ namespace Android.App
 	[Flags]
 	public enum PendingIntentFlags { UpdateCurrent = 0x08000000 }
 
-	/// <summary>An intent sent later on the app's behalf (opening an activity, or a broadcast to a receiver).</summary>
+	/// <summary>
+	/// An intent sent later on the app's behalf (opening an activity, or a broadcast to a receiver). As on Android,
+	/// one is kept for each request code and target class: asked for again, it is the same one, holding the new
+	/// intent with UpdateCurrent and the first one without.
+	/// </summary>
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
 	public sealed class PendingIntent : Java.Lang.Object
 	{
+		static readonly Dictionary<(int, System.Type, bool), PendingIntent> kept = new Dictionary<(int, System.Type, bool), PendingIntent> ();
+
 		PendingIntent (Intent intent, bool broadcast)
 		{
 			Intent = intent;
 			IsBroadcast = broadcast;
 		}
 
-		public Intent Intent { get; }
+		public Intent Intent { get; private set; }
 		public bool IsBroadcast { get; }
 
-		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (intent, true);
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get (requestCode, intent, true, flags);
 
-		internal static PendingIntent GetActivity (Intent intent) => new PendingIntent (intent, false);
+		internal static PendingIntent Get (int requestCode, Intent intent, bool broadcast, PendingIntentFlags flags)
+		{
+			lock (kept) {
+				if (!kept.TryGetValue ((requestCode, intent.Component, broadcast), out var pending))
+					return kept [(requestCode, intent.Component, broadcast)] = new PendingIntent (intent, broadcast);
+				if (flags.HasFlag (PendingIntentFlags.UpdateCurrent))
+					pending.Intent = intent;
+				return pending;
+			}
+		}
 	}
 
 	[Register ("android/app/TaskStackBuilder", DoNotGenerateAcw = true)]
@@ -359,7 +374,7 @@ namespace Android.App
 		}
 
 		public PendingIntent GetPendingIntent (int requestCode, PendingIntentFlags flags)
-			=> intents.Count == 0 ? null : PendingIntent.GetActivity (intents [intents.Count - 1]);
+			=> intents.Count == 0 ? null : PendingIntent.Get (requestCode, intents [intents.Count - 1], false, flags);
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]

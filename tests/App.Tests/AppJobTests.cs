@@ -1,9 +1,15 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.App;
+using Android.Content;
 using Bellanex.Chat.Common;
 using Bellanex.ChatClient;
+using Bellanex.Client.AndroidClient.Models;
+using Bellanex.Client.AndroidClient.Notifications;
+using Bellanex.Common;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace App.Tests
@@ -37,6 +43,29 @@ namespace App.Tests
             app.StartLoggedIn(mobile);
 
             Assert.DoesNotContain("crash:", app.Screen);
+        }
+
+        [Fact]
+        public void MessagesPushedWhileInTheBackgroundEachShowANotificationThatOpensTheirChat()
+        {
+            using var app = new AppHarness();
+            app.StartLoggedIn(app.NewAccount("张老师"));
+            app.Do("home");
+            // As JPush hands a custom message to the app: msg_info is the message's MessageInfo as compressed JSON.
+            Intent Push(long sender) => new Intent("cn.jpush.android.intent.MESSAGE_RECEIVED")
+                .PutExtra("cn.jpush.android.TITLE", "新消息").PutExtra("cn.jpush.android.MESSAGE", "你好")
+                .PutExtra("cn.jpush.android.EXTRA", JsonConvert.SerializeObject(new Dictionary<string, string>
+                    {["msg_info"] = JsonConvert.SerializeObject(new MessageInfo {SenderId = sender, ReceiverId = 1, InstanceReceiveTime = sender}).Compress()}));
+
+            // Two messages from two people in the same second.
+            AndroidRuntime.Invoke(() =>
+            {
+                new NotificationReceiver().OnReceive(Application.Context, Push(7));
+                new NotificationReceiver().OnReceive(Application.Context, Push(8));
+            });
+
+            var opened = AndroidRuntime.Notifications.Values.Select(x => x.ContentIntent.Intent.GetLongExtra("ID", 0));
+            Assert.Equal(new[] {7L, 8L}, opened.OrderBy(x => x));
         }
 
         [Fact]

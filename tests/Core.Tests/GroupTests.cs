@@ -30,6 +30,7 @@ namespace Core.Tests
             var (a, b, c, d) = (u[0], u[1], u[2], u[3]);
             var group = await a.CreateGeneralGroup("班委", new[] {b, c}.Select(x => new APICreateGroupChatItem {Uid = x.Uid}).ToList());
             Until(() => b.GetGroupMemberInfo(group.GID, b.Uid) != null && c.GetChatGroupInfoFromLocalCache(group.GID)?.Name == "班委");
+            Assert.Equal(new[] {group.GID}, (await c.GetJoinedGroups()).Select(x => x.GID));
 
             a.PostMessageAsync(a.PreparePostMessage("开会", group.GID, UidType.ChatGroup));
             Until(() => new[] {b, c}.All(x => x.GetSessionMessages(group.GID, UidType.ChatGroup).Any(m => m.Content == "开会")));

@@ -21,10 +21,6 @@ namespace Bellanex.Client.AndroidClient.Notifications
 {
     public static partial class Utilities
     {
-        /// <summary>
-        /// Request code shared by every chat PendingIntent; with UpdateCurrent, later notifications
-        /// overwrite the extras of earlier ones.
-        /// </summary>
         public const int NotificationCallback = 10240;
 
         public const string ChannelP2P = "Messages.P2P";
@@ -72,14 +68,16 @@ namespace Bellanex.Client.AndroidClient.Notifications
                 });
         }
 
+        private static int lastNotificationId;
+
         /// <summary>
-        /// Concatenates fields without padding, e.g. day 5, 10:03:07 gives "51037" and day 51,
-        /// 0:3:7 also gives "51037". Ids can repeat within a second and across days.
+        /// Day of year, hour, minute and second, each padded (day 5, 10:03:07 gives "5100307");
+        /// a second id in the same second takes the next number, so ids do not repeat.
         /// </summary>
         private static int GenerateNotificationId()
         {
             var now = DateTime.Now;
-            return int.Parse($"{now.DayOfYear}{now.Hour}{now.Minute}{now.Second}");
+            return lastNotificationId = Math.Max(int.Parse($"{now.DayOfYear}{now.Hour:D2}{now.Minute:D2}{now.Second:D2}"), lastNotificationId + 1);
         }
 
         /// <summary>
@@ -134,8 +132,11 @@ namespace Bellanex.Client.AndroidClient.Notifications
                     .SetTicker(context.GetString(Resource.String.NewMessage));
             ParseSessionInfo(info, out long sessionId, out UidType sessionType, out string channel);
             var resultIntent = new Intent(context, typeof(Activities.Chat)).PutExtra("ID", sessionId).PutExtra("Type", (int)sessionType);
+            int notificationId = GenerateNotificationId();
+            // The notification id is the request code, so each notification keeps its own session
+            // in the extras.
             var resultPendingIntent = Android.App.TaskStackBuilder.Create(context)
-                    .AddNextIntentWithParentStack(resultIntent).GetPendingIntent(NotificationCallback, PendingIntentFlags.UpdateCurrent);
+                    .AddNextIntentWithParentStack(resultIntent).GetPendingIntent(notificationId, PendingIntentFlags.UpdateCurrent);
             if (resultPendingIntent != null)
             {
                 notification.SetContentIntent(resultPendingIntent).SetAutoCancel(true);
@@ -167,7 +168,6 @@ namespace Bellanex.Client.AndroidClient.Notifications
                         break;
                 }
             }
-            int notificationId = GenerateNotificationId();
             try
             {
                 var database = GetNotificationDatabase(context);
