@@ -105,6 +105,12 @@ namespace Android.Views
 				activity.CurrentFocus = null;
 		}
 
+		public bool Post (Action action)
+		{
+			AndroidRuntime.Post (action);
+			return true;
+		}
+
 		public bool PostDelayed (Action action, long delayMillis)
 		{
 			AndroidRuntime.PostDelayed (action, delayMillis);

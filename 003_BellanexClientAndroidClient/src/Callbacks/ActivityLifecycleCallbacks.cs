@@ -67,11 +67,12 @@ namespace Bellanex.Client.AndroidClient.Callbacks
         }
 
         /// <summary>
-        /// Runs on a background task, so the loop reads the adapter off the UI thread.
+        /// Posted to the UI thread, the one thread where the adapter and its layout manager may be
+        /// read.
         /// </summary>
         public void MarkAllMessagesRead(RecyclerView recycler)
         {
-            System.Threading.Tasks.Task.Run(delegate
+            recycler.Post(delegate
             {
                 var adapter = (FlexibleAdapter.Xamarin.Adapters.FlexibleAdapter)recycler.GetAdapter();
                 // Both positions are -1 when no row is fully visible, so the loop body never runs.

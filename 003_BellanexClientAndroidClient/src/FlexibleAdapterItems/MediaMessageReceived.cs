@@ -43,11 +43,15 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
             // Formats as "W:H", e.g. a ratio of 1.5 becomes "1.50:1". The invariant culture keeps
             // the decimal point whatever the device locale.
             constraintSet.SetDimensionRatio(Resource.Id.txtMessage, string.Format(CultureInfo.InvariantCulture, "{0:F2}:1", Ratio));
-            // Landscape images move the centre guideline to 70 %. Since nothing resets the
-            // guideline for other ratios, a recycled row keeps the last value it was given.
+            // Landscape images move the centre guideline to 70 %; other ratios put it back in the
+            // centre, as a recycled row may still hold 70 %.
             if (Ratio > 1)
             {
                 constraintSet.SetGuidelinePercent(Resource.Id.GuidelineCenterV, 0.7f);
+            }
+            else
+            {
+                constraintSet.SetGuidelinePercent(Resource.Id.GuidelineCenterV, 0.5f);
             }
             
             constraintSet.ApplyTo(h.LayoutRoot);

@@ -49,6 +49,11 @@ namespace Bellanex.Client.AndroidClient.FlexibleAdapterItems
                 // used on the received side.
                 constraintSet.SetGuidelinePercent(Resource.Id.GuidelineCenterV, 0.3f);
             }
+            else
+            {
+                // Back in the centre, as a recycled row may still hold 30 %.
+                constraintSet.SetGuidelinePercent(Resource.Id.GuidelineCenterV, 0.5f);
+            }
 
             constraintSet.ApplyTo(h.LayoutRoot);
 

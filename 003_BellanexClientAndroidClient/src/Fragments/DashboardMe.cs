@@ -43,10 +43,15 @@ namespace Bellanex.Client.AndroidClient.Fragments {
             R.MeEditNicknameButton.Click += ChangeNickname;
             R.MeAppPreferencesButton.Click += ViewPreferences;
             R.MeLogoutButton.Click += Logout;
-            // This subscription has no matching unsubscribe in this class. ContactUpdate
-            // repaints the card and reloads _me from the local cache.
+            // Removed in OnDestroyView. ContactUpdate repaints the card and reloads _me from the
+            // local cache.
             Client.NewEvent += ClientUpdateEventHandler;
             return view;
+        }
+
+        public override void OnDestroyView() {
+            Client.NewEvent -= ClientUpdateEventHandler;
+            base.OnDestroyView();
         }
 
         private void ClientUpdateEventHandler(ViewModelClient client, ViewModelEventType type, object arg) {

@@ -94,9 +94,8 @@ namespace Bellanex.Client.AndroidClient.Utils
             else if (string.IsNullOrEmpty(info.AvatarUri))
             {
                 picture.SetImageResource(Resource.Drawable.DefaultAvatarProfile);
-                // A blank remark name is no remark (the nickname shows), so DisplayName is not
-                // empty here; only the group and announcement branches below check the length.
-                placeholder.Text = info.DisplayName[0].ToString();
+                // A user whose nickname is empty gets no initial.
+                placeholder.Text = info.DisplayName.Length < 1 ? string.Empty : info.DisplayName[0].ToString();
                 placeholder.Visibility = ViewStates.Visible;
             }
             else
@@ -158,9 +157,7 @@ namespace Bellanex.Client.AndroidClient.Utils
                             if (string.IsNullOrWhiteSpace(user.AvatarUri))
                             {
                                 picture.SetImageResource(Resource.Drawable.DefaultAvatarProfile);
-                                // A blank remark name is no remark, so DisplayName is not empty; the
-                                // group and announcement branches below guard their first letter instead.
-                                placeholder.Text = user.DisplayName[0].ToString();
+                                placeholder.Text = user.DisplayName.Length < 1 ? string.Empty : user.DisplayName[0].ToString();
                                 placeholder.Visibility = ViewStates.Visible;
                             }
                             else
