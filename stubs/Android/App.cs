@@ -348,9 +348,10 @@ namespace Android.App
 
 		internal static PendingIntent Get (int requestCode, Intent intent, bool broadcast, PendingIntentFlags flags)
 		{
+			var key = (requestCode, intent.Component, broadcast);
 			lock (kept) {
-				if (!kept.TryGetValue ((requestCode, intent.Component, broadcast), out var pending))
-					return kept [(requestCode, intent.Component, broadcast)] = new PendingIntent (intent, broadcast);
+				if (!kept.TryGetValue (key, out var pending))
+					return kept [key] = new PendingIntent (intent, broadcast);
 				if (flags.HasFlag (PendingIntentFlags.UpdateCurrent))
 					pending.Intent = intent;
 				return pending;
